@@ -3,10 +3,6 @@ using System.Linq;
 using System.IO.Ports;
 using System.Text;
 using System.Windows.Forms;
-using Pritatro.Common;
-using Pritatro.DataLayer;
-using Pritatro.Services;
-using Pritatro.Services.DMRExternal;
 
 namespace MX950_Programmer
 {

@@ -3,7 +3,6 @@ using System.IO.Ports;
 using System.Windows.Forms;
 using System.Data;
 using System.Text;
-using MX950_Programmer.Common;
 using MX950_Programmer.Properties;
 using System.Threading; //for sleep
 

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.IO.Ports;
-using MotorolaMDC;
 using System.Resources;
 
 namespace MX950_Programmer
