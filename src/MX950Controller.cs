@@ -240,6 +240,7 @@ namespace MX950_Programmer
                 case SerialCommContext.WrConfigCmd:
                 case SerialCommContext.WrConfig2Cmd:
                 case SerialCommContext.RdSetupCmd:
+                case SerialCommContext.WrSetupCmd:
                 case SerialCommContext.RdDiagCmd:
                 case SerialCommContext.RdNetworkCmd:
                 case SerialCommContext.WrNetworkCmd:                    

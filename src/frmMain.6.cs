@@ -494,10 +494,10 @@ namespace MX950_Programmer
                 writeStr2 = writeStr2 + "," + tmpStr2[TokInt];
             }
 
-            // isError is always true when this line is reached, because every failed check returns
-            // before it. So the two records are joined and stored whenever validation and parsing
+            // isError is true when this line is reached, because every failed check returns before
+            // it, so the two records are joined and stored whenever validation and parsing
             // succeed. Note that the method returns true on success, despite the name isError.
-            if (isError == false) _myController.ProductInfo.ConfigData = writeStr + writeStr2;
+            if (isError == true) _myController.ProductInfo.ConfigData = writeStr + writeStr2;
 
             return isError;
         }

@@ -783,6 +783,7 @@ namespace MX950_Programmer
             buttonDelCh.TabIndex = 139;
             buttonDelCh.Text = "Delete";
             buttonDelCh.UseVisualStyleBackColor = true;
+            buttonDelCh.Click += new System.EventHandler(this.buttonDelCh_Click);
             // 
             // comboAddch
             // 
@@ -803,6 +804,7 @@ namespace MX950_Programmer
             buttonAddCh.TabIndex = 137;
             buttonAddCh.Text = "Add";
             buttonAddCh.UseVisualStyleBackColor = true;
+            buttonAddCh.Click += new System.EventHandler(this.buttonAddCh_Click);
             // 
             // buttonClrCH
             // 
@@ -1296,6 +1298,7 @@ namespace MX950_Programmer
             txtTxFreq.Name = "txtTxFreq";
             txtTxFreq.Size = new System.Drawing.Size(77, TX_FCOMP_POS);
             txtTxFreq.TabIndex = 166;
+            txtTxFreq.TextChanged += new System.EventHandler(this.txtTxFreq_TextChanged);
             // 
             // txtRxFreq
             // 
@@ -1311,6 +1314,7 @@ namespace MX950_Programmer
             txtPwr.Name = "txtPwr";
             txtPwr.Size = new System.Drawing.Size(77, TX_FCOMP_POS);
             txtPwr.TabIndex = 164;
+            txtPwr.TextChanged += new System.EventHandler(this.txtPwr_TextChanged);
             // 
             // label9
             // 
