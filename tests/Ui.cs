@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Ports;
@@ -28,10 +29,27 @@ namespace MX950_Programmer.Tests
         private static HashSet<Form> _handled = new HashSet<Form>();
         private static frmMain _form;
 
+        // One UI thread for all tests: Mono's WindowsFormsSynchronizationContext posts to the
+        // thread that first created it.
+        private static BlockingCollection<Action> _work = new BlockingCollection<Action>();
+
+        static Ui()
+        {
+            Thread thread = new Thread(() =>
+            {
+                foreach (Action action in _work.GetConsumingEnumerable())
+                    action();
+            });
+            thread.IsBackground = true;
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+        }
+
         public static void Run(Action<frmMain, Radio> test)
         {
             Exception failure = null;
-            Thread thread = new Thread(() =>
+            ManualResetEvent done = new ManualResetEvent(false);
+            _work.Add(() =>
             {
                 string path = "/tmp/ttyMX950-test-" + Guid.NewGuid().ToString("N");
                 Radio radio = new Radio();
@@ -63,11 +81,10 @@ namespace MX950_Programmer.Tests
                     form.Close();
                     form.Dispose();
                     File.Delete(path);
+                    done.Set();
                 }
             });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
+            done.WaitOne();
             if (failure != null)
                 throw new Exception(failure.Message + "\nMessages: " + string.Join(" | ", Messages), failure);
         }
