@@ -66,6 +66,9 @@ namespace MX950_Programmer.Tests
                 user.Start();
                 try
                 {
+                    // The pointer rests off the form, so no mouse event of the form fires by
+                    // chance.
+                    Cursor.Position = new System.Drawing.Point(Screen.PrimaryScreen.Bounds.Right - 1, Screen.PrimaryScreen.Bounds.Bottom - 1);
                     form.Show();
                     form.SerialComm.SetPortSettings(path, 57600, Parity.None, 8, StopBits.One);
                     Application.DoEvents();
