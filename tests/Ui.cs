@@ -99,6 +99,8 @@ namespace MX950_Programmer.Tests
 
         private static void AnswerDialogs(object sender, EventArgs e)
         {
+            // A file dialog shows the same form each time.
+            _handled.RemoveWhere(dialog => !dialog.Visible);
             foreach (Form dialog in Application.OpenForms.Cast<Form>().ToArray())
             {
                 if (dialog == _form || !dialog.Visible || !_handled.Add(dialog))
