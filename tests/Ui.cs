@@ -18,12 +18,11 @@ namespace MX950_Programmer.Tests
     /// <summary>
     /// Runs a test on its own UI thread with the main form created as Program creates it, linked
     /// to a fresh radio stand-in. Dialogs that the program shows are answered the way a user
-    /// would: message boxes by Answer, file dialogs with FileName, other dialogs by Dialog.
+    /// would: message boxes with their default answer (OK, Yes or Cancel), file dialogs with FileName, other dialogs by Dialog.
     /// </summary>
     static class Ui
     {
         public static List<string> Messages = new List<string>();
-        public static Func<string, DialogResult> Answer;
         public static Action<Form> Dialog;
         public static string FileName;
         private static HashSet<Form> _handled = new HashSet<Form>();
@@ -55,7 +54,6 @@ namespace MX950_Programmer.Tests
                 Radio radio = new Radio();
                 RadioStandIn.Program.Serve(path, radio);
                 Messages.Clear();
-                Answer = null;
                 Dialog = null;
                 frmMain form = _form = new frmMain();
                 // As Application.Run does, so that exchanges end on this thread.
@@ -111,11 +109,8 @@ namespace MX950_Programmer.Tests
                     string text = (string)Field(dialog, "msgbox_text");
                     Messages.Add(text);
                     MessageBoxButtons buttons = (MessageBoxButtons)Field(dialog, "msgbox_buttons");
-                    DialogResult answer = Answer != null ? Answer(text) : DialogResult.None;
-                    if (answer == DialogResult.None)
-                        answer = buttons == MessageBoxButtons.YesNo ? DialogResult.Yes
-                            : buttons == MessageBoxButtons.RetryCancel ? DialogResult.Cancel : DialogResult.OK;
-                    dialog.DialogResult = answer;
+                    dialog.DialogResult = buttons == MessageBoxButtons.YesNo ? DialogResult.Yes
+                        : buttons == MessageBoxButtons.RetryCancel ? DialogResult.Cancel : DialogResult.OK;
                 }
                 else if (type == "DialogForm")
                 {
