@@ -3,6 +3,7 @@ namespace MX950_Programmer
     #region Using Directives
     using System;
     using System.Diagnostics;
+    using System.Text.RegularExpressions;
     #endregion
 
     /// <summary>
@@ -400,9 +401,9 @@ namespace MX950_Programmer
             {
                 _productInfo.UpdateRxData(data);
 
-                // This is a substring test, so any reply that contains the digits matches. For
-                // example, with channel 1, a reply of "12" also passes.
-                if (_productInfo.RxData.Contains(Convert.ToString(curCmdSetCHnum)))
+                // The number must stand alone, leading zeros allowed: with channel 1, "001" passes
+                // and "12" does not.
+                if (Regex.IsMatch(_productInfo.RxData, "(?<![0-9])0*" + curCmdSetCHnum + "(?![0-9])"))
                     Debug.WriteLine("Delete Channel Match");
                 else
                 {
@@ -435,8 +436,7 @@ namespace MX950_Programmer
             try
             {
                 _productInfo.UpdateRxData(data);
-                // UpdateCHInfoData throws if the reply is shorter than three characters and has no
-                // blank line. RxData has already been updated by then.
+                // RxData is updated first, then the channel list is kept up to its blank line.
                 _productInfo.UpdateCHInfoData(data);
             }
             catch (Exception)

@@ -244,11 +244,14 @@ namespace MX950_Programmer
             data = inStr.Split(new string[]{lookupStr}, StringSplitOptions.RemoveEmptyEntries);
            
             // If the label is missing or repeated, or the reply starts with it, the field becomes
-            // "". If no CRLF follows, the length comes out negative and Substring throws.
+            // "". If no CRLF follows, the field runs to the end of the reply.
             if (data.Length == 2)
             {
                 index = (data[1].IndexOf(":")) + 1;   
-                retVal = data[1].Substring(index,(data[1].IndexOf("\r\n")) - index);  
+                if (data[1].IndexOf("\r\n") < 0)
+                    retVal = data[1].Substring(index);
+                else
+                    retVal = data[1].Substring(index,(data[1].IndexOf("\r\n")) - index);  
             }
 
             return retVal;            
@@ -320,9 +323,12 @@ namespace MX950_Programmer
             String inputStr = System.Text.Encoding.ASCII.GetString(data, 0, data.Length);
 
             // Keeps the text up to and including the first blank line, which adds 4 for
-            // "\r\n\r\n". For example, "A\r\n\r\nB" keeps "A\r\n\r\n". With no blank line, IndexOf
-            // returns -1, the length is 3, and anything shorter than 3 characters throws.
-            _chInfoData = inputStr.Substring(0, (inputStr.IndexOf("\r\n\r\n")) + 4);
+            // "\r\n\r\n". For example, "A\r\n\r\nB" keeps "A\r\n\r\n". With no blank line the whole
+            // text is kept.
+            if (inputStr.IndexOf("\r\n\r\n") < 0)
+                _chInfoData = inputStr;
+            else
+                _chInfoData = inputStr.Substring(0, (inputStr.IndexOf("\r\n\r\n")) + 4);
         }
 
         /// <summary>

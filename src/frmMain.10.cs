@@ -37,6 +37,19 @@ namespace MX950_Programmer
             {
                 if (_myController.ProductInfo.RadioModelNo != null)
                 {
+                    // The band checks below parse both frequencies, so text that is no number is
+                    // refused first.
+                    double freq;
+                    if (!double.TryParse(txtTxFreq.Text, out freq))
+                    {
+                        System.Windows.Forms.MessageBox.Show("TX Frequency contains number only : " + txtTxFreq.Text);
+                        return false;
+                    }
+                    if (!double.TryParse(txtRxFreq.Text, out freq))
+                    {
+                        System.Windows.Forms.MessageBox.Show("RX Frequency contains number only : " + txtRxFreq.Text);
+                        return false;
+                    }
                     // Model codes are matched with Contains in this order, and the first match
                     // wins. A model string holding none of these codes gets no band check.
                     if (_myController.ProductInfo.RadioModelNo.Contains("D5"))
@@ -127,7 +140,7 @@ namespace MX950_Programmer
                 return false;
             }
             // Only digits and dots are allowed, so signs, exponents and spaces are rejected before
-            // the Parse below.
+            // the TryParse below, which also refuses two dots or a lone dot.
             foreach (char a in txtPwr.Text)
             {
                 if (!((a >= '0' && a <= '9') || a == '.'))
@@ -137,7 +150,8 @@ namespace MX950_Programmer
                 }
             }
             // The limits are inclusive, 0 to 100.
-            if (double.Parse(txtPwr.Text) > 100 || double.Parse(txtPwr.Text) < 0)
+            double pwr;
+            if (!double.TryParse(txtPwr.Text, out pwr) || pwr > 100 || pwr < 0)
             {
                 System.Windows.Forms.MessageBox.Show("Tx Power out of range(0-100)");
                 return false;
@@ -161,8 +175,10 @@ namespace MX950_Programmer
                     }
                 }
                 // Only digits pass the loop above, so the value is never negative and only the
-                // upper bound needs a check. The valid range is 0 to 15.
-                if (Int16.Parse(txtTxCC.Text) > 15)
+                // upper bound needs a check; too many digits to parse are out of range too. The
+                // valid range is 0 to 15.
+                short cc;
+                if (!Int16.TryParse(txtTxCC.Text, out cc) || cc > 15)
                 {
                     System.Windows.Forms.MessageBox.Show("TX CC, range 0-15\nInvalid input : " + txtTxCC.Text);
                     return false;
@@ -181,7 +197,7 @@ namespace MX950_Programmer
                         return false;
                     }
                 }
-                if (Int16.Parse(txtRxCC.Text) > 15)
+                if (!Int16.TryParse(txtRxCC.Text, out cc) || cc > 15)
                 {
                     System.Windows.Forms.MessageBox.Show("RX CC, range 0-15\nInvalid input : " + txtRxCC.Text);
                     return false;
@@ -233,7 +249,7 @@ namespace MX950_Programmer
                         System.Windows.Forms.MessageBox.Show("TX CTCSS require an input.\n Default to 123");
                         return false;
                     }
-                    // Dots are skipped, so "123.5" passes.
+                    // Dots are skipped here, so "123.5" passes.
                     foreach (char a in txtCTCSSTx.Text)
                     {
                         if (a == '.')
@@ -244,6 +260,13 @@ namespace MX950_Programmer
                             return false;
                         }
                     }
+                    // The tone is converted later, so two dots or a lone dot are refused here.
+                    double tone;
+                    if (!double.TryParse(txtCTCSSTx.Text, out tone))
+                    {
+                        System.Windows.Forms.MessageBox.Show("TX CTCSS, should contains number\nInvalid input : " + txtCTCSSTx.Text);
+                        return false;
+                    }
                     break;
                 case 2://DCS
                     if (txtDCSTx.Text == "")
@@ -253,10 +276,10 @@ namespace MX950_Programmer
                         return false;
                     }
                     // Digits 0 to 7 only, because DCS codes are octal and are converted later with
-                    // base 8. The length is not checked here.
+                    // base 8. At most three digits, so the hex text stays three characters.
                     foreach (char a in txtDCSTx.Text)
                     {
-                        if (!(a >= '0' && a <= '7'))
+                        if (!(a >= '0' && a <= '7') || txtDCSTx.Text.Length > 3)
                         {
                             System.Windows.Forms.MessageBox.Show("TX DCS, should contains 3 digits, each range 0-7\nInvalid input : " + txtDCSTx.Text);
                             return false;
@@ -272,7 +295,7 @@ namespace MX950_Programmer
                     }
                     foreach (char a in txtRevDCSTx.Text)
                     {
-                        if (!(a >= '0' && a <= '7'))
+                        if (!(a >= '0' && a <= '7') || txtRevDCSTx.Text.Length > 3)
                         {
                             System.Windows.Forms.MessageBox.Show("TX Reverse DCS, should contains 3 digits, each range 0-7\nInvalid input : " + txtRevDCSTx.Text);
                             return false;
@@ -302,6 +325,13 @@ namespace MX950_Programmer
                             return false;
                         }
                     }
+                    // The tone is converted later, so two dots or a lone dot are refused here.
+                    double tone;
+                    if (!double.TryParse(txtCTCSSRx.Text, out tone))
+                    {
+                        System.Windows.Forms.MessageBox.Show("RX CTCSS, should contains number\nInvalid input : " + txtCTCSSRx.Text);
+                        return false;
+                    }
                     break;
                 case 2://DCS
                     if (txtDCSRx.Text == "")
@@ -312,7 +342,7 @@ namespace MX950_Programmer
                     }
                     foreach (char a in txtDCSRx.Text)
                     {
-                        if (!(a >= '0' && a <= '7'))
+                        if (!(a >= '0' && a <= '7') || txtDCSRx.Text.Length > 3)
                         {
                             System.Windows.Forms.MessageBox.Show("Rx DCS, should contains 3 digits, each range 0-7\nInvalid input : " + txtDCSRx.Text);
                             return false;
@@ -328,7 +358,7 @@ namespace MX950_Programmer
                     }
                         foreach (char a in txtRevDCSRx.Text)
                     {
-                        if (!(a >= '0' && a <= '7'))
+                        if (!(a >= '0' && a <= '7') || txtRevDCSRx.Text.Length > 3)
                         {
                             System.Windows.Forms.MessageBox.Show("Rx Reverse DCS, should contains 3 digits, each range 0-7\nInvalid input : " + txtRevDCSRx.Text);
                             return false;
@@ -694,7 +724,7 @@ namespace MX950_Programmer
             // Ignored while another task request is pending.
             if (_taskReq != TASK_DEF.NONE_REQ)
                 return;
-            if (txtDevName.Text == null || txtDevID.Text == null)
+            if (txtDevName.Text == "" || txtDevID.Text == "")
             {
                 System.Windows.Forms.MessageBox.Show("Make sure Name and ID is not empty.");
                 return;
@@ -708,6 +738,11 @@ namespace MX950_Programmer
             if (txtDevID.Text.Contains(" "))
             {
                 System.Windows.Forms.MessageBox.Show("Make sure ID contains no space.");
+                return;
+            }
+            if (txtDevName.Text.Contains(","))
+            {
+                System.Windows.Forms.MessageBox.Show("Make sure Name contains no comma.");
                 return;
             }
             // The ID must be digits only. An empty ID passes this loop.

@@ -628,10 +628,10 @@ namespace MX950_Programmer
         /// </summary>
         public void LoadConfigFromFile(string fileName) {
             //Check file header 
-            string fileConfigData = File.ReadAllText(fileName);
+            // A missing file, such as a sibling file during Load All, reads as empty and is
+            // reported as invalid.
+            string fileConfigData = File.Exists(fileName) ? File.ReadAllText(fileName) : "";
 
-            // File.ReadAllText does not return null. It throws instead, for example when the file
-            // is missing.
             if (fileConfigData == null 
                     || !fileConfigData.Contains( "CG," ) || !fileConfigData.Contains("CG2,")) {
                 //No string
@@ -662,6 +662,10 @@ namespace MX950_Programmer
             string save_string = _myController.ProductInfo.ConfigData;
             save_string = save_string.Replace("CG,", "Configuration1,");
             save_string = save_string.Replace("CG2,", "Configuration2,");
+            // The dialog has already asked before overwriting, so the old file is removed
+            // only now that there is data to write in its place.
+            if (File.Exists(fileName) && saveFileDialog.OverwritePrompt)
+                File.Delete(fileName);
             File.WriteAllText(fileName, save_string);
         }
 
@@ -706,6 +710,10 @@ namespace MX950_Programmer
                 _setupString = _setupString.Replace( "FMGN,", "SETUP7," );
                 _setupString = _setupString.Replace( "FMGW,", "SETUP8," );
                 _setupString = _setupString.Replace( "CMN,", "SETUP9," );
+                // The dialog has already asked before overwriting, so the old file is removed
+                // only now that there is data to write in its place.
+                if (File.Exists(fileName) && saveFileDialog.OverwritePrompt)
+                    File.Delete(fileName);
                 File.WriteAllText(fileName, _setupString);
             } else
             {                
@@ -721,12 +729,6 @@ namespace MX950_Programmer
 
             if (result == DialogResult.OK)
             {
-                // The dialog's overwrite prompt has already been answered, so an existing file is
-                // removed before it is written again.
-                if (File.Exists(saveFileDialog.FileName) && saveFileDialog.OverwritePrompt == true)
-                {
-                    File.Delete(saveFileDialog.FileName);
-                }
                 SaveSetupToFile(saveFileDialog.FileName);
             }
         }

@@ -119,15 +119,18 @@ namespace MX950_Programmer
             {
                 return ret;
             }
-            // Convert.ToByte throws for an empty part or a value above 255. The caller does not
-            // catch this, so such input raises an exception instead of giving an empty result.
-            byteV = Convert.ToByte(splitValues[0]);
+            // An empty part or a value above 255 gives an empty result, which the caller reports.
+            if (!byte.TryParse(splitValues[0], out byteV))
+                return "";
             ret = ret + byteV.ToString("X2") + ",";
-            byteV = Convert.ToByte(splitValues[1]);
+            if (!byte.TryParse(splitValues[1], out byteV))
+                return "";
             ret = ret + byteV.ToString("X2") + ",";
-            byteV = Convert.ToByte(splitValues[2]);
+            if (!byte.TryParse(splitValues[2], out byteV))
+                return "";
             ret = ret + byteV.ToString("X2") + ",";
-            byteV = Convert.ToByte(splitValues[3]);
+            if (!byte.TryParse(splitValues[3], out byteV))
+                return "";
             ret = ret + byteV.ToString("X2") + ",";
             return ret;
 
@@ -257,10 +260,10 @@ namespace MX950_Programmer
             bytes = Encoding.ASCII.GetBytes(txtEmailAddr.Text);
             hexString = BitConverter.ToString(bytes);
             hexString = hexString.Replace("-", ",");
-            strValue = strValue + hexString + ",";
+            if (hexString != "") strValue = strValue + hexString + ",";
             // Each text field takes a fixed 40 bytes. The text bytes come first, then "00," pads
             // up to 40, so a 39-character maximum always leaves at least one zero byte. For
-            // example, "abc" is followed by 37 zero bytes.
+            // example, "abc" is followed by 37 zero bytes, and an empty field is 40 zero bytes.
             for (i = txtEmailAddr.Text.Length; i < 40; i++) strValue += "00,";
             if (txtEmailAddrDes.Text.Length > 39)
             {
@@ -270,7 +273,7 @@ namespace MX950_Programmer
             bytes = Encoding.ASCII.GetBytes(txtEmailAddrDes.Text);
             hexString = BitConverter.ToString(bytes);
             hexString = hexString.Replace("-", ",");
-            strValue = strValue + hexString + ",";
+            if (hexString != "") strValue = strValue + hexString + ",";
             for (i = txtEmailAddrDes.Text.Length; i < 40; i++) strValue += "00,";
             if (txtUnitName.Text.Length > 39)
             {
@@ -280,7 +283,7 @@ namespace MX950_Programmer
             bytes = Encoding.ASCII.GetBytes(txtUnitName.Text);
             hexString = BitConverter.ToString(bytes);
             hexString = hexString.Replace("-", ",");
-            strValue = strValue + hexString + ",";
+            if (hexString != "") strValue = strValue + hexString + ",";
             for (i = txtUnitName.Text.Length; i < 40; i++) strValue += "00,";
             if (txtPass1.Text.Length == 0)
             {
@@ -454,9 +457,9 @@ namespace MX950_Programmer
         }
         public void LoadNetworkFromFile(string fileName)
         {
-            string configStr = File.ReadAllText(fileName);
-            // File.ReadAllText throws if the file is missing, so a missing sibling file during
-            // Load All ends that operation with an exception.
+            // A missing file, such as a sibling file during Load All, reads as empty and is
+            // reported as invalid.
+            string configStr = File.Exists(fileName) ? File.ReadAllText(fileName) : "";
             if ((configStr == null) || (!configStr.Contains("NETW,") && !configStr.Contains("NetworkInfo,")))
             {
                 MessageBox.Show("Invalid file contains");
@@ -480,9 +483,9 @@ namespace MX950_Programmer
         }
         public void SaveNetworkToFile(string fileName)
         {
-            // The result is ignored. If any page field is invalid, the previously stored network
-            // data is saved instead of the page contents.
-            updateNetworkInfo(0);
+            // An invalid page field has shown its message, and nothing is saved.
+            if (!updateNetworkInfo(0))
+                return;
             if (!_myController.ProductInfo.NetworkData.Contains("NETW,"))
             {
                 MessageBox.Show("Invalid configuration contains");
@@ -492,6 +495,10 @@ namespace MX950_Programmer
             // Files use the "NetworkInfo," tag in place of "NETW,". LoadNetworkFromFile maps it
             // back and accepts either tag.
             configStr = configStr.Replace("NETW,", "NetworkInfo,");
+            // The dialog has already asked before overwriting, so the old file is removed
+            // only now that there is data to write in its place.
+            if (File.Exists(fileName) && saveFileDialog.OverwritePrompt)
+                File.Delete(fileName);
             File.WriteAllText(fileName, configStr);
         }
         private void buttonSaveNetworkFile_Click(object sender, EventArgs e)
@@ -501,10 +508,6 @@ namespace MX950_Programmer
             saveFileDialog.Title = "Save Network Data as";
             if (saveFileDialog.ShowDialog(this) == DialogResult.OK)
             {
-                // The save dialog has already asked before overwriting, so the old file is removed
-                // and then written again from scratch.
-                if (File.Exists(saveFileDialog.FileName) && saveFileDialog.OverwritePrompt)
-                    File.Delete(saveFileDialog.FileName);
                 SaveNetworkToFile(saveFileDialog.FileName);
             }
         }
@@ -638,8 +641,6 @@ namespace MX950_Programmer
                 saveFileDialog.Title = "Save Configuration Data as";
                 if (saveFileDialog.ShowDialog(this) == DialogResult.OK)
                 {
-                    if (File.Exists(saveFileDialog.FileName) && saveFileDialog.OverwritePrompt)
-                        File.Delete(saveFileDialog.FileName);
                     SaveConfigToFile(saveFileDialog.FileName);
                 }
             }
@@ -660,8 +661,6 @@ namespace MX950_Programmer
             saveFileDialog.Title = "Save Channel Data as";
             if (saveFileDialog.ShowDialog(this) == DialogResult.OK)
             {
-                if (File.Exists(saveFileDialog.FileName) && saveFileDialog.OverwritePrompt)
-                    File.Delete(saveFileDialog.FileName);
                 SaveToFile(saveFileDialog.FileName);
             }
         }
@@ -694,25 +693,19 @@ namespace MX950_Programmer
             saveFileDialog.Title = "Save as";
             if (saveFileDialog.ShowDialog(this) != DialogResult.OK)
                 return;
-            if (File.Exists(saveFileDialog.FileName) && saveFileDialog.OverwritePrompt)
-                File.Delete(saveFileDialog.FileName);
             SaveToFile(saveFileDialog.FileName);
             // The config and network files are saved next to the channel file under the same base
             // name, with their own extensions.
             string basePath = Path.Combine(Path.GetDirectoryName(saveFileDialog.FileName), Path.GetFileNameWithoutExtension(saveFileDialog.FileName));
 
-            // The config file is written only if the config page passes validation. The network
-            // file is written either way.
+            // The config file is written only if the config page passes validation, and the
+            // network file only if the network page does.
             if (updateConfigPage(_myController.ProductInfo.ConfigData))
             {
                 saveFileDialog.FileName = basePath + ".mx950Config";
-                if (File.Exists(saveFileDialog.FileName) && saveFileDialog.OverwritePrompt)
-                    File.Delete(saveFileDialog.FileName);
                 SaveConfigToFile(saveFileDialog.FileName);
             }
             saveFileDialog.FileName = basePath + ".mx950Net";
-            if (File.Exists(saveFileDialog.FileName) && saveFileDialog.OverwritePrompt)
-                File.Delete(saveFileDialog.FileName);
             SaveNetworkToFile(saveFileDialog.FileName);
         }
 

@@ -151,10 +151,6 @@ namespace MX950_Programmer
             {
                 if (res == DialogResult.Cancel)
                     return;
-                // An existing file is deleted before saving only when the dialog's overwrite
-                // prompt is on, in which case the user has already confirmed overwriting.
-                if ((File.Exists(saveFileDialog.FileName)) && (saveFileDialog.OverwritePrompt))
-                    File.Delete(saveFileDialog.FileName);
                 SaveNetworkToFile(saveFileDialog.FileName);
             }
         }

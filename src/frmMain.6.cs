@@ -50,7 +50,7 @@ namespace MX950_Programmer
             else
             {
                 tmpDou = Convert.ToDouble(txtTx_Tail_Len.Text);
-                if ((tmpDou > 6.0) || (tmpDou < 0.0)) isError = true;
+                if ((tmpDou > 6.0) || (tmpDou < 0.1)) isError = true;
             }
             if (isError == true)
             {

@@ -125,12 +125,16 @@ namespace MX950_Programmer
             else
                 this.grbAlrmOutput.Enabled = this.cbAlrmOutEn.Checked = true;
             byteVal = (byte)Convert.ToByte(words[DIGI_OUT_POS], 16);
-            // These two bits only ever set their boxes. They are not cleared here when the bit is
-            // 0.
+            // These two bits set or clear their boxes, so a later read shows the device's
+            // current setting.
             if ((byteVal & TX_IO_TMR) != 0)
                 this.cbTx_Tmr.Checked = true;
+            else
+                this.cbTx_Tmr.Checked = false;
             if ((byteVal & NO_ALARM_OUT) != 0)
                 this.cbTx_VCO_mode.Checked = true;
+            else
+                this.cbTx_VCO_mode.Checked = false;
             // Temperature thresholds and the low forward power trip are shown as their raw decimal
             // values with no scaling.
             value = Convert.ToInt32(words[2], 16);

@@ -426,10 +426,10 @@ namespace MX950_Programmer
 							UpdateSerialComDisplay( serialComm.MyMX950Controller );
                             if (serialComm.MyMX950Controller.ProductInfo.RxData.Contains("CH"))
                             {
-                                // Takes the five characters starting at the first 'C' as the
+                                // Takes the five characters starting at the first "CH" as the
                                 // channel label; for example "CH012" from a reply like
                                 // "...CH012...".
-                                comboCh.Text = serialComm.MyMX950Controller.ProductInfo.RxData.Substring(serialComm.MyMX950Controller.ProductInfo.RxData.IndexOf('C'), 5);
+                                comboCh.Text = serialComm.MyMX950Controller.ProductInfo.RxData.Substring(serialComm.MyMX950Controller.ProductInfo.RxData.IndexOf("CH"), 5);
                                 ChannelList.SelectedIndex = 0;
                                 for (int i = 0; i < ChannelList.Items.Count; i++)
                                 {
@@ -733,6 +733,8 @@ namespace MX950_Programmer
 				{
 					//if we got here then just flag the failured
 					SerialCommTaskComplete( update );
+                    // A cancelled channel write no longer keeps the port open.
+                    _serialComm.KeepSerialPortOpen = false;
                     grbChannels.Enabled = grbConfig.Enabled = true;
                     // Dropping the pending multi-step request stops a later reply from continuing
                     // a read or write sequence the user has cancelled.

@@ -189,7 +189,7 @@ namespace MX950_Programmer
             {
                 // The status text is set before the request goes to _serialComm, so it stays
                 // visible for the whole exchange.
-                statusActivity.Text = "Writing Setup " + input + " ..";
+                statusActivity.Text = "Writing Setup " + Encoding.ASCII.GetString(input).TrimEnd('\r') + " ..";
                 _serialComm.WrSetup(input);
             }
         }
@@ -238,7 +238,7 @@ namespace MX950_Programmer
             }
             else
             {
-                statusActivity.Text = "Reading Setup " + input + " ..";
+                statusActivity.Text = "Reading Setup " + Encoding.ASCII.GetString(input).TrimEnd('\r') + " ..";
                 _serialComm.RdSetup(input);
             }
         }
@@ -547,6 +547,10 @@ namespace MX950_Programmer
                 // Every "CHEE" in the data is replaced, not only the record tags, so the saved
                 // file uses "ChannelInfo" throughout.
                 str = str.Replace("CHEE", "ChannelInfo");
+                // The dialog has already asked before overwriting, so the old file is removed
+                // only now that there is data to write in its place.
+                if (File.Exists(fileName) && saveFileDialog.OverwritePrompt)
+                    File.Delete(fileName);
                 File.WriteAllText(fileName, str);
             }
         }

@@ -45,7 +45,8 @@ namespace MX950_Programmer
         public const int REC_LVL_POT_POS = 29;
         public const int DIGI_OUT_POS = 30;
         public const int SOFT_CHAN_POS = 31;
-        private int _diagCont = 0;
+        // Set by _diagTimer's thread while the UI thread waits on it, so every read must see it.
+        private volatile int _diagCont = 0;
         private bool sendCmdSilence = false;
         private bool readNetworkReq = false;
         private bool chkT86Req = false;

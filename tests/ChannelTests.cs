@@ -1,4 +1,6 @@
+using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -62,6 +64,11 @@ namespace MX950_Programmer.Tests
                 Ui.Set(form, "txtTxFreq", "440.5");
                 Assert.False(Ui.Find<CheckBox>(form, "cbTxFreq").Checked);
                 Assert.False(Ui.Find<Button>(form, "buttonSetCh").Enabled);
+                // Leaving the box with a frequency that is no number gives a message, not a crash.
+                Ui.Set(form, "txtTxFreq", "abc");
+                typeof(Control).GetMethod("OnMouseLeave", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(Ui.Find<Control>(form, "ChannelInfoBox"), new object[] { EventArgs.Empty });
+                Assert.Equal("TX Frequency contains number only : abc", Ui.Messages.Last());
             });
         }
 

@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
@@ -76,10 +77,18 @@ namespace MX950_Programmer.Tests
                 Assert.Equal("192.168.0.1", Ui.Text(form, "txtGWIP"));
                 Assert.Equal("50000", Ui.Text(form, "txtUDPPort"));
 
+                Ui.Set(form, "txtGWIP", "192.168.0.300");
+                Ui.Click(form, "buttonUpdNetInfo");
+                Assert.Equal("Gateway IP address Invalid \n", Ui.Messages[0]);
+
+                // An empty text field is 40 zero bytes and moves no later field.
+                Ui.Set(form, "txtGWIP", "192.168.0.1");
+                Ui.Set(form, "txtEmailAddr", "");
                 Ui.Set(form, "txtUnitName", "Hilltop");
                 Ui.Set(form, "txtSMTPPort", "587");
                 Ui.Click(form, "buttonUpdNetInfo");
-                Assert.Equal("Write Network completed", Ui.Messages[0]);
+                Assert.Equal("Write Network completed", Ui.Messages.Last());
+                Assert.Equal(0, radio.Network[49]);
                 Assert.Equal("Hilltop", Encoding.ASCII.GetString(radio.Network, 129, 7));
                 Assert.Equal(new byte[] { 0x02, 0x4B }, new[] { radio.Network[47], radio.Network[48] });
 

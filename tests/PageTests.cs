@@ -19,6 +19,13 @@ namespace MX950_Programmer.Tests
                 Ui.Click(form, "buttonRdConfig");
                 Assert.Equal("3.0", Ui.Text(form, "txtTx_Tail_Len"));
                 Assert.Equal("11.0", Ui.Text(form, "txtLowInVoltTrip"));
+                radio.Config[30] = "28";
+                Ui.Click(form, "buttonRdConfig");
+                Assert.True(Ui.Find<CheckBox>(form, "cbTx_Tmr").Checked);
+                radio.Config[30] = "00";
+                Ui.Click(form, "buttonRdConfig");
+                Assert.False(Ui.Find<CheckBox>(form, "cbTx_Tmr").Checked);
+                Assert.False(Ui.Find<CheckBox>(form, "cbTx_VCO_mode").Checked);
 
                 Ui.Set(form, "txtSQL_Lvl", "12");
                 Ui.Click(form, "buttonWrConfig");
@@ -103,6 +110,11 @@ namespace MX950_Programmer.Tests
                 Ui.FileName = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".mx950Setup");
                 Ui.Click(form, "buttonSaveSetupFile");
                 Assert.Contains("SETUP9,100,101,102,103,1", File.ReadAllText(Ui.FileName));
+                // Saving over it with a field out of range keeps the file that is there.
+                Ui.Set(form, "dpt_CDG", "300");
+                Ui.Click(form, "buttonSaveSetupFile");
+                Assert.Equal("Incomplete Setup data", Ui.Messages.Last());
+                Assert.Contains("SETUP9,100,101,102,103,1", File.ReadAllText(Ui.FileName));
 
                 Ui.Set(form, "cmn_DMLG", "5");
                 Ui.Click(form, "buttonLoadSetupFile");
@@ -162,6 +174,11 @@ namespace MX950_Programmer.Tests
                 Assert.Equal(3, Ui.Find<ListBox>(form, "ChannelList").Items.Count);
                 Assert.Equal("6", Ui.Text(form, "txtSQL_Lvl"));
                 Assert.Equal("192.168.0.50", Ui.Text(form, "txtIP"));
+
+                // Load All goes on without a network file beside the channel file.
+                File.Delete(basePath + ".mx950Net");
+                Ui.Menu(form, "fileToolStripMenuItem", "loadAllFileToolStripMenuItem");
+                Assert.Equal("Invalid file contains", Ui.Messages.Last());
 
                 Ui.Set(form, "txtSQL_Lvl", "2");
                 Ui.FileName = basePath + ".mx950Config";

@@ -70,6 +70,16 @@ namespace MX950_Programmer.Tests
         }
 
         [Fact]
+        public void RepliesWithoutTheirLastLineBreakOrBlankLineAreKeptWhole()
+        {
+            MX950ProductInfo info = new MX950ProductInfo();
+            info.UpdateProductInfoData(Encoding.ASCII.GetBytes("\r\nMX950\r\nT86 Model: T86\r\nDevice ID: 42"));
+            Assert.Equal("42", info.DeviceID);
+            info.UpdateCHInfoData(Encoding.ASCII.GetBytes("\r\nCHEE,001,450.0\r\n"));
+            Assert.Equal("\r\nCHEE,001,450.0\r\n", info.CHInfoData);
+        }
+
+        [Fact]
         public void SilentPortEndsInTheRetryCancelMessageAfterTwoSilentRetries()
         {
             Ui.Run(form =>

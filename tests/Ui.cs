@@ -120,7 +120,8 @@ namespace MX950_Programmer.Tests
                         if (Field(fileDialog, "form") != dialog)
                             continue;
                         ((ComboBox)Field(fileDialog, "fileNameComboBox")).Text = FileName;
-                        ((Button)Field(fileDialog, "openSaveButton")).PerformClick();
+                        // Clicked after this tick, so that the tick can answer the overwrite prompt.
+                        dialog.BeginInvoke((Action)((Button)Field(fileDialog, "openSaveButton")).PerformClick);
                     }
                 }
                 else if (Dialog != null)
