@@ -237,7 +237,7 @@ namespace MX950_Programmer
         /// </summary>
         private string getContains(string inStr, string lookupStr)
         {
-            int index; 
+            int index, end; 
             string[] data;
             string retVal = "";
             
@@ -248,10 +248,11 @@ namespace MX950_Programmer
             if (data.Length == 2)
             {
                 index = (data[1].IndexOf(":")) + 1;   
-                if (data[1].IndexOf("\r\n") < 0)
+                end = data[1].IndexOf("\r\n");
+                if (end < 0)
                     retVal = data[1].Substring(index);
                 else
-                    retVal = data[1].Substring(index,(data[1].IndexOf("\r\n")) - index);  
+                    retVal = data[1].Substring(index, end - index);  
             }
 
             return retVal;            
@@ -325,10 +326,11 @@ namespace MX950_Programmer
             // Keeps the text up to and including the first blank line, which adds 4 for
             // "\r\n\r\n". For example, "A\r\n\r\nB" keeps "A\r\n\r\n". With no blank line the whole
             // text is kept.
-            if (inputStr.IndexOf("\r\n\r\n") < 0)
+            int end = inputStr.IndexOf("\r\n\r\n");
+            if (end < 0)
                 _chInfoData = inputStr;
             else
-                _chInfoData = inputStr.Substring(0, (inputStr.IndexOf("\r\n\r\n")) + 4);
+                _chInfoData = inputStr.Substring(0, end + 4);
         }
 
         /// <summary>
