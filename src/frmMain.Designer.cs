@@ -1,1353 +1,1006 @@
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using System.IO.Ports;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.IO;
+using System.Diagnostics;
 
 namespace MX950_Programmer
 {
-    public partial class frmMain : System.Windows.Forms.Form, IObserver
+    public partial class frmMain : Form, IObserver
     {
-        private void InitializeComponentPart2()
+        /// <summary>
+        /// Creates every control first, then hands the remaining setup to InitializeComponentPart2
+        /// through Part6.
+        /// </summary>
+        private void InitializeComponent()
         {
-            this.grbNetwork.Controls.Add(this.label153);
-            this.grbNetwork.Controls.Add(this.txtPass1);
-            this.grbNetwork.Controls.Add(this.label152);
-            this.grbNetwork.Controls.Add(this.buttonSaveNetworkFile);
-            this.grbNetwork.Controls.Add(this.buttonLoadNetworkFile);
-            this.grbNetwork.Controls.Add(this.buttonRestoreNetw);
-            this.grbNetwork.Controls.Add(this.rbDHCP);
-            this.grbNetwork.Controls.Add(this.label151);
-            this.grbNetwork.Controls.Add(this.groupBox28);
-            this.grbNetwork.Controls.Add(this.txtUnitName);
-            this.grbNetwork.Controls.Add(this.label141);
-            this.grbNetwork.Controls.Add(this.txtEmailAddrDes);
-            this.grbNetwork.Controls.Add(this.label140);
-            this.grbNetwork.Controls.Add(this.txtEmailAddr);
-            this.grbNetwork.Controls.Add(this.label139);
-            this.grbNetwork.Controls.Add(this.label150);
-            this.grbNetwork.Controls.Add(this.txtSMTPPort);
-            this.grbNetwork.Controls.Add(this.buttonUpdNetInfo);
-            this.grbNetwork.Controls.Add(this.txtSMTPIP);
-            this.grbNetwork.Controls.Add(this.txtSNMPIP);
-            this.grbNetwork.Controls.Add(this.txtDNSIP);
-            this.grbNetwork.Controls.Add(this.txtSubMSK);
-            this.grbNetwork.Controls.Add(this.txtGWIP);
-            this.grbNetwork.Controls.Add(this.txtIP);
-            this.grbNetwork.Controls.Add(this.label138);
-            this.grbNetwork.Controls.Add(this.label142);
-            this.grbNetwork.Controls.Add(this.label143);
-            this.grbNetwork.Controls.Add(this.label145);
-            this.grbNetwork.Controls.Add(this.label146);
-            this.grbNetwork.Controls.Add(this.label147);
-            this.grbNetwork.Controls.Add(this.txtMAC);
-            this.grbNetwork.Controls.Add(this.label148);
-            this.grbNetwork.Controls.Add(this.buttonReqNetInfo);
-            this.grbNetwork.Controls.Add(this.label149);
-            this.grbNetwork.Enabled = false;
-            this.grbNetwork.Location = new System.Drawing.Point(16, 327);
-            this.grbNetwork.Name = "grbNetwork";
-            this.grbNetwork.Size = new System.Drawing.Size(697, 325);
-            this.grbNetwork.TabIndex = 48;
-            this.grbNetwork.TabStop = false;
-            this.grbNetwork.Visible = false;
-            // 
-            // txtPass2
-            // 
-            this.txtPass2.Location = new System.Drawing.Point(440, 271);
-            this.txtPass2.MaxLength = 39;
-            this.txtPass2.Name = "txtPass2";
-            this.txtPass2.Size = new System.Drawing.Size(250, TX_FCOMP_POS);
-            this.txtPass2.TabIndex = 71;
-            // 
-            // label153
-            // 
-            this.label153.AutoSize = true;
-            this.label153.Location = new System.Drawing.Point(367, 271);
-            this.label153.Name = "label153";
-            this.label153.Size = new System.Drawing.Size(62, CNTRL2_FLAG_POS);
-            this.label153.TabIndex = 70;
-            this.label153.Text = "Password 2";
-            this.label153.Click += new System.EventHandler(this.label153_Click);
-            // 
-            // txtPass1
-            // 
-            this.txtPass1.Location = new System.Drawing.Point(440, 249);
-            this.txtPass1.MaxLength = 39;
-            this.txtPass1.Name = "txtPass1";
-            this.txtPass1.Size = new System.Drawing.Size(250, TX_FCOMP_POS);
-            this.txtPass1.TabIndex = 69;
-            // 
-            // label152
-            // 
-            this.label152.AutoSize = true;
-            this.label152.Location = new System.Drawing.Point(367, 252);
-            this.label152.Name = "label152";
-            this.label152.Size = new System.Drawing.Size(62, CNTRL2_FLAG_POS);
-            this.label152.TabIndex = 68;
-            this.label152.Text = "Password 1";
-            this.label152.Click += new System.EventHandler(this.label152_Click);
-            // 
-            // buttonSaveNetworkFile
-            // 
-            this.buttonSaveNetworkFile.Enabled = false;
-            this.buttonSaveNetworkFile.Location = new System.Drawing.Point(386, 76);
-            this.buttonSaveNetworkFile.Name = "buttonSaveNetworkFile";
-            this.buttonSaveNetworkFile.Size = new System.Drawing.Size(120, 39);
-            this.buttonSaveNetworkFile.TabIndex = 67;
-            this.buttonSaveNetworkFile.Text = "Save To File";
-            this.buttonSaveNetworkFile.UseVisualStyleBackColor = true;
-            this.buttonSaveNetworkFile.Click += new System.EventHandler(this.buttonSaveNetworkFile_Click);
-            // 
-            // buttonLoadNetworkFile
-            // 
-            this.buttonLoadNetworkFile.Location = new System.Drawing.Point(251, 76);
-            this.buttonLoadNetworkFile.Name = "buttonLoadNetworkFile";
-            this.buttonLoadNetworkFile.Size = new System.Drawing.Size(120, 39);
-            this.buttonLoadNetworkFile.TabIndex = 66;
-            this.buttonLoadNetworkFile.Text = "Load From File";
-            this.buttonLoadNetworkFile.UseVisualStyleBackColor = true;
-            this.buttonLoadNetworkFile.Click += new System.EventHandler(this.buttonLoadNetworkFile_Click);
-            // 
-            // buttonRestoreNetw
-            // 
-            this.buttonRestoreNetw.Location = new System.Drawing.Point(507, 199);
-            this.buttonRestoreNetw.Name = "buttonRestoreNetw";
-            this.buttonRestoreNetw.Size = new System.Drawing.Size(120, 39);
-            this.buttonRestoreNetw.TabIndex = 65;
-            this.buttonRestoreNetw.Text = "Restore Network";
-            this.buttonRestoreNetw.UseVisualStyleBackColor = true;
-            this.buttonRestoreNetw.Click += new System.EventHandler(this.buttonRestoreNetw_Click);
-            // 
-            // rbDHCP
-            // 
-            this.rbDHCP.AutoSize = true;
-            this.rbDHCP.Location = new System.Drawing.Point(112, 122);
-            this.rbDHCP.Name = "rbDHCP";
-            this.rbDHCP.Size = new System.Drawing.Size(58, TX_TIMEOUT_POS);
-            this.rbDHCP.TabIndex = 64;
-            this.rbDHCP.TabStop = true;
-            this.rbDHCP.Text = "Enable";
-            this.rbDHCP.UseVisualStyleBackColor = true;
-            // 
-            // label151
-            // 
-            this.label151.AutoSize = true;
-            this.label151.Location = new System.Drawing.Point(TX_FCOMP_POS, 125);
-            this.label151.Name = "label151";
-            this.label151.Size = new System.Drawing.Size(37, CNTRL2_FLAG_POS);
-            this.label151.TabIndex = 63;
-            this.label151.Text = "DHCP";
-            this.label151.Click += new System.EventHandler(this.label151_Click);
-            // 
-            // groupBox28
-            // 
-            this.groupBox28.Controls.Add(this.comboJitter);
-            this.groupBox28.Controls.Add(this.label163);
-            this.groupBox28.Controls.Add(this.label162);
-            this.groupBox28.Controls.Add(this.label161);
-            this.groupBox28.Controls.Add(this.label160);
-            this.groupBox28.Controls.Add(this.label159);
-            this.groupBox28.Controls.Add(this.label158);
-            this.groupBox28.Controls.Add(this.txtUDPPort);
-            this.groupBox28.Controls.Add(this.txtUDPIP4);
-            this.groupBox28.Controls.Add(this.txtUDPIP3);
-            this.groupBox28.Controls.Add(this.txtUDPIP2);
-            this.groupBox28.Controls.Add(this.txtUDPIP1);
-            this.groupBox28.Controls.Add(this.label144);
-            this.groupBox28.Location = new System.Drawing.Point(218, 122);
-            this.groupBox28.Name = "groupBox28";
-            this.groupBox28.Size = new System.Drawing.Size(286, 120);
-            this.groupBox28.TabIndex = 62;
-            this.groupBox28.TabStop = false;
-            // 
-            // comboJitter
-            // 
-            this.comboJitter.FormattingEnabled = true;
-            this.comboJitter.Items.AddRange(new object[] {
-            "240ms",
-            "300ms",
-            "360ms",
-            "420ms",
-            "480ms",
-            "540ms",
-            "600ms",
-            "660ms",
-            "720ms",
-            "780ms",
-            "840ms",
-            "900ms"});
-            this.comboJitter.Location = new System.Drawing.Point(219, CNTRL2_FLAG_POS);
-            this.comboJitter.Name = "comboJitter";
-            this.comboJitter.Size = new System.Drawing.Size(61, IDLE_TIME_POS);
-            this.comboJitter.TabIndex = 189;
-            this.comboJitter.Tag = "";
-            // 
-            // label163
-            // 
-            this.label163.AutoSize = true;
-            this.label163.Location = new System.Drawing.Point(159, CNTRL3_FLAG_POS);
-            this.label163.Name = "label163";
-            this.label163.Size = new System.Drawing.Size(58, CNTRL2_FLAG_POS);
-            this.label163.TabIndex = 68;
-            this.label163.Text = "Jitter Timer";
-            this.label163.Click += new System.EventHandler(this.label163_Click);
-            // 
-            // label162
-            // 
-            this.label162.AutoSize = true;
-            this.label162.Location = new System.Drawing.Point(16, TX_FCOMP_POS);
-            this.label162.Name = "label162";
-            this.label162.Size = new System.Drawing.Size(PTT_EXT_OPT_POS, CNTRL2_FLAG_POS);
-            this.label162.TabIndex = 67;
-            this.label162.Text = "Port";
-            this.label162.Click += new System.EventHandler(this.label162_Click);
-            // 
-            // label161
-            // 
-            this.label161.AutoSize = true;
-            this.label161.Location = new System.Drawing.Point(16, 94);
-            this.label161.Name = "label161";
-            this.label161.Size = new System.Drawing.Size(PTT_EXT_OPT_POS, CNTRL2_FLAG_POS);
-            this.label161.TabIndex = 66;
-            this.label161.Text = "IP 4";
-            this.label161.Click += new System.EventHandler(this.label161_Click);
-            // 
-            // label160
-            // 
-            this.label160.AutoSize = true;
-            this.label160.Location = new System.Drawing.Point(16, 76);
-            this.label160.Name = "label160";
-            this.label160.Size = new System.Drawing.Size(PTT_EXT_OPT_POS, CNTRL2_FLAG_POS);
-            this.label160.TabIndex = 65;
-            this.label160.Text = "IP 3";
-            this.label160.Click += new System.EventHandler(this.label160_Click);
-            // 
-            // label159
-            // 
-            this.label159.AutoSize = true;
-            this.label159.Location = new System.Drawing.Point(16, 57);
-            this.label159.Name = "label159";
-            this.label159.Size = new System.Drawing.Size(PTT_EXT_OPT_POS, CNTRL2_FLAG_POS);
-            this.label159.TabIndex = 64;
-            this.label159.Text = "IP 2";
-            this.label159.Click += new System.EventHandler(this.label159_Click);
-            // 
-            // label158
-            // 
-            this.label158.AutoSize = true;
-            this.label158.Location = new System.Drawing.Point(16, 39);
-            this.label158.Name = "label158";
-            this.label158.Size = new System.Drawing.Size(PTT_EXT_OPT_POS, CNTRL2_FLAG_POS);
-            this.label158.TabIndex = 63;
-            this.label158.Text = "IP 1";
-            this.label158.Click += new System.EventHandler(this.label158_Click);
-            // 
-            // txtUDPPort
-            // 
-            this.txtUDPPort.Location = new System.Drawing.Point(54, SCAN_SPEED_POS);
-            this.txtUDPPort.MaxLength = SCAN_SPEED_POS;
-            this.txtUDPPort.Name = "txtUDPPort";
-            this.txtUDPPort.Size = new System.Drawing.Size(50, TX_FCOMP_POS);
-            this.txtUDPPort.TabIndex = 62;
-            // 
-            // txtUDPIP4
-            // 
-            this.txtUDPIP4.Location = new System.Drawing.Point(54, 91);
-            this.txtUDPIP4.MaxLength = SCAN_SPEED_POS;
-            this.txtUDPIP4.Name = "txtUDPIP4";
-            this.txtUDPIP4.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
-            this.txtUDPIP4.TabIndex = 61;
-            // 
-            // txtUDPIP3
-            // 
-            this.txtUDPIP3.Location = new System.Drawing.Point(54, 73);
-            this.txtUDPIP3.MaxLength = SCAN_SPEED_POS;
-            this.txtUDPIP3.Name = "txtUDPIP3";
-            this.txtUDPIP3.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
-            this.txtUDPIP3.TabIndex = 60;
-            // 
-            // txtUDPIP2
-            // 
-            this.txtUDPIP2.Location = new System.Drawing.Point(54, 53);
-            this.txtUDPIP2.MaxLength = SCAN_SPEED_POS;
-            this.txtUDPIP2.Name = "txtUDPIP2";
-            this.txtUDPIP2.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
-            this.txtUDPIP2.TabIndex = 59;
-            // 
-            // txtUDPIP1
-            // 
-            this.txtUDPIP1.Location = new System.Drawing.Point(54, 35);
-            this.txtUDPIP1.MaxLength = SCAN_SPEED_POS;
-            this.txtUDPIP1.Name = "txtUDPIP1";
-            this.txtUDPIP1.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
-            this.txtUDPIP1.TabIndex = 58;
-            // 
-            // label144
-            // 
-            this.label144.AutoSize = true;
-            this.label144.Location = new System.Drawing.Point(6, 2);
-            this.label144.Name = "label144";
-            this.label144.Size = new System.Drawing.Size(41, CNTRL2_FLAG_POS);
-            this.label144.TabIndex = DIGI_OUT_POS;
-            this.label144.Text = "Linking";
-            // 
-            // txtUnitName
-            // 
-            this.txtUnitName.Location = new System.Drawing.Point(113, 287);
-            this.txtUnitName.MaxLength = 39;
-            this.txtUnitName.Name = "txtUnitName";
-            this.txtUnitName.Size = new System.Drawing.Size(250, TX_FCOMP_POS);
-            this.txtUnitName.TabIndex = 57;
-            // 
-            // label141
-            // 
-            this.label141.AutoSize = true;
-            this.label141.Location = new System.Drawing.Point(TX_FCOMP_POS, 290);
-            this.label141.Name = "label141";
-            this.label141.Size = new System.Drawing.Size(57, CNTRL2_FLAG_POS);
-            this.label141.TabIndex = 56;
-            this.label141.Text = "Unit Name";
-            this.label141.Click += new System.EventHandler(this.label141_Click);
-            // 
-            // txtEmailAddrDes
-            // 
-            this.txtEmailAddrDes.Location = new System.Drawing.Point(113, 268);
-            this.txtEmailAddrDes.MaxLength = 39;
-            this.txtEmailAddrDes.Name = "txtEmailAddrDes";
-            this.txtEmailAddrDes.Size = new System.Drawing.Size(250, TX_FCOMP_POS);
-            this.txtEmailAddrDes.TabIndex = 55;
-            // 
-            // label140
-            // 
-            this.label140.AutoSize = true;
-            this.label140.Location = new System.Drawing.Point(TX_FCOMP_POS, 271);
-            this.label140.Name = "label140";
-            this.label140.Size = new System.Drawing.Size(88, CNTRL2_FLAG_POS);
-            this.label140.TabIndex = 54;
-            this.label140.Text = "Email Destination";
-            this.label140.Click += new System.EventHandler(this.label140_Click);
-            // 
-            // txtEmailAddr
-            // 
-            this.txtEmailAddr.Location = new System.Drawing.Point(113, 249);
-            this.txtEmailAddr.MaxLength = 39;
-            this.txtEmailAddr.Name = "txtEmailAddr";
-            this.txtEmailAddr.Size = new System.Drawing.Size(250, TX_FCOMP_POS);
-            this.txtEmailAddr.TabIndex = 53;
-            // 
-            // label139
-            // 
-            this.label139.AutoSize = true;
-            this.label139.Location = new System.Drawing.Point(TX_FCOMP_POS, 252);
-            this.label139.Name = "label139";
-            this.label139.Size = new System.Drawing.Size(67, CNTRL2_FLAG_POS);
-            this.label139.TabIndex = 52;
-            this.label139.Text = "Email Adress";
-            this.label139.Click += new System.EventHandler(this.label139_Click);
-            // 
-            // label150
-            // 
-            this.label150.AutoSize = true;
-            this.label150.Location = new System.Drawing.Point(TX_FCOMP_POS, 198);
-            this.label150.Name = "label150";
-            this.label150.Size = new System.Drawing.Size(59, CNTRL2_FLAG_POS);
-            this.label150.TabIndex = 51;
-            this.label150.Text = "SMTP Port";
-            this.label150.Click += new System.EventHandler(this.label150_Click);
-            // 
-            // txtSMTPPort
-            // 
-            this.txtSMTPPort.Location = new System.Drawing.Point(113, 195);
-            this.txtSMTPPort.MaxLength = 5;
-            this.txtSMTPPort.Name = "txtSMTPPort";
-            this.txtSMTPPort.Size = new System.Drawing.Size(58, TX_FCOMP_POS);
-            this.txtSMTPPort.TabIndex = 50;
-            // 
-            // buttonUpdNetInfo
-            // 
-            this.buttonUpdNetInfo.Enabled = false;
-            this.buttonUpdNetInfo.Location = new System.Drawing.Point(384, RX_OFF_LSB_POS);
-            this.buttonUpdNetInfo.Name = "buttonUpdNetInfo";
-            this.buttonUpdNetInfo.Size = new System.Drawing.Size(120, 39);
-            this.buttonUpdNetInfo.TabIndex = 49;
-            this.buttonUpdNetInfo.Text = "Write Network";
-            this.buttonUpdNetInfo.UseVisualStyleBackColor = true;
-            this.buttonUpdNetInfo.Click += new System.EventHandler(this.buttonUpdNetInfo_Click);
-            // 
-            // txtSMTPIP
-            // 
-            this.txtSMTPIP.Location = new System.Drawing.Point(113, 174);
-            this.txtSMTPIP.MaxLength = SCAN_SPEED_POS;
-            this.txtSMTPIP.Name = "txtSMTPIP";
-            this.txtSMTPIP.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
-            this.txtSMTPIP.TabIndex = 48;
-            // 
-            // txtSNMPIP
-            // 
-            this.txtSNMPIP.Location = new System.Drawing.Point(112, 156);
-            this.txtSNMPIP.MaxLength = SCAN_SPEED_POS;
-            this.txtSNMPIP.Name = "txtSNMPIP";
-            this.txtSNMPIP.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
-            this.txtSNMPIP.TabIndex = 47;
-            // 
-            // txtDNSIP
-            // 
-            this.txtDNSIP.Location = new System.Drawing.Point(111, 98);
-            this.txtDNSIP.MaxLength = SCAN_SPEED_POS;
-            this.txtDNSIP.Name = "txtDNSIP";
-            this.txtDNSIP.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
-            this.txtDNSIP.TabIndex = 46;
-            // 
-            // txtSubMSK
-            // 
-            this.txtSubMSK.Location = new System.Drawing.Point(112, 59);
-            this.txtSubMSK.MaxLength = SCAN_SPEED_POS;
-            this.txtSubMSK.Name = "txtSubMSK";
-            this.txtSubMSK.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
-            this.txtSubMSK.TabIndex = 45;
-            // 
-            // txtGWIP
-            // 
-            this.txtGWIP.Location = new System.Drawing.Point(111, 38);
-            this.txtGWIP.MaxLength = SCAN_SPEED_POS;
-            this.txtGWIP.Name = "txtGWIP";
-            this.txtGWIP.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
-            this.txtGWIP.TabIndex = 44;
-            // 
-            // txtIP
-            // 
-            this.txtIP.Location = new System.Drawing.Point(112, CNTRL4_FLAG_POS);
-            this.txtIP.MaxLength = SCAN_SPEED_POS;
-            this.txtIP.Name = "txtIP";
-            this.txtIP.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
-            this.txtIP.TabIndex = 43;
-            // 
-            // label138
-            // 
-            this.label138.AutoSize = true;
-            this.label138.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label138.Location = new System.Drawing.Point(9, 1);
-            this.label138.Name = "label138";
-            this.label138.Size = new System.Drawing.Size(54, CNTRL2_FLAG_POS);
-            this.label138.TabIndex = 42;
-            this.label138.Text = "Network";
-            // 
-            // label142
-            // 
-            this.label142.AutoSize = true;
-            this.label142.Location = new System.Drawing.Point(TX_FCOMP_POS, 177);
-            this.label142.Name = "label142";
-            this.label142.Size = new System.Drawing.Size(37, CNTRL2_FLAG_POS);
-            this.label142.TabIndex = 34;
-            this.label142.Text = "SMTP";
-            this.label142.Click += new System.EventHandler(this.label142_Click);
-            // 
-            // label143
-            // 
-            this.label143.AutoSize = true;
-            this.label143.Location = new System.Drawing.Point(TX_FCOMP_POS, 158);
-            this.label143.Name = "label143";
-            this.label143.Size = new System.Drawing.Size(38, CNTRL2_FLAG_POS);
-            this.label143.TabIndex = 32;
-            this.label143.Text = "SNMP";
-            this.label143.Click += new System.EventHandler(this.label143_Click);
-            // 
-            // label145
-            // 
-            this.label145.AutoSize = true;
-            this.label145.Location = new System.Drawing.Point(TX_FCOMP_POS, 103);
-            this.label145.Name = "label145";
-            this.label145.Size = new System.Drawing.Size(DIGI_OUT_POS, CNTRL2_FLAG_POS);
-            this.label145.TabIndex = AUTO_ID_INT_POS;
-            this.label145.Text = "DNS";
-            this.label145.Click += new System.EventHandler(this.label145_Click);
-            // 
-            // label146
-            // 
-            this.label146.AutoSize = true;
-            this.label146.Location = new System.Drawing.Point(TX_FCOMP_POS, 43);
-            this.label146.Name = "label146";
-            this.label146.Size = new System.Drawing.Size(49, CNTRL2_FLAG_POS);
-            this.label146.TabIndex = TTR_EXT_OPT_POS;
-            this.label146.Text = "Gateway";
-            this.label146.Click += new System.EventHandler(this.label146_Click);
-            // 
-            // label147
-            // 
-            this.label147.AutoSize = true;
-            this.label147.Location = new System.Drawing.Point(TX_FCOMP_POS, ALARM2_SET_POS);
-            this.label147.Name = "label147";
-            this.label147.Size = new System.Drawing.Size(58, CNTRL2_FLAG_POS);
-            this.label147.TabIndex = PTT_EXT_OPT_POS;
-            this.label147.Text = "IP Address";
-            this.label147.Click += new System.EventHandler(this.label147_Click);
-            // 
-            // txtMAC
-            // 
-            this.txtMAC.Location = new System.Drawing.Point(112, 79);
-            this.txtMAC.MaxLength = TX_TIMEOUT_POS;
-            this.txtMAC.Name = "txtMAC";
-            this.txtMAC.ReadOnly = true;
-            this.txtMAC.Size = new System.Drawing.Size(112, TX_FCOMP_POS);
-            this.txtMAC.TabIndex = IDLE_TIME_POS;
-            // 
-            // label148
-            // 
-            this.label148.AutoSize = true;
-            this.label148.Location = new System.Drawing.Point(TX_FCOMP_POS, 83);
-            this.label148.Name = "label148";
-            this.label148.Size = new System.Drawing.Size(71, CNTRL2_FLAG_POS);
-            this.label148.TabIndex = TX_FCOMP_POS;
-            this.label148.Text = "MAC Address";
-            this.label148.Click += new System.EventHandler(this.label148_Click);
-            // 
-            // buttonReqNetInfo
-            // 
-            this.buttonReqNetInfo.Location = new System.Drawing.Point(251, SQUELCH_POS);
-            this.buttonReqNetInfo.Name = "buttonReqNetInfo";
-            this.buttonReqNetInfo.Size = new System.Drawing.Size(120, 39);
-            this.buttonReqNetInfo.TabIndex = 0;
-            this.buttonReqNetInfo.Text = "Read Network";
-            this.buttonReqNetInfo.UseVisualStyleBackColor = true;
-            this.buttonReqNetInfo.Click += new System.EventHandler(this.buttonReqNetInfo_Click);
-            // 
-            // label149
-            // 
-            this.label149.AutoSize = true;
-            this.label149.Location = new System.Drawing.Point(TX_FCOMP_POS, 63);
-            this.label149.Name = "label149";
-            this.label149.Size = new System.Drawing.Size(73, CNTRL2_FLAG_POS);
-            this.label149.TabIndex = 0;
-            this.label149.Text = "Subnet Mask ";
-            this.label149.Click += new System.EventHandler(this.label149_Click);
-            // 
-            // lblgrbMainControl
-            // 
-            this.lblgrbMainControl.AutoSize = true;
-            this.lblgrbMainControl.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblgrbMainControl.Location = new System.Drawing.Point(CNTRL2_FLAG_POS, -2);
-            this.lblgrbMainControl.Name = "lblgrbMainControl";
-            this.lblgrbMainControl.Size = new System.Drawing.Size(45, TX_TIMEOUT_POS);
-            this.lblgrbMainControl.TabIndex = 47;
-            this.lblgrbMainControl.Text = "MAIN";
-            // 
-            // grbConfig
-            // 
-            this.grbConfig.Controls.Add(this.lblgrbConfig);
-            this.grbConfig.Controls.Add(this.groupBox8);
-            this.grbConfig.Controls.Add(this.buttonUpdFW);
-            this.grbConfig.Controls.Add(this.buttonRestoreConfig1);
-            this.grbConfig.Controls.Add(this.buttonWrConfig);
-            this.grbConfig.Controls.Add(this.buttonRdConfig);
-            this.grbConfig.Controls.Add(this.grpBConfigAlmOutput);
-            this.grbConfig.Controls.Add(this.groupBox9);
-            this.grbConfig.Controls.Add(this.groupBox2);
-            this.grbConfig.Controls.Add(this.groupBox4);
-            this.grbConfig.Location = new System.Drawing.Point(122, 72);
-            this.grbConfig.Name = "grbConfig";
-            this.grbConfig.Size = new System.Drawing.Size(729, 654);
-            this.grbConfig.TabIndex = 68;
-            this.grbConfig.TabStop = false;
-            this.grbConfig.Visible = false;
-            // 
-            // lblgrbConfig
-            // 
-            this.lblgrbConfig.AutoSize = true;
-            this.lblgrbConfig.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblgrbConfig.Location = new System.Drawing.Point(CNTRL2_FLAG_POS, -2);
-            this.lblgrbConfig.Name = "lblgrbConfig";
-            this.lblgrbConfig.Size = new System.Drawing.Size(135, TX_TIMEOUT_POS);
-            this.lblgrbConfig.TabIndex = 47;
-            this.lblgrbConfig.Text = "CONFIGURATION";
-            // 
-            // groupBox8
-            // 
-            this.groupBox8.Controls.Add(this.groupBox6);
-            this.groupBox8.Controls.Add(this.lblHighVoltShutClr);
-            this.groupBox8.Controls.Add(this.txtHighVoltShutClr);
-            this.groupBox8.Controls.Add(this.cbPS_Volt_Mon);
-            this.groupBox8.Controls.Add(this.lblHighVoltShutTrip);
-            this.groupBox8.Controls.Add(this.txtHighVoltShutTrip);
-            this.groupBox8.Controls.Add(this.lblLowVoltShutClr);
-            this.groupBox8.Controls.Add(this.txtLowVoltShutClr);
-            this.groupBox8.Controls.Add(this.lblLowVoltShutTrip);
-            this.groupBox8.Controls.Add(this.txtLowVoltShutTrip);
-            this.groupBox8.Controls.Add(this.lblLowInVoltClr);
-            this.groupBox8.Controls.Add(this.txtLowInVoltClr);
-            this.groupBox8.Controls.Add(this.lblHighInVoltTrip);
-            this.groupBox8.Controls.Add(this.lblPS_Volt_Mon);
-            this.groupBox8.Controls.Add(this.txtHighInVoltTrip);
-            this.groupBox8.Controls.Add(this.lblHighInVoltClr);
-            this.groupBox8.Controls.Add(this.txtHighInVoltClr);
-            this.groupBox8.Controls.Add(this.lblLowInVoltTrip);
-            this.groupBox8.Controls.Add(this.txtLowInVoltTrip);
-            this.groupBox8.Controls.Add(this.label65);
-            this.groupBox8.Location = new System.Drawing.Point(318, 307);
-            this.groupBox8.Name = "groupBox8";
-            this.groupBox8.Size = new System.Drawing.Size(281, 339);
-            this.groupBox8.TabIndex = 51;
-            this.groupBox8.TabStop = false;
-            // 
-            // groupBox6
-            // 
-            this.groupBox6.Controls.Add(this.lblReduceTxPwrEn);
-            this.groupBox6.Controls.Add(this.cbReduceTxPwrEn);
-            this.groupBox6.Controls.Add(this.txtReduceOutPwr);
-            this.groupBox6.Controls.Add(this.lblReduceOutPwr);
-            this.groupBox6.Controls.Add(this.lblReduceOutPwrTrip);
-            this.groupBox6.Controls.Add(this.txtReduceOutPwrTrip);
-            this.groupBox6.Location = new System.Drawing.Point(LED_ALARM_POS, 233);
-            this.groupBox6.Name = "groupBox6";
-            this.groupBox6.Size = new System.Drawing.Size(261, 95);
-            this.groupBox6.TabIndex = 66;
-            this.groupBox6.TabStop = false;
-            // 
-            // lblReduceTxPwrEn
-            // 
-            this.lblReduceTxPwrEn.AutoSize = true;
-            this.lblReduceTxPwrEn.Location = new System.Drawing.Point(8, TX_FCOMP_POS);
-            this.lblReduceTxPwrEn.Name = "lblReduceTxPwrEn";
-            this.lblReduceTxPwrEn.Size = new System.Drawing.Size(197, CNTRL2_FLAG_POS);
-            this.lblReduceTxPwrEn.TabIndex = 50;
-            this.lblReduceTxPwrEn.Text = "Reduce transmit power on voltage alarm";
-            this.lblReduceTxPwrEn.Click += new System.EventHandler(this.lblReduceTxPwrEn_Click);
-            // 
-            // cbReduceTxPwrEn
-            // 
-            this.cbReduceTxPwrEn.AutoSize = true;
-            this.cbReduceTxPwrEn.Location = new System.Drawing.Point(213, TX_FCOMP_POS);
-            this.cbReduceTxPwrEn.Name = "cbReduceTxPwrEn";
-            this.cbReduceTxPwrEn.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
-            this.cbReduceTxPwrEn.TabIndex = 65;
-            this.cbReduceTxPwrEn.UseVisualStyleBackColor = true;
-            this.cbReduceTxPwrEn.CheckedChanged += new System.EventHandler(this.cbReduceTxPwrEn_CheckedChanged);
-            // 
-            // txtReduceOutPwr
-            // 
-            this.txtReduceOutPwr.Location = new System.Drawing.Point(206, 66);
-            this.txtReduceOutPwr.MaxLength = 4;
-            this.txtReduceOutPwr.Name = "txtReduceOutPwr";
-            this.txtReduceOutPwr.Size = new System.Drawing.Size(51, TX_FCOMP_POS);
-            this.txtReduceOutPwr.TabIndex = 51;
-            // 
-            // lblReduceOutPwr
-            // 
-            this.lblReduceOutPwr.AutoSize = true;
-            this.lblReduceOutPwr.Location = new System.Drawing.Point(8, 66);
-            this.lblReduceOutPwr.Name = "lblReduceOutPwr";
-            this.lblReduceOutPwr.Size = new System.Drawing.Size(161, CNTRL2_FLAG_POS);
-            this.lblReduceOutPwr.TabIndex = 52;
-            this.lblReduceOutPwr.Text = "Reduced output power level (W)";
-            this.lblReduceOutPwr.Click += new System.EventHandler(this.lblReduceOutPwr_Click);
-            // 
-            // lblReduceOutPwrTrip
-            // 
-            this.lblReduceOutPwrTrip.AutoSize = true;
-            this.lblReduceOutPwrTrip.Location = new System.Drawing.Point(8, 42);
-            this.lblReduceOutPwrTrip.Name = "lblReduceOutPwrTrip";
-            this.lblReduceOutPwrTrip.Size = new System.Drawing.Size(175, CNTRL2_FLAG_POS);
-            this.lblReduceOutPwrTrip.TabIndex = 56;
-            this.lblReduceOutPwrTrip.Text = "Reduced output power trip point (V)";
-            this.lblReduceOutPwrTrip.Click += new System.EventHandler(this.lblReduceOutPwrTrip_Click);
-            // 
-            // txtReduceOutPwrTrip
-            // 
-            this.txtReduceOutPwrTrip.Location = new System.Drawing.Point(207, 42);
-            this.txtReduceOutPwrTrip.MaxLength = 4;
-            this.txtReduceOutPwrTrip.Name = "txtReduceOutPwrTrip";
-            this.txtReduceOutPwrTrip.Size = new System.Drawing.Size(51, TX_FCOMP_POS);
-            this.txtReduceOutPwrTrip.TabIndex = 55;
-            // 
-            // lblHighVoltShutClr
-            // 
-            this.lblHighVoltShutClr.AutoSize = true;
-            this.lblHighVoltShutClr.Location = new System.Drawing.Point(TX_FCOMP_POS, 214);
-            this.lblHighVoltShutClr.Name = "lblHighVoltShutClr";
-            this.lblHighVoltShutClr.Size = new System.Drawing.Size(158, CNTRL2_FLAG_POS);
-            this.lblHighVoltShutClr.TabIndex = 64;
-            this.lblHighVoltShutClr.Text = "High voltage shutdown clear (V)";
-            // 
-            // txtHighVoltShutClr
-            // 
-            this.txtHighVoltShutClr.Location = new System.Drawing.Point(220, 214);
-            this.txtHighVoltShutClr.MaxLength = 4;
-            this.txtHighVoltShutClr.Name = "txtHighVoltShutClr";
-            this.txtHighVoltShutClr.Size = new System.Drawing.Size(51, TX_FCOMP_POS);
-            this.txtHighVoltShutClr.TabIndex = 63;
-            // 
-            // cbPS_Volt_Mon
-            // 
-            this.cbPS_Volt_Mon.AutoSize = true;
-            this.cbPS_Volt_Mon.Location = new System.Drawing.Point(188, ALARM2_SET_POS);
-            this.cbPS_Volt_Mon.Name = "cbPS_Volt_Mon";
-            this.cbPS_Volt_Mon.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
-            this.cbPS_Volt_Mon.TabIndex = 43;
-            this.cbPS_Volt_Mon.UseVisualStyleBackColor = true;
-            this.cbPS_Volt_Mon.CheckedChanged += new System.EventHandler(this.cbPS_Volt_Mon_CheckedChanged);
-            // 
-            // lblHighVoltShutTrip
-            // 
-            this.lblHighVoltShutTrip.AutoSize = true;
-            this.lblHighVoltShutTrip.Location = new System.Drawing.Point(TX_FCOMP_POS, 190);
-            this.lblHighVoltShutTrip.Name = "lblHighVoltShutTrip";
-            this.lblHighVoltShutTrip.Size = new System.Drawing.Size(158, CNTRL2_FLAG_POS);
-            this.lblHighVoltShutTrip.TabIndex = 62;
-            this.lblHighVoltShutTrip.Text = "High voltage shutdown point (V)";
-            // 
-            // txtHighVoltShutTrip
-            // 
-            this.txtHighVoltShutTrip.Location = new System.Drawing.Point(220, 190);
-            this.txtHighVoltShutTrip.MaxLength = 4;
-            this.txtHighVoltShutTrip.Name = "txtHighVoltShutTrip";
-            this.txtHighVoltShutTrip.Size = new System.Drawing.Size(51, TX_FCOMP_POS);
-            this.txtHighVoltShutTrip.TabIndex = 61;
-            // 
-            // lblLowVoltShutClr
-            // 
-            this.lblLowVoltShutClr.AutoSize = true;
-            this.lblLowVoltShutClr.Location = new System.Drawing.Point(TX_FCOMP_POS, 167);
-            this.lblLowVoltShutClr.Name = "lblLowVoltShutClr";
-            this.lblLowVoltShutClr.Size = new System.Drawing.Size(156, CNTRL2_FLAG_POS);
-            this.lblLowVoltShutClr.TabIndex = 60;
-            this.lblLowVoltShutClr.Text = "Low voltage shutdown clear (V)";
-            // 
-            // txtLowVoltShutClr
-            // 
-            this.txtLowVoltShutClr.Location = new System.Drawing.Point(220, 167);
-            this.txtLowVoltShutClr.MaxLength = 4;
-            this.txtLowVoltShutClr.Name = "txtLowVoltShutClr";
-            this.txtLowVoltShutClr.Size = new System.Drawing.Size(51, TX_FCOMP_POS);
-            this.txtLowVoltShutClr.TabIndex = 59;
-            // 
-            // lblLowVoltShutTrip
-            // 
-            this.lblLowVoltShutTrip.AutoSize = true;
-            this.lblLowVoltShutTrip.Location = new System.Drawing.Point(TX_FCOMP_POS, 143);
-            this.lblLowVoltShutTrip.Name = "lblLowVoltShutTrip";
-            this.lblLowVoltShutTrip.Size = new System.Drawing.Size(156, CNTRL2_FLAG_POS);
-            this.lblLowVoltShutTrip.TabIndex = 58;
-            this.lblLowVoltShutTrip.Text = "Low voltage shutdown point (V)";
-            // 
-            // txtLowVoltShutTrip
-            // 
-            this.txtLowVoltShutTrip.Location = new System.Drawing.Point(220, 143);
-            this.txtLowVoltShutTrip.MaxLength = 4;
-            this.txtLowVoltShutTrip.Name = "txtLowVoltShutTrip";
-            this.txtLowVoltShutTrip.Size = new System.Drawing.Size(51, TX_FCOMP_POS);
-            this.txtLowVoltShutTrip.TabIndex = 57;
-            // 
-            // lblLowInVoltClr
-            // 
-            this.lblLowInVoltClr.AutoSize = true;
-            this.lblLowInVoltClr.Location = new System.Drawing.Point(TX_FCOMP_POS, 72);
-            this.lblLowInVoltClr.Name = "lblLowInVoltClr";
-            this.lblLowInVoltClr.Size = new System.Drawing.Size(187, CNTRL2_FLAG_POS);
-            this.lblLowInVoltClr.TabIndex = 54;
-            this.lblLowInVoltClr.Text = "Low input voltage alarm clear point (V)";
-            // 
-            // txtLowInVoltClr
-            // 
-            this.txtLowInVoltClr.Location = new System.Drawing.Point(219, 72);
-            this.txtLowInVoltClr.MaxLength = 4;
-            this.txtLowInVoltClr.Name = "txtLowInVoltClr";
-            this.txtLowInVoltClr.Size = new System.Drawing.Size(51, TX_FCOMP_POS);
-            this.txtLowInVoltClr.TabIndex = 53;
-            // 
-            // lblHighInVoltTrip
-            // 
-            this.lblHighInVoltTrip.AutoSize = true;
-            this.lblHighInVoltTrip.Location = new System.Drawing.Point(TX_FCOMP_POS, 96);
-            this.lblHighInVoltTrip.Name = "lblHighInVoltTrip";
-            this.lblHighInVoltTrip.Size = new System.Drawing.Size(180, CNTRL2_FLAG_POS);
-            this.lblHighInVoltTrip.TabIndex = 48;
-            this.lblHighInVoltTrip.Text = "High input voltage alarm trip point (V)";
-            // 
-            // lblPS_Volt_Mon
-            // 
-            this.lblPS_Volt_Mon.AutoSize = true;
-            this.lblPS_Volt_Mon.Location = new System.Drawing.Point(TX_FCOMP_POS, SQUELCH_POS);
-            this.lblPS_Volt_Mon.Name = "lblPS_Volt_Mon";
-            this.lblPS_Volt_Mon.Size = new System.Drawing.Size(159, CNTRL2_FLAG_POS);
-            this.lblPS_Volt_Mon.TabIndex = 0;
-            this.lblPS_Volt_Mon.Text = "Power supply voltage monitoring";
-            // 
-            // txtHighInVoltTrip
-            // 
-            this.txtHighInVoltTrip.Location = new System.Drawing.Point(220, 96);
-            this.txtHighInVoltTrip.MaxLength = 4;
-            this.txtHighInVoltTrip.Name = "txtHighInVoltTrip";
-            this.txtHighInVoltTrip.Size = new System.Drawing.Size(51, TX_FCOMP_POS);
-            this.txtHighInVoltTrip.TabIndex = 47;
-            // 
-            // lblHighInVoltClr
-            // 
-            this.lblHighInVoltClr.AutoSize = true;
-            this.lblHighInVoltClr.Location = new System.Drawing.Point(TX_FCOMP_POS, 119);
-            this.lblHighInVoltClr.Name = "lblHighInVoltClr";
-            this.lblHighInVoltClr.Size = new System.Drawing.Size(189, CNTRL2_FLAG_POS);
-            this.lblHighInVoltClr.TabIndex = 46;
-            this.lblHighInVoltClr.Text = "High input voltage alarm clear point (V)";
-            // 
-            // txtHighInVoltClr
-            // 
-            this.txtHighInVoltClr.Location = new System.Drawing.Point(220, 119);
-            this.txtHighInVoltClr.MaxLength = 4;
-            this.txtHighInVoltClr.Name = "txtHighInVoltClr";
-            this.txtHighInVoltClr.Size = new System.Drawing.Size(51, TX_FCOMP_POS);
-            this.txtHighInVoltClr.TabIndex = 45;
-            // 
-            // lblLowInVoltTrip
-            // 
-            this.lblLowInVoltTrip.AutoSize = true;
-            this.lblLowInVoltTrip.Location = new System.Drawing.Point(TX_FCOMP_POS, 47);
-            this.lblLowInVoltTrip.Name = "lblLowInVoltTrip";
-            this.lblLowInVoltTrip.Size = new System.Drawing.Size(178, CNTRL2_FLAG_POS);
-            this.lblLowInVoltTrip.TabIndex = 44;
-            this.lblLowInVoltTrip.Text = "Low input voltage alarm trip point (V)";
-            // 
-            // txtLowInVoltTrip
-            // 
-            this.txtLowInVoltTrip.Location = new System.Drawing.Point(218, 47);
-            this.txtLowInVoltTrip.MaxLength = 4;
-            this.txtLowInVoltTrip.Name = "txtLowInVoltTrip";
-            this.txtLowInVoltTrip.Size = new System.Drawing.Size(51, TX_FCOMP_POS);
-            this.txtLowInVoltTrip.TabIndex = 43;
-            // 
-            // label65
-            // 
-            this.label65.AutoSize = true;
-            this.label65.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label65.Location = new System.Drawing.Point(9, 1);
-            this.label65.Name = "label65";
-            this.label65.Size = new System.Drawing.Size(147, CNTRL2_FLAG_POS);
-            this.label65.TabIndex = 42;
-            this.label65.Text = "Power Supply Monitoring";
-            // 
-            // buttonUpdFW
-            // 
-            this.buttonUpdFW.Location = new System.Drawing.Point(620, 427);
-            this.buttonUpdFW.Name = "buttonUpdFW";
-            this.buttonUpdFW.Size = new System.Drawing.Size(88, 53);
-            this.buttonUpdFW.TabIndex = 164;
-            this.buttonUpdFW.Text = "Update Firmware";
-            this.buttonUpdFW.UseVisualStyleBackColor = true;
-            this.buttonUpdFW.Visible = false;
-            this.buttonUpdFW.Click += new System.EventHandler(this.buttonUpdFW_Click);
-            // 
-            // buttonRestoreConfig1
-            // 
-            this.buttonRestoreConfig1.Location = new System.Drawing.Point(619, 323);
-            this.buttonRestoreConfig1.Name = "buttonRestoreConfig1";
-            this.buttonRestoreConfig1.Size = new System.Drawing.Size(88, 53);
-            this.buttonRestoreConfig1.TabIndex = 161;
-            this.buttonRestoreConfig1.Text = "Restore Configuration";
-            this.buttonRestoreConfig1.UseVisualStyleBackColor = true;
-            this.buttonRestoreConfig1.Click += new System.EventHandler(this.buttonRestoreConfig1_Click);
-            // 
-            // buttonWrConfig
-            // 
-            this.buttonWrConfig.Location = new System.Drawing.Point(619, 92);
-            this.buttonWrConfig.Name = "buttonWrConfig";
-            this.buttonWrConfig.Size = new System.Drawing.Size(88, 53);
-            this.buttonWrConfig.TabIndex = 160;
-            this.buttonWrConfig.Text = "Write Configuration";
-            this.buttonWrConfig.UseVisualStyleBackColor = true;
-            this.buttonWrConfig.Click += new System.EventHandler(this.buttonWrConfig_Click);
-            // 
-            // buttonRdConfig
-            // 
-            this.buttonRdConfig.Location = new System.Drawing.Point(619, ALARM2_SET_POS);
-            this.buttonRdConfig.Name = "buttonRdConfig";
-            this.buttonRdConfig.Size = new System.Drawing.Size(88, 53);
-            this.buttonRdConfig.TabIndex = 159;
-            this.buttonRdConfig.Text = "Read Configuration";
-            this.buttonRdConfig.UseVisualStyleBackColor = true;
-            this.buttonRdConfig.Click += new System.EventHandler(this.buttonRdConfig_Click);
-            // 
-            // grpBConfigAlmOutput
-            // 
-            this.grpBConfigAlmOutput.Controls.Add(this.cbAlrmOutEn);
-            this.grpBConfigAlmOutput.Controls.Add(this.grbAlrmOutput);
-            this.grpBConfigAlmOutput.Controls.Add(this.lblAlrmOutputCond);
-            this.grpBConfigAlmOutput.Controls.Add(this.label40);
-            this.grpBConfigAlmOutput.Location = new System.Drawing.Point(TX_TIMEOUT_POS, 229);
-            this.grpBConfigAlmOutput.Name = "grpBConfigAlmOutput";
-            this.grpBConfigAlmOutput.Size = new System.Drawing.Size(279, 261);
-            this.grpBConfigAlmOutput.TabIndex = 50;
-            this.grpBConfigAlmOutput.TabStop = false;
-            // 
-            // cbAlrmOutEn
-            // 
-            this.cbAlrmOutEn.AutoSize = true;
-            this.cbAlrmOutEn.Location = new System.Drawing.Point(186, SQUELCH_POS);
-            this.cbAlrmOutEn.Name = "cbAlrmOutEn";
-            this.cbAlrmOutEn.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
-            this.cbAlrmOutEn.TabIndex = 52;
-            this.cbAlrmOutEn.UseVisualStyleBackColor = true;
-            this.cbAlrmOutEn.CheckedChanged += new System.EventHandler(this.cbAlrmOutEn_CheckedChanged);
-            // 
-            // grbAlrmOutput
-            // 
-            this.grbAlrmOutput.Controls.Add(this.label157);
-            this.grbAlrmOutput.Controls.Add(this.label156);
-            this.grbAlrmOutput.Controls.Add(this.label155);
-            this.grbAlrmOutput.Controls.Add(this.cbHighPwrTempAlrmOutEn3);
-            this.grbAlrmOutput.Controls.Add(this.cbAlrmOutputCond3);
-            this.grbAlrmOutput.Controls.Add(this.cbRXVcoUnLAlrmOutEn3);
-            this.grbAlrmOutput.Controls.Add(this.cbLowPSAlrmOutEn3);
-            this.grbAlrmOutput.Controls.Add(this.cbHighFwdPwrAlrmOutEn3);
-            this.grbAlrmOutput.Controls.Add(this.cbLowFwdPwrAlrmOutEn3);
-            this.grbAlrmOutput.Controls.Add(this.cbTXVcoUnLAlrmOutEn3);
-            this.grbAlrmOutput.Controls.Add(this.cbHighPSAlrmOutEn3);
-            this.grbAlrmOutput.Controls.Add(this.cbHighPwrTempAlrmOutEn2);
-            this.grbAlrmOutput.Controls.Add(this.cbAlrmOutputCond2);
-            this.grbAlrmOutput.Controls.Add(this.cbRXVcoUnLAlrmOutEn2);
-            this.grbAlrmOutput.Controls.Add(this.cbLowPSAlrmOutEn2);
-            this.grbAlrmOutput.Controls.Add(this.cbHighFwdPwrAlrmOutEn2);
-            this.grbAlrmOutput.Controls.Add(this.cbLowFwdPwrAlrmOutEn2);
-            this.grbAlrmOutput.Controls.Add(this.cbTXVcoUnLAlrmOutEn2);
-            this.grbAlrmOutput.Controls.Add(this.cbHighPSAlrmOutEn2);
-            this.grbAlrmOutput.Controls.Add(this.lblConducting);
-            this.grbAlrmOutput.Controls.Add(this.cbHighPwrTempAlrmOutEn);
-            this.grbAlrmOutput.Controls.Add(this.cbAlrmOutputCond);
-            this.grbAlrmOutput.Controls.Add(this.lblHighPwrTempAlrmOutEn);
-            this.grbAlrmOutput.Controls.Add(this.cbRXVcoUnLAlrmOutEn);
-            this.grbAlrmOutput.Controls.Add(this.lblRXVcoUnLAlrmOutEn);
-            this.grbAlrmOutput.Controls.Add(this.cbLowPSAlrmOutEn);
-            this.grbAlrmOutput.Controls.Add(this.lblLowPSAlrmOutEn);
-            this.grbAlrmOutput.Controls.Add(this.cbHighFwdPwrAlrmOutEn);
-            this.grbAlrmOutput.Controls.Add(this.lblHighFwdPwrAlrmOutEn);
-            this.grbAlrmOutput.Controls.Add(this.cbLowFwdPwrAlrmOutEn);
-            this.grbAlrmOutput.Controls.Add(this.lblLowFwdPwrAlrmOutEn);
-            this.grbAlrmOutput.Controls.Add(this.cbTXVcoUnLAlrmOutEn);
-            this.grbAlrmOutput.Controls.Add(this.lblTXVcoUnLAlrmOutEn);
-            this.grbAlrmOutput.Controls.Add(this.cbHighPSAlrmOutEn);
-            this.grbAlrmOutput.Controls.Add(this.label47);
-            this.grbAlrmOutput.Controls.Add(this.textBox11);
-            this.grbAlrmOutput.Controls.Add(this.label48);
-            this.grbAlrmOutput.Controls.Add(this.textBox15);
-            this.grbAlrmOutput.Controls.Add(this.label49);
-            this.grbAlrmOutput.Controls.Add(this.textBox16);
-            this.grbAlrmOutput.Controls.Add(this.label50);
-            this.grbAlrmOutput.Controls.Add(this.textBox17);
-            this.grbAlrmOutput.Controls.Add(this.label51);
-            this.grbAlrmOutput.Controls.Add(this.lblHighPSAlrmOutEn);
-            this.grbAlrmOutput.Location = new System.Drawing.Point(RX_OFF_LSB_POS, 47);
-            this.grbAlrmOutput.Name = "grbAlrmOutput";
-            this.grbAlrmOutput.Size = new System.Drawing.Size(240, 198);
-            this.grbAlrmOutput.TabIndex = 50;
-            this.grbAlrmOutput.TabStop = false;
-            // 
-            // label157
-            // 
-            this.label157.AutoSize = true;
-            this.label157.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label157.Location = new System.Drawing.Point(210, TX_FCOMP_POS);
-            this.label157.Name = "label157";
-            this.label157.Size = new System.Drawing.Size(ALARM1_SET_POS, CNTRL2_FLAG_POS);
-            this.label157.TabIndex = 75;
-            this.label157.Text = "P3";
-            // 
-            // label156
-            // 
-            this.label156.AutoSize = true;
-            this.label156.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label156.Location = new System.Drawing.Point(184, TX_FCOMP_POS);
-            this.label156.Name = "label156";
-            this.label156.Size = new System.Drawing.Size(ALARM1_SET_POS, CNTRL2_FLAG_POS);
-            this.label156.TabIndex = 74;
-            this.label156.Text = "P2";
-            // 
-            // label155
-            // 
-            this.label155.AutoSize = true;
-            this.label155.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label155.Location = new System.Drawing.Point(157, TX_FCOMP_POS);
-            this.label155.Name = "label155";
-            this.label155.Size = new System.Drawing.Size(ALARM1_SET_POS, CNTRL2_FLAG_POS);
-            this.label155.TabIndex = 73;
-            this.label155.Text = "P1";
-            // 
-            // cbHighPwrTempAlrmOutEn3
-            // 
-            this.cbHighPwrTempAlrmOutEn3.AutoSize = true;
-            this.cbHighPwrTempAlrmOutEn3.Location = new System.Drawing.Point(212, 174);
-            this.cbHighPwrTempAlrmOutEn3.Name = "cbHighPwrTempAlrmOutEn3";
-            this.cbHighPwrTempAlrmOutEn3.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
-            this.cbHighPwrTempAlrmOutEn3.TabIndex = 72;
-            this.cbHighPwrTempAlrmOutEn3.UseVisualStyleBackColor = true;
-            // 
-            // cbAlrmOutputCond3
-            // 
-            this.cbAlrmOutputCond3.AutoSize = true;
-            this.cbAlrmOutputCond3.Location = new System.Drawing.Point(212, 40);
-            this.cbAlrmOutputCond3.Name = "cbAlrmOutputCond3";
-            this.cbAlrmOutputCond3.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
-            this.cbAlrmOutputCond3.TabIndex = 68;
-            this.cbAlrmOutputCond3.UseVisualStyleBackColor = true;
-            // 
-            // cbRXVcoUnLAlrmOutEn3
-            // 
-            this.cbRXVcoUnLAlrmOutEn3.AutoSize = true;
-            this.cbRXVcoUnLAlrmOutEn3.Location = new System.Drawing.Point(212, 156);
-            this.cbRXVcoUnLAlrmOutEn3.Name = "cbRXVcoUnLAlrmOutEn3";
-            this.cbRXVcoUnLAlrmOutEn3.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
-            this.cbRXVcoUnLAlrmOutEn3.TabIndex = 71;
-            this.cbRXVcoUnLAlrmOutEn3.UseVisualStyleBackColor = true;
-            // 
-            // cbLowPSAlrmOutEn3
-            // 
-            this.cbLowPSAlrmOutEn3.AutoSize = true;
-            this.cbLowPSAlrmOutEn3.Location = new System.Drawing.Point(212, 96);
-            this.cbLowPSAlrmOutEn3.Name = "cbLowPSAlrmOutEn3";
-            this.cbLowPSAlrmOutEn3.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
-            this.cbLowPSAlrmOutEn3.TabIndex = 70;
-            this.cbLowPSAlrmOutEn3.UseVisualStyleBackColor = true;
-            // 
-            // cbHighFwdPwrAlrmOutEn3
-            // 
-            this.cbHighFwdPwrAlrmOutEn3.AutoSize = true;
-            this.cbHighFwdPwrAlrmOutEn3.Location = new System.Drawing.Point(212, 77);
-            this.cbHighFwdPwrAlrmOutEn3.Name = "cbHighFwdPwrAlrmOutEn3";
-            this.cbHighFwdPwrAlrmOutEn3.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
-            this.cbHighFwdPwrAlrmOutEn3.TabIndex = 69;
-            this.cbHighFwdPwrAlrmOutEn3.UseVisualStyleBackColor = true;
-            // 
-            // cbLowFwdPwrAlrmOutEn3
-            // 
-            this.cbLowFwdPwrAlrmOutEn3.AutoSize = true;
-            this.cbLowFwdPwrAlrmOutEn3.Location = new System.Drawing.Point(212, 58);
-            this.cbLowFwdPwrAlrmOutEn3.Name = "cbLowFwdPwrAlrmOutEn3";
-            this.cbLowFwdPwrAlrmOutEn3.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
-            this.cbLowFwdPwrAlrmOutEn3.TabIndex = 67;
-            this.cbLowFwdPwrAlrmOutEn3.UseVisualStyleBackColor = true;
-            // 
-            // cbTXVcoUnLAlrmOutEn3
-            // 
-            this.cbTXVcoUnLAlrmOutEn3.AutoSize = true;
-            this.cbTXVcoUnLAlrmOutEn3.Location = new System.Drawing.Point(212, 136);
-            this.cbTXVcoUnLAlrmOutEn3.Name = "cbTXVcoUnLAlrmOutEn3";
-            this.cbTXVcoUnLAlrmOutEn3.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
-            this.cbTXVcoUnLAlrmOutEn3.TabIndex = 66;
-            this.cbTXVcoUnLAlrmOutEn3.UseVisualStyleBackColor = true;
-            // 
-            // cbHighPSAlrmOutEn3
-            // 
-            this.cbHighPSAlrmOutEn3.AutoSize = true;
-            this.cbHighPSAlrmOutEn3.Location = new System.Drawing.Point(212, 116);
-            this.cbHighPSAlrmOutEn3.Name = "cbHighPSAlrmOutEn3";
-            this.cbHighPSAlrmOutEn3.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
-            this.cbHighPSAlrmOutEn3.TabIndex = 65;
-            this.cbHighPSAlrmOutEn3.UseVisualStyleBackColor = true;
-            // 
-            // cbHighPwrTempAlrmOutEn2
-            // 
-            this.cbHighPwrTempAlrmOutEn2.AutoSize = true;
-            this.cbHighPwrTempAlrmOutEn2.Location = new System.Drawing.Point(187, 174);
-            this.cbHighPwrTempAlrmOutEn2.Name = "cbHighPwrTempAlrmOutEn2";
-            this.cbHighPwrTempAlrmOutEn2.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
-            this.cbHighPwrTempAlrmOutEn2.TabIndex = 64;
-            this.cbHighPwrTempAlrmOutEn2.UseVisualStyleBackColor = true;
-            // 
-            // cbAlrmOutputCond2
-            // 
-            this.cbAlrmOutputCond2.AutoSize = true;
-            this.cbAlrmOutputCond2.Location = new System.Drawing.Point(187, 40);
-            this.cbAlrmOutputCond2.Name = "cbAlrmOutputCond2";
-            this.cbAlrmOutputCond2.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
-            this.cbAlrmOutputCond2.TabIndex = 60;
-            this.cbAlrmOutputCond2.UseVisualStyleBackColor = true;
-            // 
-            // cbRXVcoUnLAlrmOutEn2
-            // 
-            this.cbRXVcoUnLAlrmOutEn2.AutoSize = true;
-            this.cbRXVcoUnLAlrmOutEn2.Location = new System.Drawing.Point(187, 156);
-            this.cbRXVcoUnLAlrmOutEn2.Name = "cbRXVcoUnLAlrmOutEn2";
-            this.cbRXVcoUnLAlrmOutEn2.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
-            this.cbRXVcoUnLAlrmOutEn2.TabIndex = 63;
-            this.cbRXVcoUnLAlrmOutEn2.UseVisualStyleBackColor = true;
-            // 
-            // cbLowPSAlrmOutEn2
-            // 
-            this.cbLowPSAlrmOutEn2.AutoSize = true;
-            this.cbLowPSAlrmOutEn2.Location = new System.Drawing.Point(187, 96);
-            this.cbLowPSAlrmOutEn2.Name = "cbLowPSAlrmOutEn2";
-            this.cbLowPSAlrmOutEn2.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
-            this.cbLowPSAlrmOutEn2.TabIndex = 62;
-            this.cbLowPSAlrmOutEn2.UseVisualStyleBackColor = true;
-            // 
-            // cbHighFwdPwrAlrmOutEn2
-            // 
-            this.cbHighFwdPwrAlrmOutEn2.AutoSize = true;
-            this.cbHighFwdPwrAlrmOutEn2.Location = new System.Drawing.Point(187, 77);
-            this.cbHighFwdPwrAlrmOutEn2.Name = "cbHighFwdPwrAlrmOutEn2";
-            this.cbHighFwdPwrAlrmOutEn2.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
-            this.cbHighFwdPwrAlrmOutEn2.TabIndex = 61;
-            this.cbHighFwdPwrAlrmOutEn2.UseVisualStyleBackColor = true;
-            // 
-            // cbLowFwdPwrAlrmOutEn2
-            // 
-            this.cbLowFwdPwrAlrmOutEn2.AutoSize = true;
-            this.cbLowFwdPwrAlrmOutEn2.Location = new System.Drawing.Point(187, 58);
-            this.cbLowFwdPwrAlrmOutEn2.Name = "cbLowFwdPwrAlrmOutEn2";
-            this.cbLowFwdPwrAlrmOutEn2.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
-            this.cbLowFwdPwrAlrmOutEn2.TabIndex = 59;
-            this.cbLowFwdPwrAlrmOutEn2.UseVisualStyleBackColor = true;
-            // 
-            // cbTXVcoUnLAlrmOutEn2
-            // 
-            this.cbTXVcoUnLAlrmOutEn2.AutoSize = true;
-            this.cbTXVcoUnLAlrmOutEn2.Location = new System.Drawing.Point(187, 136);
-            this.cbTXVcoUnLAlrmOutEn2.Name = "cbTXVcoUnLAlrmOutEn2";
-            this.cbTXVcoUnLAlrmOutEn2.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
-            this.cbTXVcoUnLAlrmOutEn2.TabIndex = 58;
-            this.cbTXVcoUnLAlrmOutEn2.UseVisualStyleBackColor = true;
-            // 
-            // cbHighPSAlrmOutEn2
-            // 
-            this.cbHighPSAlrmOutEn2.AutoSize = true;
-            this.cbHighPSAlrmOutEn2.Location = new System.Drawing.Point(187, 116);
-            this.cbHighPSAlrmOutEn2.Name = "cbHighPSAlrmOutEn2";
-            this.cbHighPSAlrmOutEn2.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
-            this.cbHighPSAlrmOutEn2.TabIndex = 57;
-            this.cbHighPSAlrmOutEn2.UseVisualStyleBackColor = true;
-            // 
-            // lblConducting
-            // 
-            this.lblConducting.AutoSize = true;
-            this.lblConducting.Location = new System.Drawing.Point(CNTRL4_FLAG_POS, 41);
-            this.lblConducting.Name = "lblConducting";
-            this.lblConducting.Size = new System.Drawing.Size(61, CNTRL2_FLAG_POS);
-            this.lblConducting.TabIndex = 56;
-            this.lblConducting.Text = "Conducting";
-            this.lblConducting.Click += new System.EventHandler(this.lblConducting_Click);
-            // 
-            // cbHighPwrTempAlrmOutEn
-            // 
-            this.cbHighPwrTempAlrmOutEn.AutoSize = true;
-            this.cbHighPwrTempAlrmOutEn.Location = new System.Drawing.Point(162, 174);
-            this.cbHighPwrTempAlrmOutEn.Name = "cbHighPwrTempAlrmOutEn";
-            this.cbHighPwrTempAlrmOutEn.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
-            this.cbHighPwrTempAlrmOutEn.TabIndex = 55;
-            this.cbHighPwrTempAlrmOutEn.UseVisualStyleBackColor = true;
-            // 
-            // cbAlrmOutputCond
-            // 
-            this.cbAlrmOutputCond.AutoSize = true;
-            this.cbAlrmOutputCond.Location = new System.Drawing.Point(162, 40);
-            this.cbAlrmOutputCond.Name = "cbAlrmOutputCond";
-            this.cbAlrmOutputCond.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
-            this.cbAlrmOutputCond.TabIndex = 47;
-            this.cbAlrmOutputCond.UseVisualStyleBackColor = true;
-            // 
-            // lblHighPwrTempAlrmOutEn
-            // 
-            this.lblHighPwrTempAlrmOutEn.AutoSize = true;
-            this.lblHighPwrTempAlrmOutEn.Location = new System.Drawing.Point(CNTRL4_FLAG_POS, 175);
-            this.lblHighPwrTempAlrmOutEn.Name = "lblHighPwrTempAlrmOutEn";
-            this.lblHighPwrTempAlrmOutEn.Size = new System.Drawing.Size(105, CNTRL2_FLAG_POS);
-            this.lblHighPwrTempAlrmOutEn.TabIndex = 54;
-            this.lblHighPwrTempAlrmOutEn.Text = "High PA temperature";
-            // 
-            // cbRXVcoUnLAlrmOutEn
-            // 
-            this.cbRXVcoUnLAlrmOutEn.AutoSize = true;
-            this.cbRXVcoUnLAlrmOutEn.Location = new System.Drawing.Point(162, 156);
-            this.cbRXVcoUnLAlrmOutEn.Name = "cbRXVcoUnLAlrmOutEn";
-            this.cbRXVcoUnLAlrmOutEn.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
-            this.cbRXVcoUnLAlrmOutEn.TabIndex = 53;
-            this.cbRXVcoUnLAlrmOutEn.UseVisualStyleBackColor = true;
-            // 
-            // lblRXVcoUnLAlrmOutEn
-            // 
-            this.lblRXVcoUnLAlrmOutEn.AutoSize = true;
-            this.lblRXVcoUnLAlrmOutEn.Location = new System.Drawing.Point(CNTRL4_FLAG_POS, 157);
-            this.lblRXVcoUnLAlrmOutEn.Name = "lblRXVcoUnLAlrmOutEn";
-            this.lblRXVcoUnLAlrmOutEn.Size = new System.Drawing.Size(92, CNTRL2_FLAG_POS);
-            this.lblRXVcoUnLAlrmOutEn.TabIndex = 52;
-            this.lblRXVcoUnLAlrmOutEn.Text = "Rx VCO unlocked";
-            // 
-            // cbLowPSAlrmOutEn
-            // 
-            this.cbLowPSAlrmOutEn.AutoSize = true;
-            this.cbLowPSAlrmOutEn.Location = new System.Drawing.Point(162, 96);
-            this.cbLowPSAlrmOutEn.Name = "cbLowPSAlrmOutEn";
-            this.cbLowPSAlrmOutEn.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
-            this.cbLowPSAlrmOutEn.TabIndex = 51;
-            this.cbLowPSAlrmOutEn.UseVisualStyleBackColor = true;
-            // 
-            // lblLowPSAlrmOutEn
-            // 
-            this.lblLowPSAlrmOutEn.AutoSize = true;
-            this.lblLowPSAlrmOutEn.Location = new System.Drawing.Point(CNTRL4_FLAG_POS, 97);
-            this.lblLowPSAlrmOutEn.Name = "lblLowPSAlrmOutEn";
-            this.lblLowPSAlrmOutEn.Size = new System.Drawing.Size(130, CNTRL2_FLAG_POS);
-            this.lblLowPSAlrmOutEn.TabIndex = 50;
-            this.lblLowPSAlrmOutEn.Text = "Low power supply voltage";
-            // 
-            // cbHighFwdPwrAlrmOutEn
-            // 
-            this.cbHighFwdPwrAlrmOutEn.AutoSize = true;
-            this.cbHighFwdPwrAlrmOutEn.Location = new System.Drawing.Point(162, 77);
-            this.cbHighFwdPwrAlrmOutEn.Name = "cbHighFwdPwrAlrmOutEn";
-            this.cbHighFwdPwrAlrmOutEn.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
-            this.cbHighFwdPwrAlrmOutEn.TabIndex = 49;
-            this.cbHighFwdPwrAlrmOutEn.UseVisualStyleBackColor = true;
-            // 
-            // lblHighFwdPwrAlrmOutEn
-            // 
-            this.lblHighFwdPwrAlrmOutEn.AutoSize = true;
-            this.lblHighFwdPwrAlrmOutEn.Location = new System.Drawing.Point(CNTRL4_FLAG_POS, 78);
-            this.lblHighFwdPwrAlrmOutEn.Name = "lblHighFwdPwrAlrmOutEn";
-            this.lblHighFwdPwrAlrmOutEn.Size = new System.Drawing.Size(105, CNTRL2_FLAG_POS);
-            this.lblHighFwdPwrAlrmOutEn.TabIndex = 48;
-            this.lblHighFwdPwrAlrmOutEn.Text = "High reflected power";
-            // 
-            // cbLowFwdPwrAlrmOutEn
-            // 
-            this.cbLowFwdPwrAlrmOutEn.AutoSize = true;
-            this.cbLowFwdPwrAlrmOutEn.Location = new System.Drawing.Point(162, 58);
-            this.cbLowFwdPwrAlrmOutEn.Name = "cbLowFwdPwrAlrmOutEn";
-            this.cbLowFwdPwrAlrmOutEn.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
-            this.cbLowFwdPwrAlrmOutEn.TabIndex = 47;
-            this.cbLowFwdPwrAlrmOutEn.UseVisualStyleBackColor = true;
-            // 
-            // lblLowFwdPwrAlrmOutEn
-            // 
-            this.lblLowFwdPwrAlrmOutEn.AutoSize = true;
-            this.lblLowFwdPwrAlrmOutEn.Location = new System.Drawing.Point(CNTRL4_FLAG_POS, 59);
-            this.lblLowFwdPwrAlrmOutEn.Name = "lblLowFwdPwrAlrmOutEn";
-            this.lblLowFwdPwrAlrmOutEn.Size = new System.Drawing.Size(97, CNTRL2_FLAG_POS);
-            this.lblLowFwdPwrAlrmOutEn.TabIndex = 46;
-            this.lblLowFwdPwrAlrmOutEn.Text = "Low forward power";
-            // 
-            // cbTXVcoUnLAlrmOutEn
-            // 
-            this.cbTXVcoUnLAlrmOutEn.AutoSize = true;
-            this.cbTXVcoUnLAlrmOutEn.Location = new System.Drawing.Point(162, 136);
-            this.cbTXVcoUnLAlrmOutEn.Name = "cbTXVcoUnLAlrmOutEn";
-            this.cbTXVcoUnLAlrmOutEn.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
-            this.cbTXVcoUnLAlrmOutEn.TabIndex = 45;
-            this.cbTXVcoUnLAlrmOutEn.UseVisualStyleBackColor = true;
-            // 
-            // lblTXVcoUnLAlrmOutEn
-            // 
-            this.lblTXVcoUnLAlrmOutEn.AutoSize = true;
-            this.lblTXVcoUnLAlrmOutEn.Location = new System.Drawing.Point(CNTRL4_FLAG_POS, 137);
-            this.lblTXVcoUnLAlrmOutEn.Name = "lblTXVcoUnLAlrmOutEn";
-            this.lblTXVcoUnLAlrmOutEn.Size = new System.Drawing.Size(91, CNTRL2_FLAG_POS);
-            this.lblTXVcoUnLAlrmOutEn.TabIndex = 44;
-            this.lblTXVcoUnLAlrmOutEn.Text = "Tx VCO unlocked";
-            // 
-            // cbHighPSAlrmOutEn
-            // 
-            this.cbHighPSAlrmOutEn.AutoSize = true;
-            this.cbHighPSAlrmOutEn.Location = new System.Drawing.Point(162, 116);
-            this.cbHighPSAlrmOutEn.Name = "cbHighPSAlrmOutEn";
-            this.cbHighPSAlrmOutEn.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
-            this.cbHighPSAlrmOutEn.TabIndex = 43;
-            this.cbHighPSAlrmOutEn.UseVisualStyleBackColor = true;
-            // 
-            // label47
-            // 
-            this.label47.AutoSize = true;
-            this.label47.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label47.Location = new System.Drawing.Point(9, 1);
-            this.label47.Name = "label47";
-            this.label47.Size = new System.Drawing.Size(80, CNTRL2_FLAG_POS);
-            this.label47.TabIndex = 42;
-            this.label47.Text = "Alarm Output";
-            this.label47.Click += new System.EventHandler(this.label47_Click);
-            // 
-            // textBox11
-            // 
-            this.textBox11.Location = new System.Drawing.Point(156, 323);
-            this.textBox11.Name = "textBox11";
-            this.textBox11.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
-            this.textBox11.TabIndex = 35;
-            // 
-            // label48
-            // 
-            this.label48.AutoSize = true;
-            this.label48.Location = new System.Drawing.Point(AUTO_ID_INT_POS, 327);
-            this.label48.Name = "label48";
-            this.label48.Size = new System.Drawing.Size(109, CNTRL2_FLAG_POS);
-            this.label48.TabIndex = 34;
-            this.label48.Text = "T86 Software Version";
-            // 
-            // textBox15
-            // 
-            this.textBox15.Location = new System.Drawing.Point(156, 304);
-            this.textBox15.Name = "textBox15";
-            this.textBox15.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
-            this.textBox15.TabIndex = 33;
-            // 
-            // label49
-            // 
-            this.label49.AutoSize = true;
-            this.label49.Location = new System.Drawing.Point(AUTO_ID_INT_POS, 308);
-            this.label49.Name = "label49";
-            this.label49.Size = new System.Drawing.Size(119, CNTRL2_FLAG_POS);
-            this.label49.TabIndex = 32;
-            this.label49.Text = "T86 Base Band Version";
-            // 
-            // textBox16
-            // 
-            this.textBox16.Location = new System.Drawing.Point(156, 284);
-            this.textBox16.Name = "textBox16";
-            this.textBox16.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
-            this.textBox16.TabIndex = SOFT_CHAN_POS;
-            // 
-            // label50
-            // 
-            this.label50.AutoSize = true;
-            this.label50.Location = new System.Drawing.Point(AUTO_ID_INT_POS, 288);
-            this.label50.Name = "label50";
-            this.label50.Size = new System.Drawing.Size(72, CNTRL2_FLAG_POS);
-            this.label50.TabIndex = DIGI_OUT_POS;
-            this.label50.Text = "T86 Serial No";
-            // 
-            // textBox17
-            // 
-            this.textBox17.Location = new System.Drawing.Point(156, 265);
-            this.textBox17.Name = "textBox17";
-            this.textBox17.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
-            this.textBox17.TabIndex = REC_LVL_POT_POS;
-            // 
-            // label51
-            // 
-            this.label51.AutoSize = true;
-            this.label51.Location = new System.Drawing.Point(AUTO_ID_INT_POS, 269);
-            this.label51.Name = "label51";
-            this.label51.Size = new System.Drawing.Size(58, CNTRL2_FLAG_POS);
-            this.label51.TabIndex = AUTO_ID_INT_POS;
-            this.label51.Text = "T86 Model";
-            // 
-            // lblHighPSAlrmOutEn
-            // 
-            this.lblHighPSAlrmOutEn.AutoSize = true;
-            this.lblHighPSAlrmOutEn.Location = new System.Drawing.Point(CNTRL4_FLAG_POS, 117);
-            this.lblHighPSAlrmOutEn.Name = "lblHighPSAlrmOutEn";
-            this.lblHighPSAlrmOutEn.Size = new System.Drawing.Size(132, CNTRL2_FLAG_POS);
-            this.lblHighPSAlrmOutEn.TabIndex = 0;
-            this.lblHighPSAlrmOutEn.Text = "High power supply voltage";
-            // 
-            // lblAlrmOutputCond
-            // 
-            this.lblAlrmOutputCond.AutoSize = true;
-            this.lblAlrmOutputCond.Location = new System.Drawing.Point(ALARM2_SET_POS, PTT_EXT_OPT_POS);
-            this.lblAlrmOutputCond.Name = "lblAlrmOutputCond";
-            this.lblAlrmOutputCond.Size = new System.Drawing.Size(68, CNTRL2_FLAG_POS);
-            this.lblAlrmOutputCond.TabIndex = 46;
-            this.lblAlrmOutputCond.Text = "Alarm Output";
-            this.lblAlrmOutputCond.Click += new System.EventHandler(this.lblAlrmOutputCond_Click);
-            // 
-            // label40
-            // 
-            this.label40.AutoSize = true;
-            this.label40.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label40.Location = new System.Drawing.Point(9, 1);
-            this.label40.Name = "label40";
-            this.label40.Size = new System.Drawing.Size(138, CNTRL2_FLAG_POS);
-            this.label40.TabIndex = 42;
-            this.label40.Text = " Configure Alarm Ouput";
+            this.butGetProductInfo = new System.Windows.Forms.Button();
+            this.statusStrip1 = new System.Windows.Forms.StatusStrip();
+            this.commProgressBar = new System.Windows.Forms.ToolStripProgressBar();
+            this.statusActivity = new System.Windows.Forms.ToolStripStatusLabel();
+            this.comPortNoState = new System.Windows.Forms.ToolStripStatusLabel();
+            this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.saveAllFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.loadAllFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.saveChannelFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.loadChannelFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.saveConfigurationFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.loadConfigurationFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.saveNetworkFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.loadNetworkFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuOptions = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuOptionsSettings = new System.Windows.Forms.ToolStripMenuItem();
+            this.userToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.grbProductInfo = new System.Windows.Forms.GroupBox();
+            this.txtPASN = new System.Windows.Forms.TextBox();
+            this.labelPASN = new System.Windows.Forms.Label();
+            this.label4 = new System.Windows.Forms.Label();
+            this.grpDevice = new System.Windows.Forms.GroupBox();
+            this.label3 = new System.Windows.Forms.Label();
+            this.buttonSetDevNameID = new System.Windows.Forms.Button();
+            this.txtDevID = new System.Windows.Forms.TextBox();
+            this.labelDevID = new System.Windows.Forms.Label();
+            this.txtDevName = new System.Windows.Forms.TextBox();
+            this.labelDevName = new System.Windows.Forms.Label();
+            this.txtT86Ver = new System.Windows.Forms.TextBox();
+            this.labelT86Ver = new System.Windows.Forms.Label();
+            this.txtT86BBVer = new System.Windows.Forms.TextBox();
+            this.labelT86BBVer = new System.Windows.Forms.Label();
+            this.txtT86SN = new System.Windows.Forms.TextBox();
+            this.labelT86SN = new System.Windows.Forms.Label();
+            this.txtT86Model = new System.Windows.Forms.TextBox();
+            this.labelT86Model = new System.Windows.Forms.Label();
+            this.lblSerialNo = new System.Windows.Forms.Label();
+            this.labelModelNo = new System.Windows.Forms.Label();
+            this.txtRadioSerialNo = new System.Windows.Forms.TextBox();
+            this.txtRadioModelNo = new System.Windows.Forms.TextBox();
+            this.txtPAType = new System.Windows.Forms.TextBox();
+            this.labelPAType = new System.Windows.Forms.Label();
+            this.txtSoftwareVersion = new System.Windows.Forms.TextBox();
+            this.labelSWversion = new System.Windows.Forms.Label();
+            this.grbMainControl = new System.Windows.Forms.GroupBox();
+            this.grbLinkKey = new System.Windows.Forms.GroupBox();
+            this.label154 = new System.Windows.Forms.Label();
+            this.buttonSetLicenseKey = new System.Windows.Forms.Button();
+            this.txtKey = new System.Windows.Forms.TextBox();
+            this.grbNetwork = new System.Windows.Forms.GroupBox();
+            this.txtPass2 = new System.Windows.Forms.TextBox();
+            this.label153 = new System.Windows.Forms.Label();
+            this.txtPass1 = new System.Windows.Forms.TextBox();
+            this.label152 = new System.Windows.Forms.Label();
+            this.buttonSaveNetworkFile = new System.Windows.Forms.Button();
+            this.buttonLoadNetworkFile = new System.Windows.Forms.Button();
+            this.buttonRestoreNetw = new System.Windows.Forms.Button();
+            this.rbDHCP = new System.Windows.Forms.RadioButton();
+            this.label151 = new System.Windows.Forms.Label();
+            this.groupBox28 = new System.Windows.Forms.GroupBox();
+            this.comboJitter = new System.Windows.Forms.ComboBox();
+            this.label163 = new System.Windows.Forms.Label();
+            this.label162 = new System.Windows.Forms.Label();
+            this.label161 = new System.Windows.Forms.Label();
+            this.label160 = new System.Windows.Forms.Label();
+            this.label159 = new System.Windows.Forms.Label();
+            this.label158 = new System.Windows.Forms.Label();
+            this.txtUDPPort = new System.Windows.Forms.TextBox();
+            this.txtUDPIP4 = new System.Windows.Forms.TextBox();
+            this.txtUDPIP3 = new System.Windows.Forms.TextBox();
+            this.txtUDPIP2 = new System.Windows.Forms.TextBox();
+            this.txtUDPIP1 = new System.Windows.Forms.TextBox();
+            this.label144 = new System.Windows.Forms.Label();
+            this.txtUnitName = new System.Windows.Forms.TextBox();
+            this.label141 = new System.Windows.Forms.Label();
+            this.txtEmailAddrDes = new System.Windows.Forms.TextBox();
+            this.label140 = new System.Windows.Forms.Label();
+            this.txtEmailAddr = new System.Windows.Forms.TextBox();
+            this.label139 = new System.Windows.Forms.Label();
+            this.label150 = new System.Windows.Forms.Label();
+            this.txtSMTPPort = new System.Windows.Forms.TextBox();
+            this.buttonUpdNetInfo = new System.Windows.Forms.Button();
+            this.txtSMTPIP = new System.Windows.Forms.TextBox();
+            this.txtSNMPIP = new System.Windows.Forms.TextBox();
+            this.txtDNSIP = new System.Windows.Forms.TextBox();
+            this.txtSubMSK = new System.Windows.Forms.TextBox();
+            this.txtGWIP = new System.Windows.Forms.TextBox();
+            this.txtIP = new System.Windows.Forms.TextBox();
+            this.label138 = new System.Windows.Forms.Label();
+            this.label142 = new System.Windows.Forms.Label();
+            this.label143 = new System.Windows.Forms.Label();
+            this.label145 = new System.Windows.Forms.Label();
+            this.label146 = new System.Windows.Forms.Label();
+            this.label147 = new System.Windows.Forms.Label();
+            this.txtMAC = new System.Windows.Forms.TextBox();
+            this.label148 = new System.Windows.Forms.Label();
+            this.buttonReqNetInfo = new System.Windows.Forms.Button();
+            this.label149 = new System.Windows.Forms.Label();
+            this.lblgrbMainControl = new System.Windows.Forms.Label();
+            this.grbConfig = new System.Windows.Forms.GroupBox();
+            this.lblgrbConfig = new System.Windows.Forms.Label();
+            this.groupBox8 = new System.Windows.Forms.GroupBox();
+            this.groupBox6 = new System.Windows.Forms.GroupBox();
+            this.lblReduceTxPwrEn = new System.Windows.Forms.Label();
+            this.cbReduceTxPwrEn = new System.Windows.Forms.CheckBox();
+            this.txtReduceOutPwr = new System.Windows.Forms.TextBox();
+            this.lblReduceOutPwr = new System.Windows.Forms.Label();
+            this.lblReduceOutPwrTrip = new System.Windows.Forms.Label();
+            this.txtReduceOutPwrTrip = new System.Windows.Forms.TextBox();
+            this.lblHighVoltShutClr = new System.Windows.Forms.Label();
+            this.txtHighVoltShutClr = new System.Windows.Forms.TextBox();
+            this.cbPS_Volt_Mon = new System.Windows.Forms.CheckBox();
+            this.lblHighVoltShutTrip = new System.Windows.Forms.Label();
+            this.txtHighVoltShutTrip = new System.Windows.Forms.TextBox();
+            this.lblLowVoltShutClr = new System.Windows.Forms.Label();
+            this.txtLowVoltShutClr = new System.Windows.Forms.TextBox();
+            this.lblLowVoltShutTrip = new System.Windows.Forms.Label();
+            this.txtLowVoltShutTrip = new System.Windows.Forms.TextBox();
+            this.lblLowInVoltClr = new System.Windows.Forms.Label();
+            this.txtLowInVoltClr = new System.Windows.Forms.TextBox();
+            this.lblHighInVoltTrip = new System.Windows.Forms.Label();
+            this.lblPS_Volt_Mon = new System.Windows.Forms.Label();
+            this.txtHighInVoltTrip = new System.Windows.Forms.TextBox();
+            this.lblHighInVoltClr = new System.Windows.Forms.Label();
+            this.txtHighInVoltClr = new System.Windows.Forms.TextBox();
+            this.lblLowInVoltTrip = new System.Windows.Forms.Label();
+            this.txtLowInVoltTrip = new System.Windows.Forms.TextBox();
+            this.label65 = new System.Windows.Forms.Label();
+            this.buttonUpdFW = new System.Windows.Forms.Button();
+            this.buttonRestoreConfig1 = new System.Windows.Forms.Button();
+            this.buttonWrConfig = new System.Windows.Forms.Button();
+            this.buttonRdConfig = new System.Windows.Forms.Button();
+            this.grpBConfigAlmOutput = new System.Windows.Forms.GroupBox();
+            this.cbAlrmOutEn = new System.Windows.Forms.CheckBox();
+            this.grbAlrmOutput = new System.Windows.Forms.GroupBox();
+            this.label157 = new System.Windows.Forms.Label();
+            this.label156 = new System.Windows.Forms.Label();
+            this.label155 = new System.Windows.Forms.Label();
+            this.cbHighPwrTempAlrmOutEn3 = new System.Windows.Forms.CheckBox();
+            this.cbAlrmOutputCond3 = new System.Windows.Forms.CheckBox();
+            this.cbRXVcoUnLAlrmOutEn3 = new System.Windows.Forms.CheckBox();
+            this.cbLowPSAlrmOutEn3 = new System.Windows.Forms.CheckBox();
+            this.cbHighFwdPwrAlrmOutEn3 = new System.Windows.Forms.CheckBox();
+            this.cbLowFwdPwrAlrmOutEn3 = new System.Windows.Forms.CheckBox();
+            this.cbTXVcoUnLAlrmOutEn3 = new System.Windows.Forms.CheckBox();
+            this.cbHighPSAlrmOutEn3 = new System.Windows.Forms.CheckBox();
+            this.cbHighPwrTempAlrmOutEn2 = new System.Windows.Forms.CheckBox();
+            this.cbAlrmOutputCond2 = new System.Windows.Forms.CheckBox();
+            this.cbRXVcoUnLAlrmOutEn2 = new System.Windows.Forms.CheckBox();
+            this.cbLowPSAlrmOutEn2 = new System.Windows.Forms.CheckBox();
+            this.cbHighFwdPwrAlrmOutEn2 = new System.Windows.Forms.CheckBox();
+            this.cbLowFwdPwrAlrmOutEn2 = new System.Windows.Forms.CheckBox();
+            this.cbTXVcoUnLAlrmOutEn2 = new System.Windows.Forms.CheckBox();
+            this.cbHighPSAlrmOutEn2 = new System.Windows.Forms.CheckBox();
+            this.lblConducting = new System.Windows.Forms.Label();
+            this.cbHighPwrTempAlrmOutEn = new System.Windows.Forms.CheckBox();
+            this.cbAlrmOutputCond = new System.Windows.Forms.CheckBox();
+            this.lblHighPwrTempAlrmOutEn = new System.Windows.Forms.Label();
+            this.cbRXVcoUnLAlrmOutEn = new System.Windows.Forms.CheckBox();
+            this.lblRXVcoUnLAlrmOutEn = new System.Windows.Forms.Label();
+            this.cbLowPSAlrmOutEn = new System.Windows.Forms.CheckBox();
+            this.lblLowPSAlrmOutEn = new System.Windows.Forms.Label();
+            this.cbHighFwdPwrAlrmOutEn = new System.Windows.Forms.CheckBox();
+            this.lblHighFwdPwrAlrmOutEn = new System.Windows.Forms.Label();
+            this.cbLowFwdPwrAlrmOutEn = new System.Windows.Forms.CheckBox();
+            this.lblLowFwdPwrAlrmOutEn = new System.Windows.Forms.Label();
+            this.cbTXVcoUnLAlrmOutEn = new System.Windows.Forms.CheckBox();
+            this.lblTXVcoUnLAlrmOutEn = new System.Windows.Forms.Label();
+            this.cbHighPSAlrmOutEn = new System.Windows.Forms.CheckBox();
+            this.label47 = new System.Windows.Forms.Label();
+            this.textBox11 = new System.Windows.Forms.TextBox();
+            this.label48 = new System.Windows.Forms.Label();
+            this.textBox15 = new System.Windows.Forms.TextBox();
+            this.label49 = new System.Windows.Forms.Label();
+            this.textBox16 = new System.Windows.Forms.TextBox();
+            this.label50 = new System.Windows.Forms.Label();
+            this.textBox17 = new System.Windows.Forms.TextBox();
+            this.label51 = new System.Windows.Forms.Label();
+            this.lblHighPSAlrmOutEn = new System.Windows.Forms.Label();
+            this.lblAlrmOutputCond = new System.Windows.Forms.Label();
+            this.label40 = new System.Windows.Forms.Label();
+            this.groupBox9 = new System.Windows.Forms.GroupBox();
+            this.cbTx_Tmr = new System.Windows.Forms.CheckBox();
+            this.cbTx_VCO_mode = new System.Windows.Forms.CheckBox();
+            this.label44 = new System.Windows.Forms.Label();
+            this.lblTx_VCO_mode = new System.Windows.Forms.Label();
+            this.lblTx_Tmr = new System.Windows.Forms.Label();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.grpBAlrmLED = new System.Windows.Forms.GroupBox();
+            this.cbHigh_PA_TempLED_En = new System.Windows.Forms.CheckBox();
+            this.lblHigh_PA_TempLED_En = new System.Windows.Forms.Label();
+            this.cbRx_VCO_unlockLED_En = new System.Windows.Forms.CheckBox();
+            this.lblRx_VCO_unlockLED_En = new System.Windows.Forms.Label();
+            this.cbLowPSLED_En = new System.Windows.Forms.CheckBox();
+            this.lblLowPSLED_En = new System.Windows.Forms.Label();
+            this.cbHighRef_PwrLED_En = new System.Windows.Forms.CheckBox();
+            this.lblHighRef_PwrLED_En = new System.Windows.Forms.Label();
+            this.cbLowFWD_PwrLED_En = new System.Windows.Forms.CheckBox();
+            this.lblLowFWD_PwrLED_En = new System.Windows.Forms.Label();
+            this.cbTx_VCO_unlockLED_En = new System.Windows.Forms.CheckBox();
+            this.lblTx_VCO_unlockLED_En = new System.Windows.Forms.Label();
+            this.cbHighPSLED_En = new System.Windows.Forms.CheckBox();
+            this.label19 = new System.Windows.Forms.Label();
+            this.textBox3 = new System.Windows.Forms.TextBox();
+            this.label20 = new System.Windows.Forms.Label();
+            this.textBox4 = new System.Windows.Forms.TextBox();
+            this.label23 = new System.Windows.Forms.Label();
+            this.textBox5 = new System.Windows.Forms.TextBox();
+            this.label30 = new System.Windows.Forms.Label();
+            this.textBox6 = new System.Windows.Forms.TextBox();
+            this.label31 = new System.Windows.Forms.Label();
+            this.lblHighPSLED_En = new System.Windows.Forms.Label();
+            this.cbAlrmLED = new System.Windows.Forms.CheckBox();
+            this.lblAlrmLED = new System.Windows.Forms.Label();
+            this.label12 = new System.Windows.Forms.Label();
+            this.lblOverTempAlrm_Set = new System.Windows.Forms.Label();
+            this.lblFanOnOffTemp = new System.Windows.Forms.Label();
+            this.txtOverTempAlrm_Set = new System.Windows.Forms.TextBox();
+            this.txtFanOnOffTemp = new System.Windows.Forms.TextBox();
+            this.txtLowFWD_PWR_Alrm_trip = new System.Windows.Forms.TextBox();
+            this.lblLowFWD_PWR_Alrm_trip = new System.Windows.Forms.Label();
+            this.groupBox4 = new System.Windows.Forms.GroupBox();
+            this.lblSQL_Lvl = new System.Windows.Forms.Label();
+            this.txtSQL_Lvl = new System.Windows.Forms.TextBox();
+            this.cbTail_Tmr = new System.Windows.Forms.CheckBox();
+            this.label13 = new System.Windows.Forms.Label();
+            this.lblTx_Timeout_Len = new System.Windows.Forms.Label();
+            this.lblTx_Tail_Len = new System.Windows.Forms.Label();
+            this.txtTx_Timeout_Len = new System.Windows.Forms.TextBox();
+            this.txtTx_Tail_Len = new System.Windows.Forms.TextBox();
+            this.lblTail_Tmr = new System.Windows.Forms.Label();
+            this.treeView1 = new System.Windows.Forms.TreeView();
+            this.grbChannels = new System.Windows.Forms.GroupBox();
+            this.lblgrbChannels = new System.Windows.Forms.Label();
+            this.groupBox3 = new System.Windows.Forms.GroupBox();
+            this.buttonNewFile = new System.Windows.Forms.Button();
+            this.buttonPTT = new System.Windows.Forms.Button();
+            this.label10 = new System.Windows.Forms.Label();
+            this.grbChList = new System.Windows.Forms.GroupBox();
+            this.label11 = new System.Windows.Forms.Label();
+            this.ChannelList = new System.Windows.Forms.ListBox();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.label6 = new System.Windows.Forms.Label();
+            this.comboDelChFrList = new System.Windows.Forms.ComboBox();
+            this.buttonCh = new System.Windows.Forms.Button();
+            this.comboCh = new System.Windows.Forms.ComboBox();
+            this.buttonDelFromList = new System.Windows.Forms.Button();
+            this.comboAddchToList = new System.Windows.Forms.ComboBox();
+            this.buttonAddtoList = new System.Windows.Forms.Button();
+            this.grbDebug1 = new System.Windows.Forms.GroupBox();
+            this.label5 = new System.Windows.Forms.Label();
+            this.comboDelCh = new System.Windows.Forms.ComboBox();
+            this.buttonDelCh = new System.Windows.Forms.Button();
+            this.comboAddch = new System.Windows.Forms.ComboBox();
+            this.buttonAddCh = new System.Windows.Forms.Button();
+            this.buttonClrCH = new System.Windows.Forms.Button();
+            this.txtCmd = new System.Windows.Forms.TextBox();
+            this.buttonCmd = new System.Windows.Forms.Button();
+            this.buttonReset = new System.Windows.Forms.Button();
+            this.buttonClrWrAll = new System.Windows.Forms.Button();
+            this.buttonLoadAll = new System.Windows.Forms.Button();
+            this.ChannelInfoBox = new System.Windows.Forms.GroupBox();
+            this.panelChannel = new System.Windows.Forms.Panel();
+            this.comboBW = new System.Windows.Forms.ComboBox();
+            this.comboOBPrevTime = new System.Windows.Forms.ComboBox();
+            this.comboCallHangTime = new System.Windows.Forms.ComboBox();
+            this.cbTxFreq = new System.Windows.Forms.CheckBox();
+            this.cbPwr = new System.Windows.Forms.CheckBox();
+            this.lblcurCHNum = new System.Windows.Forms.Label();
+            this.cbPTTCall = new System.Windows.Forms.CheckBox();
+            this.lblOBPrevTime = new System.Windows.Forms.Label();
+            this.cbSimplex = new System.Windows.Forms.CheckBox();
+            this.lblCallHangTime = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
+            this.lblChNum = new System.Windows.Forms.Label();
+            this.comboPTTCallMode = new System.Windows.Forms.ComboBox();
+            this.comboCallMode = new System.Windows.Forms.ComboBox();
+            this.cbCallMonitor = new System.Windows.Forms.CheckBox();
+            this.lblPTTCall = new System.Windows.Forms.Label();
+            this.lblCallMonitor = new System.Windows.Forms.Label();
+            this.lblPTTCallMode = new System.Windows.Forms.Label();
+            this.lblCallMode = new System.Windows.Forms.Label();
+            this.label1 = new System.Windows.Forms.Label();
+            this.lblTxPower = new System.Windows.Forms.Label();
+            this.lblRxFreq = new System.Windows.Forms.Label();
+            this.lblTxFreq = new System.Windows.Forms.Label();
+            this.txtTxFreq = new System.Windows.Forms.TextBox();
+            this.txtRxFreq = new System.Windows.Forms.TextBox();
+            this.txtPwr = new System.Windows.Forms.TextBox();
+            this.label9 = new System.Windows.Forms.Label();
+            this.groupBoxFM = new System.Windows.Forms.GroupBox();
+            this.label8 = new System.Windows.Forms.Label();
+            this.txtRevDCSRx = new System.Windows.Forms.TextBox();
+            this.txtRevDCSTx = new System.Windows.Forms.TextBox();
+            this.txtDCSRx = new System.Windows.Forms.TextBox();
+            this.txtDCSTx = new System.Windows.Forms.TextBox();
+            this.txtCTCSSRx = new System.Windows.Forms.TextBox();
+            this.txtCTCSSTx = new System.Windows.Forms.TextBox();
+            this.lblRevDCSRx = new System.Windows.Forms.Label();
+            this.lblRevDCSTx = new System.Windows.Forms.Label();
+            this.lblDCSRx = new System.Windows.Forms.Label();
+            this.lblDCSTx = new System.Windows.Forms.Label();
+            this.lblCTCSSRx = new System.Windows.Forms.Label();
+            this.lblCTCSSTx = new System.Windows.Forms.Label();
+            this.comboRxFM = new System.Windows.Forms.ComboBox();
+            this.comboTxFM = new System.Windows.Forms.ComboBox();
+            this.comboTailDegree = new System.Windows.Forms.ComboBox();
+            this.lblTailDegree = new System.Windows.Forms.Label();
+            this.lblRxFM = new System.Windows.Forms.Label();
+            this.lblTxFM = new System.Windows.Forms.Label();
+            this.txtSquelchLvl = new System.Windows.Forms.TextBox();
+            this.lblSquelchLvl = new System.Windows.Forms.Label();
+            this.groupBoxDMR = new System.Windows.Forms.GroupBox();
+            this.label7 = new System.Windows.Forms.Label();
+            this.txtPTTCallID = new System.Windows.Forms.TextBox();
+            this.comboPTTCallType = new System.Windows.Forms.ComboBox();
+            this.comboCallPriority = new System.Windows.Forms.ComboBox();
+            this.txtRxCC = new System.Windows.Forms.TextBox();
+            this.txtTxCC = new System.Windows.Forms.TextBox();
+            this.lblCallPriority = new System.Windows.Forms.Label();
+            this.lblPTTCallID = new System.Windows.Forms.Label();
+            this.lblPTTCallType = new System.Windows.Forms.Label();
+            this.lblRxCC = new System.Windows.Forms.Label();
+            this.lblTxCC = new System.Windows.Forms.Label();
+            this.buttonSetCh = new System.Windows.Forms.Button();
+            this.openFileDialog = new System.Windows.Forms.OpenFileDialog();
+            this.saveFileDialog = new System.Windows.Forms.SaveFileDialog();
+            this.grbDebug = new System.Windows.Forms.GroupBox();
+            this.chInfoDisplay = new System.Windows.Forms.TextBox();
+            this.SerialComDisplay = new System.Windows.Forms.TextBox();
+            this.grbSetup = new System.Windows.Forms.GroupBox();
+            this.buttonRestoreSetup = new System.Windows.Forms.Button();
+            this.buttonWrSetup = new System.Windows.Forms.Button();
+            this.buttonSaveSetupFile = new System.Windows.Forms.Button();
+            this.buttonLoadSetupFile = new System.Windows.Forms.Button();
+            this.buttonRdSetup = new System.Windows.Forms.Button();
+            this.groupBox24 = new System.Windows.Forms.GroupBox();
+            this.buttonGetAWPTMS = new System.Windows.Forms.Button();
+            this.buttonSetAWPTMS = new System.Windows.Forms.Button();
+            this.awpt_MS_DCO = new System.Windows.Forms.TextBox();
+            this.label96 = new System.Windows.Forms.Label();
+            this.awpt_MS_CMLG = new System.Windows.Forms.TextBox();
+            this.label97 = new System.Windows.Forms.Label();
+            this.awpt_MS_DMLG = new System.Windows.Forms.TextBox();
+            this.awpt_MS_GAL = new System.Windows.Forms.TextBox();
+            this.awpt_MS_GBL = new System.Windows.Forms.TextBox();
+            this.label98 = new System.Windows.Forms.Label();
+            this.label99 = new System.Windows.Forms.Label();
+            this.label100 = new System.Windows.Forms.Label();
+            this.awpt_MS_CTCSSDCSRG = new System.Windows.Forms.TextBox();
+            this.awpt_MS_RVG = new System.Windows.Forms.TextBox();
+            this.awpt_MS_CDG = new System.Windows.Forms.TextBox();
+            this.label101 = new System.Windows.Forms.Label();
+            this.label102 = new System.Windows.Forms.Label();
+            this.label103 = new System.Windows.Forms.Label();
+            this.label104 = new System.Windows.Forms.Label();
+            this.groupBox21 = new System.Windows.Forms.GroupBox();
+            this.buttonGetFMGN = new System.Windows.Forms.Button();
+            this.buttonSetFMGN = new System.Windows.Forms.Button();
+            this.groupBox22 = new System.Windows.Forms.GroupBox();
+            this.label79 = new System.Windows.Forms.Label();
+            this.fmgn_MS_DCSG = new System.Windows.Forms.TextBox();
+            this.label80 = new System.Windows.Forms.Label();
+            this.fmgn_MS_CTCSSG = new System.Windows.Forms.TextBox();
+            this.fmgn_MS_GAL = new System.Windows.Forms.TextBox();
+            this.fmgn_MS_GBL = new System.Windows.Forms.TextBox();
+            this.label82 = new System.Windows.Forms.Label();
+            this.label84 = new System.Windows.Forms.Label();
+            this.label89 = new System.Windows.Forms.Label();
+            this.groupBox23 = new System.Windows.Forms.GroupBox();
+            this.label90 = new System.Windows.Forms.Label();
+            this.fmgn_BS_DCSG = new System.Windows.Forms.TextBox();
+            this.label91 = new System.Windows.Forms.Label();
+            this.fmgn_BS_CTCSSG = new System.Windows.Forms.TextBox();
+            this.fmgn_BS_GAL = new System.Windows.Forms.TextBox();
+            this.fmgn_BS_GBL = new System.Windows.Forms.TextBox();
+            this.label92 = new System.Windows.Forms.Label();
+            this.label93 = new System.Windows.Forms.Label();
+            this.label94 = new System.Windows.Forms.Label();
+            this.label95 = new System.Windows.Forms.Label();
+            this.groupBox25 = new System.Windows.Forms.GroupBox();
+            this.buttonGetAPTMS = new System.Windows.Forms.Button();
+            this.buttonSetAPTMS = new System.Windows.Forms.Button();
+            this.apt_MS_DCO = new System.Windows.Forms.TextBox();
+            this.label105 = new System.Windows.Forms.Label();
+            this.apt_MS_CMLG = new System.Windows.Forms.TextBox();
+            this.label106 = new System.Windows.Forms.Label();
+            this.apt_MS_DMLG = new System.Windows.Forms.TextBox();
+            this.apt_MS_GAL = new System.Windows.Forms.TextBox();
+            this.apt_MS_GBL = new System.Windows.Forms.TextBox();
+            this.label107 = new System.Windows.Forms.Label();
+            this.label108 = new System.Windows.Forms.Label();
+            this.label109 = new System.Windows.Forms.Label();
+            this.apt_MS_CTCSSDCSRG = new System.Windows.Forms.TextBox();
+            this.apt_MS_RVG = new System.Windows.Forms.TextBox();
+            this.apt_MS_CDG = new System.Windows.Forms.TextBox();
+            this.label110 = new System.Windows.Forms.Label();
+            this.label111 = new System.Windows.Forms.Label();
+            this.label112 = new System.Windows.Forms.Label();
+            this.label113 = new System.Windows.Forms.Label();
+            this.groupBox18 = new System.Windows.Forms.GroupBox();
+            this.buttonGetFMGW = new System.Windows.Forms.Button();
+            this.buttonSetFMGW = new System.Windows.Forms.Button();
+            this.groupBox19 = new System.Windows.Forms.GroupBox();
+            this.label70 = new System.Windows.Forms.Label();
+            this.fmgw_MS_DCSG = new System.Windows.Forms.TextBox();
+            this.label75 = new System.Windows.Forms.Label();
+            this.fmgw_MS_CTCSSG = new System.Windows.Forms.TextBox();
+            this.fmgw_MS_GAL = new System.Windows.Forms.TextBox();
+            this.fmgw_MS_GBL = new System.Windows.Forms.TextBox();
+            this.label76 = new System.Windows.Forms.Label();
+            this.label77 = new System.Windows.Forms.Label();
+            this.label78 = new System.Windows.Forms.Label();
+            this.groupBox20 = new System.Windows.Forms.GroupBox();
+            this.label81 = new System.Windows.Forms.Label();
+            this.fmgw_BS_DCSG = new System.Windows.Forms.TextBox();
+            this.label83 = new System.Windows.Forms.Label();
+            this.fmgw_BS_CTCSSG = new System.Windows.Forms.TextBox();
+            this.fmgw_BS_GAL = new System.Windows.Forms.TextBox();
+            this.fmgw_BS_GBL = new System.Windows.Forms.TextBox();
+            this.label85 = new System.Windows.Forms.Label();
+            this.label86 = new System.Windows.Forms.Label();
+            this.label87 = new System.Windows.Forms.Label();
+            this.label88 = new System.Windows.Forms.Label();
+            this.groupBox17 = new System.Windows.Forms.GroupBox();
+            this.buttonGetCMN = new System.Windows.Forms.Button();
+            this.buttonSetCMN = new System.Windows.Forms.Button();
+            this.cmn_MOO = new System.Windows.Forms.TextBox();
+            this.cmn_DDG = new System.Windows.Forms.TextBox();
+            this.label68 = new System.Windows.Forms.Label();
+            this.label69 = new System.Windows.Forms.Label();
+            this.cmn_DCO = new System.Windows.Forms.TextBox();
+            this.cmn_DMG = new System.Windows.Forms.TextBox();
+            this.cmn_DMLG = new System.Windows.Forms.TextBox();
+            this.label71 = new System.Windows.Forms.Label();
+            this.label72 = new System.Windows.Forms.Label();
+            this.label73 = new System.Windows.Forms.Label();
+            this.label74 = new System.Windows.Forms.Label();
+            this.groupBox14 = new System.Windows.Forms.GroupBox();
+            this.buttonGetCDE = new System.Windows.Forms.Button();
+            this.buttonSetCDE = new System.Windows.Forms.Button();
+            this.groupBox16 = new System.Windows.Forms.GroupBox();
+            this.label60 = new System.Windows.Forms.Label();
+            this.cde_MS_MICAGCG = new System.Windows.Forms.TextBox();
+            this.cde_MS_MICG = new System.Windows.Forms.TextBox();
+            this.cde_MS_SPKG = new System.Windows.Forms.TextBox();
+            this.label61 = new System.Windows.Forms.Label();
+            this.label62 = new System.Windows.Forms.Label();
+            this.label63 = new System.Windows.Forms.Label();
+            this.cde_MS_DG = new System.Windows.Forms.TextBox();
+            this.cde_MS_MRG = new System.Windows.Forms.TextBox();
+            this.cde_MS_MLG = new System.Windows.Forms.TextBox();
+            this.label64 = new System.Windows.Forms.Label();
+            this.label66 = new System.Windows.Forms.Label();
+            this.label67 = new System.Windows.Forms.Label();
+            this.groupBox15 = new System.Windows.Forms.GroupBox();
+            this.label59 = new System.Windows.Forms.Label();
+            this.cde_BS_MICAGCG = new System.Windows.Forms.TextBox();
+            this.cde_BS_MICG = new System.Windows.Forms.TextBox();
+            this.cde_BS_SPKG = new System.Windows.Forms.TextBox();
+            this.label52 = new System.Windows.Forms.Label();
+            this.label53 = new System.Windows.Forms.Label();
+            this.label54 = new System.Windows.Forms.Label();
+            this.cde_BS_DG = new System.Windows.Forms.TextBox();
+            this.cde_BS_MRG = new System.Windows.Forms.TextBox();
+            this.cde_BS_MLG = new System.Windows.Forms.TextBox();
+            this.label56 = new System.Windows.Forms.Label();
+            this.label57 = new System.Windows.Forms.Label();
+            this.label58 = new System.Windows.Forms.Label();
+            this.label55 = new System.Windows.Forms.Label();
+            this.groupBox13 = new System.Windows.Forms.GroupBox();
+            this.buttonGetAWPT = new System.Windows.Forms.Button();
+            this.buttonSetAWPT = new System.Windows.Forms.Button();
+            this.awpt_BS_DCO = new System.Windows.Forms.TextBox();
+            this.label46 = new System.Windows.Forms.Label();
+            this.awpt_BS_CMLG = new System.Windows.Forms.TextBox();
+            this.label35 = new System.Windows.Forms.Label();
+            this.awpt_BS_DMLG = new System.Windows.Forms.TextBox();
+            this.awpt_BS_GAL = new System.Windows.Forms.TextBox();
+            this.awpt_BS_GBL = new System.Windows.Forms.TextBox();
+            this.label36 = new System.Windows.Forms.Label();
+            this.label37 = new System.Windows.Forms.Label();
+            this.label38 = new System.Windows.Forms.Label();
+            this.awpt_BS_CTCSSDCSRG = new System.Windows.Forms.TextBox();
+            this.awpt_BS_RVG = new System.Windows.Forms.TextBox();
+            this.awpt_BS_CDG = new System.Windows.Forms.TextBox();
+            this.label39 = new System.Windows.Forms.Label();
+            this.label41 = new System.Windows.Forms.Label();
+            this.label42 = new System.Windows.Forms.Label();
+            this.label43 = new System.Windows.Forms.Label();
+            this.groupBox12 = new System.Windows.Forms.GroupBox();
+            this.buttonGetAPT = new System.Windows.Forms.Button();
+            this.buttonSetAPT = new System.Windows.Forms.Button();
+            this.apt_BS_DCO = new System.Windows.Forms.TextBox();
+            this.label45 = new System.Windows.Forms.Label();
+            this.apt_BS_CMLG = new System.Windows.Forms.TextBox();
+            this.label34 = new System.Windows.Forms.Label();
+            this.apt_BS_DMLG = new System.Windows.Forms.TextBox();
+            this.apt_BS_GAL = new System.Windows.Forms.TextBox();
+            this.apt_BS_GBL = new System.Windows.Forms.TextBox();
+            this.label16 = new System.Windows.Forms.Label();
+            this.label17 = new System.Windows.Forms.Label();
+            this.label18 = new System.Windows.Forms.Label();
+            this.apt_BS_CTCSSDCSRG = new System.Windows.Forms.TextBox();
+            this.apt_BS_RVG = new System.Windows.Forms.TextBox();
+            this.apt_BS_CDG = new System.Windows.Forms.TextBox();
+            this.label25 = new System.Windows.Forms.Label();
+            this.label28 = new System.Windows.Forms.Label();
+            this.label32 = new System.Windows.Forms.Label();
+            this.label33 = new System.Windows.Forms.Label();
+            this.label14 = new System.Windows.Forms.Label();
+            this.groupBox11 = new System.Windows.Forms.GroupBox();
+            this.buttonGetDPT = new System.Windows.Forms.Button();
+            this.dpt_DCO = new System.Windows.Forms.TextBox();
+            this.dpt_CMLG = new System.Windows.Forms.TextBox();
+            this.dpt_DMLG = new System.Windows.Forms.TextBox();
+            this.label21 = new System.Windows.Forms.Label();
+            this.label22 = new System.Windows.Forms.Label();
+            this.label24 = new System.Windows.Forms.Label();
+            this.dpt_DMG = new System.Windows.Forms.TextBox();
+            this.dpt_DDG = new System.Windows.Forms.TextBox();
+            this.dpt_CDG = new System.Windows.Forms.TextBox();
+            this.label15 = new System.Windows.Forms.Label();
+            this.label26 = new System.Windows.Forms.Label();
+            this.label27 = new System.Windows.Forms.Label();
+            this.buttonSetDPT = new System.Windows.Forms.Button();
+            this.label29 = new System.Windows.Forms.Label();
+            this.grbDiag = new System.Windows.Forms.GroupBox();
+            this.label114 = new System.Windows.Forms.Label();
+            this.groupBox26 = new System.Windows.Forms.GroupBox();
+            this.grpBoxMX940 = new System.Windows.Forms.GroupBox();
+            this.lblMX940Alarm = new System.Windows.Forms.Label();
+            this.mx940TxB_LED = new System.Windows.Forms.Button();
+            this.mx940Alarm_LED = new System.Windows.Forms.Button();
+            this.mx940TxA_LED = new System.Windows.Forms.Button();
+            this.mx940Digital_LED = new System.Windows.Forms.Button();
+            this.mx940Repeater_LED = new System.Windows.Forms.Button();
+            this.lblMX940TxB = new System.Windows.Forms.Label();
+            this.lblMX940TxA = new System.Windows.Forms.Label();
+            this.lblMX940Digital = new System.Windows.Forms.Label();
+            this.lblMX940Repeater = new System.Windows.Forms.Label();
+            this.lblMX940Link = new System.Windows.Forms.Label();
+            this.mx940RxB_LED = new System.Windows.Forms.Button();
+            this.mx940Link_LED = new System.Windows.Forms.Button();
+            this.mx940RxA_LED = new System.Windows.Forms.Button();
+            this.mx940Analog_LED = new System.Windows.Forms.Button();
+            this.mx940Power_LED = new System.Windows.Forms.Button();
+            this.lblMX940RxB = new System.Windows.Forms.Label();
+            this.lblMX940RxA = new System.Windows.Forms.Label();
+            this.lblMX940Analog = new System.Windows.Forms.Label();
+            this.lblMX940Power = new System.Windows.Forms.Label();
+            this.label168 = new System.Windows.Forms.Label();
+            this.getDiagPeriod = new System.Windows.Forms.Button();
+            this.txtCHCTCSSDCSCC = new System.Windows.Forms.TextBox();
+            this.grpBoxMX950 = new System.Windows.Forms.GroupBox();
+            this.Alrm_LED = new System.Windows.Forms.Button();
+            this.Rx_LED = new System.Windows.Forms.Button();
+            this.Tx_LED = new System.Windows.Forms.Button();
+            this.Power_LED = new System.Windows.Forms.Button();
+            this.label137 = new System.Windows.Forms.Label();
+            this.label136 = new System.Windows.Forms.Label();
+            this.label135 = new System.Windows.Forms.Label();
+            this.label134 = new System.Windows.Forms.Label();
+            this.label133 = new System.Windows.Forms.Label();
+            this.txtRefPwr_d = new System.Windows.Forms.TextBox();
+            this.txtAlrm_d = new System.Windows.Forms.TextBox();
+            this.txtPSU_d = new System.Windows.Forms.TextBox();
+            this.txtRxVCO_d = new System.Windows.Forms.TextBox();
+            this.txtTxVCO_d = new System.Windows.Forms.TextBox();
+            this.txtFan_d = new System.Windows.Forms.TextBox();
+            this.txtRxFreq_d = new System.Windows.Forms.TextBox();
+            this.txtBand_d = new System.Windows.Forms.TextBox();
+            this.txtSorD_d = new System.Windows.Forms.TextBox();
+            this.txtCallMode_d = new System.Windows.Forms.TextBox();
+            this.txtRssi_d = new System.Windows.Forms.TextBox();
+            this.txtPaTemp_d = new System.Windows.Forms.TextBox();
+            this.txtFwdPwr_d = new System.Windows.Forms.TextBox();
+            this.txtVSWR_d = new System.Windows.Forms.TextBox();
+            this.txtPtt_d = new System.Windows.Forms.TextBox();
+            this.txtTxFreq_d = new System.Windows.Forms.TextBox();
+            this.txtCHNum_d = new System.Windows.Forms.TextBox();
+            this.label132 = new System.Windows.Forms.Label();
+            this.label131 = new System.Windows.Forms.Label();
+            this.label130 = new System.Windows.Forms.Label();
+            this.label129 = new System.Windows.Forms.Label();
+            this.label128 = new System.Windows.Forms.Label();
+            this.label127 = new System.Windows.Forms.Label();
+            this.label118 = new System.Windows.Forms.Label();
+            this.label117 = new System.Windows.Forms.Label();
+            this.label116 = new System.Windows.Forms.Label();
+            this.label115 = new System.Windows.Forms.Label();
+            this.label119 = new System.Windows.Forms.Label();
+            this.label120 = new System.Windows.Forms.Label();
+            this.label121 = new System.Windows.Forms.Label();
+            this.label122 = new System.Windows.Forms.Label();
+            this.label123 = new System.Windows.Forms.Label();
+            this.label124 = new System.Windows.Forms.Label();
+            this.label125 = new System.Windows.Forms.Label();
+            this.buttonGetDiag = new System.Windows.Forms.Button();
+            this.label126 = new System.Windows.Forms.Label();
+            this.statusStrip1.SuspendLayout();
+            this.menuStrip1.SuspendLayout();
+            this.grbProductInfo.SuspendLayout();
+            this.grpDevice.SuspendLayout();
+            this.grbMainControl.SuspendLayout();
+            this.grbLinkKey.SuspendLayout();
+            this.grbNetwork.SuspendLayout();
+            this.groupBox28.SuspendLayout();
+            this.grbConfig.SuspendLayout();
+            this.groupBox8.SuspendLayout();
+            this.groupBox6.SuspendLayout();
+            this.grpBConfigAlmOutput.SuspendLayout();
+            this.grbAlrmOutput.SuspendLayout();
+            this.groupBox9.SuspendLayout();
+            this.groupBox2.SuspendLayout();
+            this.grpBAlrmLED.SuspendLayout();
+            this.groupBox4.SuspendLayout();
+            this.grbChannels.SuspendLayout();
+            this.groupBox3.SuspendLayout();
+            this.grbChList.SuspendLayout();
+            this.groupBox1.SuspendLayout();
+            this.grbDebug1.SuspendLayout();
+            this.ChannelInfoBox.SuspendLayout();
+            this.panelChannel.SuspendLayout();
+            this.groupBoxFM.SuspendLayout();
+            this.groupBoxDMR.SuspendLayout();
+            this.grbDebug.SuspendLayout();
+            this.grbSetup.SuspendLayout();
+            this.groupBox24.SuspendLayout();
+            this.groupBox21.SuspendLayout();
+            this.groupBox22.SuspendLayout();
+            this.groupBox23.SuspendLayout();
+            this.groupBox25.SuspendLayout();
+            this.groupBox18.SuspendLayout();
+            this.groupBox19.SuspendLayout();
+            this.groupBox20.SuspendLayout();
+            this.groupBox17.SuspendLayout();
+            this.groupBox14.SuspendLayout();
+            this.groupBox16.SuspendLayout();
+            this.groupBox15.SuspendLayout();
+            this.groupBox13.SuspendLayout();
+            this.groupBox12.SuspendLayout();
+            this.groupBox11.SuspendLayout();
+            this.grbDiag.SuspendLayout();
+            this.groupBox26.SuspendLayout();
+            this.grpBoxMX940.SuspendLayout();
+            this.grpBoxMX950.SuspendLayout();
+            base.SuspendLayout();
+            this.butGetProductInfo.Location = new System.Drawing.Point(255, 70);
+            this.butGetProductInfo.Name = "butGetProductInfo";
+            this.butGetProductInfo.Size = new System.Drawing.Size(120, 69);
+            this.butGetProductInfo.TabIndex = 0;
+            this.butGetProductInfo.Text = "Request Product Info";
+            this.butGetProductInfo.UseVisualStyleBackColor = true;
+            this.butGetProductInfo.Click += new System.EventHandler(this.butGetProductInfo_Click);
+            ToolStripItemCollection statusStripItems = this.statusStrip1.Items;
+            ToolStripItem[] statusStripItemArray = new ToolStripItem[3];
+            statusStripItemArray[0] = this.commProgressBar;
+            statusStripItemArray[1] = this.statusActivity;
+            statusStripItemArray[2] = this.comPortNoState;
+            statusStripItems.AddRange(statusStripItemArray);
+            this.statusStrip1.Location = new System.Drawing.Point(0, 800);
+            this.statusStrip1.Name = "statusStrip1";
+            this.statusStrip1.Size = new System.Drawing.Size(910, ALARM1_SET_POS);
+            this.statusStrip1.TabIndex = 1;
+            this.statusStrip1.Text = "statusStrip1";
+            this.commProgressBar.Maximum = 127;
+            this.commProgressBar.Name = "commProgressBar";
+            this.commProgressBar.Size = new System.Drawing.Size(100, 16);
+            this.statusActivity.Name = "statusActivity";
+            this.statusActivity.Size = new System.Drawing.Size(47, TX_TIMEOUT_POS);
+            this.statusActivity.Text = "Activity";
+            this.comPortNoState.Name = "comPortNoState";
+            this.comPortNoState.Size = new System.Drawing.Size(40, TX_TIMEOUT_POS);
+            this.comPortNoState.Text = "COM?";
+            ToolStripItemCollection menuStripItems = this.menuStrip1.Items;
+            ToolStripItem[] menuStripItemArray = new ToolStripItem[2];
+            menuStripItemArray[0] = this.fileToolStripMenuItem;
+            menuStripItemArray[1] = this.mnuOptions;
+            menuStripItems.AddRange(menuStripItemArray);
+            this.menuStrip1.Location = new System.Drawing.Point(0, 0);
+            this.menuStrip1.Name = "menuStrip1";
+            this.menuStrip1.Size = new System.Drawing.Size(910, SQUELCH_POS);
+            this.menuStrip1.TabIndex = 45;
+            this.menuStrip1.Text = "menuStrip1";
+            ToolStripItemCollection fileMenuItems = this.fileToolStripMenuItem.DropDownItems;
+            ToolStripItem[] fileMenuItemArray = new ToolStripItem[8];
+            fileMenuItemArray[0] = this.saveAllFileToolStripMenuItem;
+            fileMenuItemArray[1] = this.loadAllFileToolStripMenuItem;
+            fileMenuItemArray[2] = this.saveChannelFileToolStripMenuItem;
+            fileMenuItemArray[3] = this.loadChannelFileToolStripMenuItem;
+            fileMenuItemArray[4] = this.saveConfigurationFileToolStripMenuItem;
+            fileMenuItemArray[5] = this.loadConfigurationFileToolStripMenuItem;
+            fileMenuItemArray[6] = this.saveNetworkFileToolStripMenuItem;
+            fileMenuItemArray[7] = this.loadNetworkFileToolStripMenuItem;
+            fileMenuItems.AddRange(fileMenuItemArray);
+            this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
+            this.fileToolStripMenuItem.Size = new System.Drawing.Size(37, TX_FCOMP_POS);
+            this.fileToolStripMenuItem.Text = "File";
+            this.saveAllFileToolStripMenuItem.Name = "saveAllFileToolStripMenuItem";
+            this.saveAllFileToolStripMenuItem.Size = new System.Drawing.Size(198, ALARM1_SET_POS);
+            this.saveAllFileToolStripMenuItem.Text = "Save All File";
+            this.saveAllFileToolStripMenuItem.Click += new System.EventHandler(this.saveAllFileToolStripMenuItem_Click);
+            this.loadAllFileToolStripMenuItem.Name = "loadAllFileToolStripMenuItem";
+            this.loadAllFileToolStripMenuItem.Size = new System.Drawing.Size(198, ALARM1_SET_POS);
+            this.loadAllFileToolStripMenuItem.Text = "Load All File";
+            this.loadAllFileToolStripMenuItem.Click += new System.EventHandler(this.loadAllFileToolStripMenuItem_Click);
+            this.saveChannelFileToolStripMenuItem.Name = "saveChannelFileToolStripMenuItem";
+            this.saveChannelFileToolStripMenuItem.Size = new System.Drawing.Size(198, ALARM1_SET_POS);
+            this.saveChannelFileToolStripMenuItem.Text = "Save Channel File";
+            this.saveChannelFileToolStripMenuItem.Click += new System.EventHandler(this.saveChannelFileToolStripMenuItem_Click);
+            this.loadChannelFileToolStripMenuItem.Name = "loadChannelFileToolStripMenuItem";
+            this.loadChannelFileToolStripMenuItem.Size = new System.Drawing.Size(198, ALARM1_SET_POS);
+            this.loadChannelFileToolStripMenuItem.Text = "Load Channel File";
+            this.loadChannelFileToolStripMenuItem.Click += new System.EventHandler(this.loadChannelFileToolStripMenuItem_Click);
+            this.saveConfigurationFileToolStripMenuItem.Name = "saveConfigurationFileToolStripMenuItem";
+            this.saveConfigurationFileToolStripMenuItem.Size = new System.Drawing.Size(198, ALARM1_SET_POS);
+            this.saveConfigurationFileToolStripMenuItem.Text = "Save Configuration File";
+            this.saveConfigurationFileToolStripMenuItem.Click += new System.EventHandler(this.saveConfigurationFileToolStripMenuItem_Click);
+            this.loadConfigurationFileToolStripMenuItem.Name = "loadConfigurationFileToolStripMenuItem";
+            this.loadConfigurationFileToolStripMenuItem.Size = new System.Drawing.Size(198, ALARM1_SET_POS);
+            this.loadConfigurationFileToolStripMenuItem.Text = "Load Configuration File";
+            this.loadConfigurationFileToolStripMenuItem.Click += new System.EventHandler(this.loadConfigurationFileToolStripMenuItem_Click);
+            this.saveNetworkFileToolStripMenuItem.Name = "saveNetworkFileToolStripMenuItem";
+            this.saveNetworkFileToolStripMenuItem.Size = new System.Drawing.Size(198, ALARM1_SET_POS);
+            this.saveNetworkFileToolStripMenuItem.Text = "Save Network File";
+            this.saveNetworkFileToolStripMenuItem.Click += new System.EventHandler(this.saveNetworkFileToolStripMenuItem_Click);
+            this.loadNetworkFileToolStripMenuItem.Name = "loadNetworkFileToolStripMenuItem";
+            this.loadNetworkFileToolStripMenuItem.Size = new System.Drawing.Size(198, ALARM1_SET_POS);
+            this.loadNetworkFileToolStripMenuItem.Text = "Load Network File";
+            this.loadNetworkFileToolStripMenuItem.Click += new System.EventHandler(this.loadNetworkFileToolStripMenuItem_Click);
+            ToolStripItemCollection optionsMenuItems = this.mnuOptions.DropDownItems;
+            ToolStripItem[] optionsMenuItemArray = new ToolStripItem[2];
+            optionsMenuItemArray[0] = this.mnuOptionsSettings;
+            optionsMenuItemArray[1] = this.userToolStripMenuItem;
+            optionsMenuItems.AddRange(optionsMenuItemArray);
+            this.mnuOptions.Name = "mnuOptions";
+            this.mnuOptions.Size = new System.Drawing.Size(61, TX_FCOMP_POS);
+            this.mnuOptions.Text = "Options";
+            this.mnuOptionsSettings.Name = "mnuOptionsSettings";
+            this.mnuOptionsSettings.Size = new System.Drawing.Size(136, ALARM1_SET_POS);
+            this.mnuOptionsSettings.Text = "&Settings";
+            this.mnuOptionsSettings.Click += new System.EventHandler(this.mnuOptionsSettings_Click);
+            this.userToolStripMenuItem.Name = "userToolStripMenuItem";
+            this.userToolStripMenuItem.Size = new System.Drawing.Size(136, ALARM1_SET_POS);
+            this.userToolStripMenuItem.Text = "User Access";
+            this.userToolStripMenuItem.Click += new System.EventHandler(this.userToolStripMenuItem_Click);
+            this.grbProductInfo.Controls.Add(this.txtPASN);
+            this.grbProductInfo.Controls.Add(this.labelPASN);
+            this.grbProductInfo.Controls.Add(this.label4);
+            this.grbProductInfo.Controls.Add(this.grpDevice);
+            this.grbProductInfo.Controls.Add(this.txtT86Ver);
+            this.grbProductInfo.Controls.Add(this.labelT86Ver);
+            this.grbProductInfo.Controls.Add(this.txtT86BBVer);
+            this.grbProductInfo.Controls.Add(this.labelT86BBVer);
+            this.grbProductInfo.Controls.Add(this.txtT86SN);
+            this.grbProductInfo.Controls.Add(this.labelT86SN);
+            this.grbProductInfo.Controls.Add(this.txtT86Model);
+            this.grbProductInfo.Controls.Add(this.labelT86Model);
+            this.grbProductInfo.Controls.Add(this.lblSerialNo);
+            this.grbProductInfo.Controls.Add(this.labelModelNo);
+            this.grbProductInfo.Controls.Add(this.txtRadioSerialNo);
+            this.grbProductInfo.Controls.Add(this.txtRadioModelNo);
+            this.grbProductInfo.Controls.Add(this.txtPAType);
+            this.grbProductInfo.Controls.Add(this.labelPAType);
+            this.grbProductInfo.Controls.Add(this.butGetProductInfo);
+            this.grbProductInfo.Controls.Add(this.txtSoftwareVersion);
+            this.grbProductInfo.Controls.Add(this.labelSWversion);
+            this.grbProductInfo.Location = new System.Drawing.Point(TX_TIMEOUT_POS, TTR_EXT_OPT_POS);
+            this.grbProductInfo.Name = "grbProductInfo";
+            this.grbProductInfo.Size = new System.Drawing.Size(389, 291);
+            this.grbProductInfo.TabIndex = 46;
+            this.grbProductInfo.TabStop = false;
+            this.grbProductInfo.Text = "v";
+            this.txtPASN.Location = new System.Drawing.Point(146, 99);
+            this.txtPASN.Name = "txtPASN";
+            this.txtPASN.ReadOnly = true;
+            this.txtPASN.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
+            this.txtPASN.TabIndex = 44;
+            this.labelPASN.AutoSize = true;
+            this.labelPASN.Location = new System.Drawing.Point(TX_FCOMP_POS, 102);
+            this.labelPASN.Name = "labelPASN";
+            this.labelPASN.Size = new System.Drawing.Size(67, CNTRL2_FLAG_POS);
+            this.labelPASN.TabIndex = 43;
+            this.labelPASN.Text = "PA Serial No";
+            this.label4.AutoSize = true;
+            this.label4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.label4.Location = new System.Drawing.Point(9, 1);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(77, CNTRL2_FLAG_POS);
+            this.label4.TabIndex = 42;
+            this.label4.Text = "Product Info";
+            this.grpDevice.BackColor = System.Drawing.SystemColors.Control;
+            this.grpDevice.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.grpDevice.Controls.Add(this.label3);
+            this.grpDevice.Controls.Add(this.buttonSetDevNameID);
+            this.grpDevice.Controls.Add(this.txtDevID);
+            this.grpDevice.Controls.Add(this.labelDevID);
+            this.grpDevice.Controls.Add(this.txtDevName);
+            this.grpDevice.Controls.Add(this.labelDevName);
+            this.grpDevice.Enabled = false;
+            this.grpDevice.Location = new System.Drawing.Point(CNTRL2_FLAG_POS, 201);
+            this.grpDevice.Name = "grpDevice";
+            this.grpDevice.Size = new System.Drawing.Size(313, 71);
+            this.grpDevice.TabIndex = 41;
+            this.grpDevice.TabStop = false;
+            this.label3.AutoSize = true;
+            this.label3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.label3.Location = new System.Drawing.Point(7, 1);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(47, CNTRL2_FLAG_POS);
+            this.label3.TabIndex = 41;
+            this.label3.Text = "Device";
+            this.buttonSetDevNameID.Enabled = false;
+            this.buttonSetDevNameID.Location = new System.Drawing.Point(238, TX_TIMEOUT_POS);
+            this.buttonSetDevNameID.Name = "buttonSetDevNameID";
+            this.buttonSetDevNameID.Size = new System.Drawing.Size(65, 39);
+            this.buttonSetDevNameID.TabIndex = 40;
+            this.buttonSetDevNameID.Text = "Update";
+            this.buttonSetDevNameID.UseVisualStyleBackColor = true;
+            this.buttonSetDevNameID.Click += new System.EventHandler(this.buttonSetDevNameID_Click);
+            this.txtDevID.Location = new System.Drawing.Point(98, 38);
+            this.txtDevID.MaxLength = 8;
+            this.txtDevID.Name = "txtDevID";
+            this.txtDevID.Size = new System.Drawing.Size(67, TX_FCOMP_POS);
+            this.txtDevID.TabIndex = 39;
+            this.labelDevID.AutoSize = true;
+            this.labelDevID.Location = new System.Drawing.Point(CNTRL3_FLAG_POS, 41);
+            this.labelDevID.Name = "labelDevID";
+            this.labelDevID.Size = new System.Drawing.Size(CNTRL3_FLAG_POS, CNTRL2_FLAG_POS);
+            this.labelDevID.TabIndex = 38;
+            this.labelDevID.Text = "ID";
+            this.labelDevID.Click += new System.EventHandler(this.labelDevID_Click);
+            this.txtDevName.Location = new System.Drawing.Point(97, CNTRL3_FLAG_POS);
+            this.txtDevName.MaxLength = TX_TIMEOUT_POS;
+            this.txtDevName.Name = "txtDevName";
+            this.txtDevName.Size = new System.Drawing.Size(135, TX_FCOMP_POS);
+            this.txtDevName.TabIndex = 37;
+            this.labelDevName.AutoSize = true;
+            this.labelDevName.Location = new System.Drawing.Point(CNTRL3_FLAG_POS, ALARM1_SET_POS);
+            this.labelDevName.Name = "labelDevName";
+            this.labelDevName.Size = new System.Drawing.Size(35, CNTRL2_FLAG_POS);
+            this.labelDevName.TabIndex = 36;
+            this.labelDevName.Text = "Name";
+            this.labelDevName.Click += new System.EventHandler(this.labelDevName_Click);
+            this.txtT86Ver.Location = new System.Drawing.Point(146, 179);
+            this.txtT86Ver.Name = "txtT86Ver";
+            this.txtT86Ver.ReadOnly = true;
+            this.txtT86Ver.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
+            this.txtT86Ver.TabIndex = 35;
+            this.labelT86Ver.AutoSize = true;
+            this.labelT86Ver.Location = new System.Drawing.Point(TX_FCOMP_POS, 183);
+            this.labelT86Ver.Name = "labelT86Ver";
+            this.labelT86Ver.Size = new System.Drawing.Size(109, CNTRL2_FLAG_POS);
+            this.labelT86Ver.TabIndex = 34;
+            this.labelT86Ver.Text = "T86 Software Version";
+            this.txtT86BBVer.Location = new System.Drawing.Point(146, 159);
+            this.txtT86BBVer.Name = "txtT86BBVer";
+            this.txtT86BBVer.ReadOnly = true;
+            this.txtT86BBVer.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
+            this.txtT86BBVer.TabIndex = 33;
+            this.labelT86BBVer.AutoSize = true;
+            this.labelT86BBVer.Location = new System.Drawing.Point(TX_FCOMP_POS, 163);
+            this.labelT86BBVer.Name = "labelT86BBVer";
+            this.labelT86BBVer.Size = new System.Drawing.Size(119, CNTRL2_FLAG_POS);
+            this.labelT86BBVer.TabIndex = 32;
+            this.labelT86BBVer.Text = "T86 Base Band Version";
+            this.txtT86SN.Location = new System.Drawing.Point(146, 139);
+            this.txtT86SN.Name = "txtT86SN";
+            this.txtT86SN.ReadOnly = true;
+            this.txtT86SN.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
+            this.txtT86SN.TabIndex = SOFT_CHAN_POS;
+            this.labelT86SN.AutoSize = true;
+            this.labelT86SN.Location = new System.Drawing.Point(TX_FCOMP_POS, 143);
+            this.labelT86SN.Name = "labelT86SN";
+            this.labelT86SN.Size = new System.Drawing.Size(72, CNTRL2_FLAG_POS);
+            this.labelT86SN.TabIndex = DIGI_OUT_POS;
+            this.labelT86SN.Text = "T86 Serial No";
+            this.txtT86Model.Location = new System.Drawing.Point(146, 119);
+            this.txtT86Model.Name = "txtT86Model";
+            this.txtT86Model.ReadOnly = true;
+            this.txtT86Model.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
+            this.txtT86Model.TabIndex = REC_LVL_POT_POS;
+            this.labelT86Model.AutoSize = true;
+            this.labelT86Model.Location = new System.Drawing.Point(TX_FCOMP_POS, 123);
+            this.labelT86Model.Name = "labelT86Model";
+            this.labelT86Model.Size = new System.Drawing.Size(58, CNTRL2_FLAG_POS);
+            this.labelT86Model.TabIndex = AUTO_ID_INT_POS;
+            this.labelT86Model.Text = "T86 Model";
+            this.lblSerialNo.AutoSize = true;
+            this.lblSerialNo.Location = new System.Drawing.Point(TX_FCOMP_POS, 43);
+            this.lblSerialNo.Name = "lblSerialNo";
+            this.lblSerialNo.Size = new System.Drawing.Size(50, CNTRL2_FLAG_POS);
+            this.lblSerialNo.TabIndex = TTR_EXT_OPT_POS;
+            this.lblSerialNo.Text = "Serial No";
+            this.labelModelNo.AutoSize = true;
+            this.labelModelNo.Location = new System.Drawing.Point(TX_FCOMP_POS, ALARM2_SET_POS);
+            this.labelModelNo.Name = "labelModelNo";
+            this.labelModelNo.Size = new System.Drawing.Size(53, CNTRL2_FLAG_POS);
+            this.labelModelNo.TabIndex = PTT_EXT_OPT_POS;
+            this.labelModelNo.Text = "Model No";
+            this.txtRadioSerialNo.Location = new System.Drawing.Point(146, 39);
+            this.txtRadioSerialNo.Name = "txtRadioSerialNo";
+            this.txtRadioSerialNo.ReadOnly = true;
+            this.txtRadioSerialNo.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
+            this.txtRadioSerialNo.TabIndex = RX_OFF_LSB_POS;
+            this.txtRadioSerialNo.Text = " ";
+            this.txtRadioModelNo.Location = new System.Drawing.Point(146, CNTRL4_FLAG_POS);
+            this.txtRadioModelNo.MaxLength = 100;
+            this.txtRadioModelNo.Name = "txtRadioModelNo";
+            this.txtRadioModelNo.ReadOnly = true;
+            this.txtRadioModelNo.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
+            this.txtRadioModelNo.TabIndex = SQUELCH_POS;
+            this.txtPAType.Location = new System.Drawing.Point(146, 79);
+            this.txtPAType.Name = "txtPAType";
+            this.txtPAType.ReadOnly = true;
+            this.txtPAType.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
+            this.txtPAType.TabIndex = IDLE_TIME_POS;
+            this.labelPAType.AutoSize = true;
+            this.labelPAType.Location = new System.Drawing.Point(TX_FCOMP_POS, 83);
+            this.labelPAType.Name = "labelPAType";
+            this.labelPAType.Size = new System.Drawing.Size(48, CNTRL2_FLAG_POS);
+            this.labelPAType.TabIndex = TX_FCOMP_POS;
+            this.labelPAType.Text = "PA Type";
+            this.txtSoftwareVersion.Location = new System.Drawing.Point(146, 59);
+            this.txtSoftwareVersion.Name = "txtSoftwareVersion";
+            this.txtSoftwareVersion.ReadOnly = true;
+            this.txtSoftwareVersion.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
+            this.txtSoftwareVersion.TabIndex = 1;
+            this.labelSWversion.AutoSize = true;
+            this.labelSWversion.Location = new System.Drawing.Point(TX_FCOMP_POS, 63);
+            this.labelSWversion.Name = "labelSWversion";
+            this.labelSWversion.Size = new System.Drawing.Size(87, CNTRL2_FLAG_POS);
+            this.labelSWversion.TabIndex = 0;
+            this.labelSWversion.Text = "Software Version";
+            this.grbMainControl.Controls.Add(this.grbLinkKey);
+            this.grbMainControl.Controls.Add(this.grbNetwork);
+            this.grbMainControl.Controls.Add(this.lblgrbMainControl);
+            this.grbMainControl.Controls.Add(this.grbProductInfo);
+            this.grbMainControl.Location = new System.Drawing.Point(173, 34);
+            this.grbMainControl.Name = "grbMainControl";
+            this.grbMainControl.Size = new System.Drawing.Size(731, 664);
+            this.grbMainControl.TabIndex = 53;
+            this.grbMainControl.TabStop = false;
+            this.grbLinkKey.BackColor = System.Drawing.SystemColors.Control;
+            this.grbLinkKey.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.grbLinkKey.Controls.Add(this.label154);
+            this.grbLinkKey.Controls.Add(this.buttonSetLicenseKey);
+            this.grbLinkKey.Controls.Add(this.txtKey);
+            this.grbLinkKey.Enabled = false;
+            this.grbLinkKey.Location = new System.Drawing.Point(416, 265);
+            this.grbLinkKey.Name = "grbLinkKey";
+            this.grbLinkKey.Size = new System.Drawing.Size(298, 53);
+            this.grbLinkKey.TabIndex = 49;
+            this.grbLinkKey.TabStop = false;
+            this.grbLinkKey.Visible = false;
+            this.label154.AutoSize = true;
+            this.label154.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.label154.Location = new System.Drawing.Point(7, 1);
+            this.label154.Name = "label154";
+            this.label154.Size = new System.Drawing.Size(121, CNTRL2_FLAG_POS);
+            this.label154.TabIndex = 41;
+            this.label154.Text = "Linking License Key";
+            this.label154.Click += new System.EventHandler(this.label154_Click);
+            this.buttonSetLicenseKey.Location = new System.Drawing.Point(223, CNTRL3_FLAG_POS);
+            this.buttonSetLicenseKey.Name = "buttonSetLicenseKey";
+            this.buttonSetLicenseKey.Size = new System.Drawing.Size(65, ALARM2_SET_POS);
+            this.buttonSetLicenseKey.TabIndex = 40;
+            this.buttonSetLicenseKey.Text = "Set";
+            this.buttonSetLicenseKey.UseVisualStyleBackColor = true;
+            this.buttonSetLicenseKey.Click += new System.EventHandler(this.buttonSetLicenseKey_Click);
+            this.txtKey.Location = new System.Drawing.Point(VHIGH_RESET_POS, TX_FCOMP_POS);
+            this.txtKey.MaxLength = TX_TIMEOUT_POS;
+            this.txtKey.Name = "txtKey";
+            this.txtKey.Size = new System.Drawing.Size(206, TX_FCOMP_POS);
+            this.txtKey.TabIndex = 37;
+            this.grbNetwork.Controls.Add(this.txtPass2);
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+            this.InitializeComponentPart5();
+            this.InitializeComponentPart6();
         }
     }
 }

@@ -1,1006 +1,445 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
+using System.Diagnostics;
 using System.Windows.Forms;
 using System.IO.Ports;
-using System.Runtime.Serialization.Formatters.Binary;
-using System.IO;
-using System.Diagnostics;
+using System.Threading;
+using System.Timers;
+
+using MX950_Programmer.Properties;
 
 namespace MX950_Programmer
-{
-    public partial class frmMain : Form, IObserver
     {
-        /// <summary>
-        /// Creates every control first, then hands the remaining setup to InitializeComponentPart2
-        /// through Part6.
-        /// </summary>
-        private void InitializeComponent()
+    public partial class frmMain : Form, IObserver
         {
-            this.butGetProductInfo = new System.Windows.Forms.Button();
-            this.statusStrip1 = new System.Windows.Forms.StatusStrip();
-            this.commProgressBar = new System.Windows.Forms.ToolStripProgressBar();
-            this.statusActivity = new System.Windows.Forms.ToolStripStatusLabel();
-            this.comPortNoState = new System.Windows.Forms.ToolStripStatusLabel();
-            this.menuStrip1 = new System.Windows.Forms.MenuStrip();
-            this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.saveAllFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.loadAllFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.saveChannelFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.loadChannelFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.saveConfigurationFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.loadConfigurationFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.saveNetworkFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.loadNetworkFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.mnuOptions = new System.Windows.Forms.ToolStripMenuItem();
-            this.mnuOptionsSettings = new System.Windows.Forms.ToolStripMenuItem();
-            this.userToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.grbProductInfo = new System.Windows.Forms.GroupBox();
-            this.txtPASN = new System.Windows.Forms.TextBox();
-            this.labelPASN = new System.Windows.Forms.Label();
-            this.label4 = new System.Windows.Forms.Label();
-            this.grpDevice = new System.Windows.Forms.GroupBox();
-            this.label3 = new System.Windows.Forms.Label();
-            this.buttonSetDevNameID = new System.Windows.Forms.Button();
-            this.txtDevID = new System.Windows.Forms.TextBox();
-            this.labelDevID = new System.Windows.Forms.Label();
-            this.txtDevName = new System.Windows.Forms.TextBox();
-            this.labelDevName = new System.Windows.Forms.Label();
-            this.txtT86Ver = new System.Windows.Forms.TextBox();
-            this.labelT86Ver = new System.Windows.Forms.Label();
-            this.txtT86BBVer = new System.Windows.Forms.TextBox();
-            this.labelT86BBVer = new System.Windows.Forms.Label();
-            this.txtT86SN = new System.Windows.Forms.TextBox();
-            this.labelT86SN = new System.Windows.Forms.Label();
-            this.txtT86Model = new System.Windows.Forms.TextBox();
-            this.labelT86Model = new System.Windows.Forms.Label();
-            this.lblSerialNo = new System.Windows.Forms.Label();
-            this.labelModelNo = new System.Windows.Forms.Label();
-            this.txtRadioSerialNo = new System.Windows.Forms.TextBox();
-            this.txtRadioModelNo = new System.Windows.Forms.TextBox();
-            this.txtPAType = new System.Windows.Forms.TextBox();
-            this.labelPAType = new System.Windows.Forms.Label();
-            this.txtSoftwareVersion = new System.Windows.Forms.TextBox();
-            this.labelSWversion = new System.Windows.Forms.Label();
-            this.grbMainControl = new System.Windows.Forms.GroupBox();
-            this.grbLinkKey = new System.Windows.Forms.GroupBox();
-            this.label154 = new System.Windows.Forms.Label();
-            this.buttonSetLicenseKey = new System.Windows.Forms.Button();
-            this.txtKey = new System.Windows.Forms.TextBox();
-            this.grbNetwork = new System.Windows.Forms.GroupBox();
-            this.txtPass2 = new System.Windows.Forms.TextBox();
-            this.label153 = new System.Windows.Forms.Label();
-            this.txtPass1 = new System.Windows.Forms.TextBox();
-            this.label152 = new System.Windows.Forms.Label();
-            this.buttonSaveNetworkFile = new System.Windows.Forms.Button();
-            this.buttonLoadNetworkFile = new System.Windows.Forms.Button();
-            this.buttonRestoreNetw = new System.Windows.Forms.Button();
-            this.rbDHCP = new System.Windows.Forms.RadioButton();
-            this.label151 = new System.Windows.Forms.Label();
-            this.groupBox28 = new System.Windows.Forms.GroupBox();
-            this.comboJitter = new System.Windows.Forms.ComboBox();
-            this.label163 = new System.Windows.Forms.Label();
-            this.label162 = new System.Windows.Forms.Label();
-            this.label161 = new System.Windows.Forms.Label();
-            this.label160 = new System.Windows.Forms.Label();
-            this.label159 = new System.Windows.Forms.Label();
-            this.label158 = new System.Windows.Forms.Label();
-            this.txtUDPPort = new System.Windows.Forms.TextBox();
-            this.txtUDPIP4 = new System.Windows.Forms.TextBox();
-            this.txtUDPIP3 = new System.Windows.Forms.TextBox();
-            this.txtUDPIP2 = new System.Windows.Forms.TextBox();
-            this.txtUDPIP1 = new System.Windows.Forms.TextBox();
-            this.label144 = new System.Windows.Forms.Label();
-            this.txtUnitName = new System.Windows.Forms.TextBox();
-            this.label141 = new System.Windows.Forms.Label();
-            this.txtEmailAddrDes = new System.Windows.Forms.TextBox();
-            this.label140 = new System.Windows.Forms.Label();
-            this.txtEmailAddr = new System.Windows.Forms.TextBox();
-            this.label139 = new System.Windows.Forms.Label();
-            this.label150 = new System.Windows.Forms.Label();
-            this.txtSMTPPort = new System.Windows.Forms.TextBox();
-            this.buttonUpdNetInfo = new System.Windows.Forms.Button();
-            this.txtSMTPIP = new System.Windows.Forms.TextBox();
-            this.txtSNMPIP = new System.Windows.Forms.TextBox();
-            this.txtDNSIP = new System.Windows.Forms.TextBox();
-            this.txtSubMSK = new System.Windows.Forms.TextBox();
-            this.txtGWIP = new System.Windows.Forms.TextBox();
-            this.txtIP = new System.Windows.Forms.TextBox();
-            this.label138 = new System.Windows.Forms.Label();
-            this.label142 = new System.Windows.Forms.Label();
-            this.label143 = new System.Windows.Forms.Label();
-            this.label145 = new System.Windows.Forms.Label();
-            this.label146 = new System.Windows.Forms.Label();
-            this.label147 = new System.Windows.Forms.Label();
-            this.txtMAC = new System.Windows.Forms.TextBox();
-            this.label148 = new System.Windows.Forms.Label();
-            this.buttonReqNetInfo = new System.Windows.Forms.Button();
-            this.label149 = new System.Windows.Forms.Label();
-            this.lblgrbMainControl = new System.Windows.Forms.Label();
-            this.grbConfig = new System.Windows.Forms.GroupBox();
-            this.lblgrbConfig = new System.Windows.Forms.Label();
-            this.groupBox8 = new System.Windows.Forms.GroupBox();
-            this.groupBox6 = new System.Windows.Forms.GroupBox();
-            this.lblReduceTxPwrEn = new System.Windows.Forms.Label();
-            this.cbReduceTxPwrEn = new System.Windows.Forms.CheckBox();
-            this.txtReduceOutPwr = new System.Windows.Forms.TextBox();
-            this.lblReduceOutPwr = new System.Windows.Forms.Label();
-            this.lblReduceOutPwrTrip = new System.Windows.Forms.Label();
-            this.txtReduceOutPwrTrip = new System.Windows.Forms.TextBox();
-            this.lblHighVoltShutClr = new System.Windows.Forms.Label();
-            this.txtHighVoltShutClr = new System.Windows.Forms.TextBox();
-            this.cbPS_Volt_Mon = new System.Windows.Forms.CheckBox();
-            this.lblHighVoltShutTrip = new System.Windows.Forms.Label();
-            this.txtHighVoltShutTrip = new System.Windows.Forms.TextBox();
-            this.lblLowVoltShutClr = new System.Windows.Forms.Label();
-            this.txtLowVoltShutClr = new System.Windows.Forms.TextBox();
-            this.lblLowVoltShutTrip = new System.Windows.Forms.Label();
-            this.txtLowVoltShutTrip = new System.Windows.Forms.TextBox();
-            this.lblLowInVoltClr = new System.Windows.Forms.Label();
-            this.txtLowInVoltClr = new System.Windows.Forms.TextBox();
-            this.lblHighInVoltTrip = new System.Windows.Forms.Label();
-            this.lblPS_Volt_Mon = new System.Windows.Forms.Label();
-            this.txtHighInVoltTrip = new System.Windows.Forms.TextBox();
-            this.lblHighInVoltClr = new System.Windows.Forms.Label();
-            this.txtHighInVoltClr = new System.Windows.Forms.TextBox();
-            this.lblLowInVoltTrip = new System.Windows.Forms.Label();
-            this.txtLowInVoltTrip = new System.Windows.Forms.TextBox();
-            this.label65 = new System.Windows.Forms.Label();
-            this.buttonUpdFW = new System.Windows.Forms.Button();
-            this.buttonRestoreConfig1 = new System.Windows.Forms.Button();
-            this.buttonWrConfig = new System.Windows.Forms.Button();
-            this.buttonRdConfig = new System.Windows.Forms.Button();
-            this.grpBConfigAlmOutput = new System.Windows.Forms.GroupBox();
-            this.cbAlrmOutEn = new System.Windows.Forms.CheckBox();
-            this.grbAlrmOutput = new System.Windows.Forms.GroupBox();
-            this.label157 = new System.Windows.Forms.Label();
-            this.label156 = new System.Windows.Forms.Label();
-            this.label155 = new System.Windows.Forms.Label();
-            this.cbHighPwrTempAlrmOutEn3 = new System.Windows.Forms.CheckBox();
-            this.cbAlrmOutputCond3 = new System.Windows.Forms.CheckBox();
-            this.cbRXVcoUnLAlrmOutEn3 = new System.Windows.Forms.CheckBox();
-            this.cbLowPSAlrmOutEn3 = new System.Windows.Forms.CheckBox();
-            this.cbHighFwdPwrAlrmOutEn3 = new System.Windows.Forms.CheckBox();
-            this.cbLowFwdPwrAlrmOutEn3 = new System.Windows.Forms.CheckBox();
-            this.cbTXVcoUnLAlrmOutEn3 = new System.Windows.Forms.CheckBox();
-            this.cbHighPSAlrmOutEn3 = new System.Windows.Forms.CheckBox();
-            this.cbHighPwrTempAlrmOutEn2 = new System.Windows.Forms.CheckBox();
-            this.cbAlrmOutputCond2 = new System.Windows.Forms.CheckBox();
-            this.cbRXVcoUnLAlrmOutEn2 = new System.Windows.Forms.CheckBox();
-            this.cbLowPSAlrmOutEn2 = new System.Windows.Forms.CheckBox();
-            this.cbHighFwdPwrAlrmOutEn2 = new System.Windows.Forms.CheckBox();
-            this.cbLowFwdPwrAlrmOutEn2 = new System.Windows.Forms.CheckBox();
-            this.cbTXVcoUnLAlrmOutEn2 = new System.Windows.Forms.CheckBox();
-            this.cbHighPSAlrmOutEn2 = new System.Windows.Forms.CheckBox();
-            this.lblConducting = new System.Windows.Forms.Label();
-            this.cbHighPwrTempAlrmOutEn = new System.Windows.Forms.CheckBox();
-            this.cbAlrmOutputCond = new System.Windows.Forms.CheckBox();
-            this.lblHighPwrTempAlrmOutEn = new System.Windows.Forms.Label();
-            this.cbRXVcoUnLAlrmOutEn = new System.Windows.Forms.CheckBox();
-            this.lblRXVcoUnLAlrmOutEn = new System.Windows.Forms.Label();
-            this.cbLowPSAlrmOutEn = new System.Windows.Forms.CheckBox();
-            this.lblLowPSAlrmOutEn = new System.Windows.Forms.Label();
-            this.cbHighFwdPwrAlrmOutEn = new System.Windows.Forms.CheckBox();
-            this.lblHighFwdPwrAlrmOutEn = new System.Windows.Forms.Label();
-            this.cbLowFwdPwrAlrmOutEn = new System.Windows.Forms.CheckBox();
-            this.lblLowFwdPwrAlrmOutEn = new System.Windows.Forms.Label();
-            this.cbTXVcoUnLAlrmOutEn = new System.Windows.Forms.CheckBox();
-            this.lblTXVcoUnLAlrmOutEn = new System.Windows.Forms.Label();
-            this.cbHighPSAlrmOutEn = new System.Windows.Forms.CheckBox();
-            this.label47 = new System.Windows.Forms.Label();
-            this.textBox11 = new System.Windows.Forms.TextBox();
-            this.label48 = new System.Windows.Forms.Label();
-            this.textBox15 = new System.Windows.Forms.TextBox();
-            this.label49 = new System.Windows.Forms.Label();
-            this.textBox16 = new System.Windows.Forms.TextBox();
-            this.label50 = new System.Windows.Forms.Label();
-            this.textBox17 = new System.Windows.Forms.TextBox();
-            this.label51 = new System.Windows.Forms.Label();
-            this.lblHighPSAlrmOutEn = new System.Windows.Forms.Label();
-            this.lblAlrmOutputCond = new System.Windows.Forms.Label();
-            this.label40 = new System.Windows.Forms.Label();
-            this.groupBox9 = new System.Windows.Forms.GroupBox();
-            this.cbTx_Tmr = new System.Windows.Forms.CheckBox();
-            this.cbTx_VCO_mode = new System.Windows.Forms.CheckBox();
-            this.label44 = new System.Windows.Forms.Label();
-            this.lblTx_VCO_mode = new System.Windows.Forms.Label();
-            this.lblTx_Tmr = new System.Windows.Forms.Label();
-            this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.grpBAlrmLED = new System.Windows.Forms.GroupBox();
-            this.cbHigh_PA_TempLED_En = new System.Windows.Forms.CheckBox();
-            this.lblHigh_PA_TempLED_En = new System.Windows.Forms.Label();
-            this.cbRx_VCO_unlockLED_En = new System.Windows.Forms.CheckBox();
-            this.lblRx_VCO_unlockLED_En = new System.Windows.Forms.Label();
-            this.cbLowPSLED_En = new System.Windows.Forms.CheckBox();
-            this.lblLowPSLED_En = new System.Windows.Forms.Label();
-            this.cbHighRef_PwrLED_En = new System.Windows.Forms.CheckBox();
-            this.lblHighRef_PwrLED_En = new System.Windows.Forms.Label();
-            this.cbLowFWD_PwrLED_En = new System.Windows.Forms.CheckBox();
-            this.lblLowFWD_PwrLED_En = new System.Windows.Forms.Label();
-            this.cbTx_VCO_unlockLED_En = new System.Windows.Forms.CheckBox();
-            this.lblTx_VCO_unlockLED_En = new System.Windows.Forms.Label();
-            this.cbHighPSLED_En = new System.Windows.Forms.CheckBox();
-            this.label19 = new System.Windows.Forms.Label();
-            this.textBox3 = new System.Windows.Forms.TextBox();
-            this.label20 = new System.Windows.Forms.Label();
-            this.textBox4 = new System.Windows.Forms.TextBox();
-            this.label23 = new System.Windows.Forms.Label();
-            this.textBox5 = new System.Windows.Forms.TextBox();
-            this.label30 = new System.Windows.Forms.Label();
-            this.textBox6 = new System.Windows.Forms.TextBox();
-            this.label31 = new System.Windows.Forms.Label();
-            this.lblHighPSLED_En = new System.Windows.Forms.Label();
-            this.cbAlrmLED = new System.Windows.Forms.CheckBox();
-            this.lblAlrmLED = new System.Windows.Forms.Label();
-            this.label12 = new System.Windows.Forms.Label();
-            this.lblOverTempAlrm_Set = new System.Windows.Forms.Label();
-            this.lblFanOnOffTemp = new System.Windows.Forms.Label();
-            this.txtOverTempAlrm_Set = new System.Windows.Forms.TextBox();
-            this.txtFanOnOffTemp = new System.Windows.Forms.TextBox();
-            this.txtLowFWD_PWR_Alrm_trip = new System.Windows.Forms.TextBox();
-            this.lblLowFWD_PWR_Alrm_trip = new System.Windows.Forms.Label();
-            this.groupBox4 = new System.Windows.Forms.GroupBox();
-            this.lblSQL_Lvl = new System.Windows.Forms.Label();
-            this.txtSQL_Lvl = new System.Windows.Forms.TextBox();
-            this.cbTail_Tmr = new System.Windows.Forms.CheckBox();
-            this.label13 = new System.Windows.Forms.Label();
-            this.lblTx_Timeout_Len = new System.Windows.Forms.Label();
-            this.lblTx_Tail_Len = new System.Windows.Forms.Label();
-            this.txtTx_Timeout_Len = new System.Windows.Forms.TextBox();
-            this.txtTx_Tail_Len = new System.Windows.Forms.TextBox();
-            this.lblTail_Tmr = new System.Windows.Forms.Label();
-            this.treeView1 = new System.Windows.Forms.TreeView();
-            this.grbChannels = new System.Windows.Forms.GroupBox();
-            this.lblgrbChannels = new System.Windows.Forms.Label();
-            this.groupBox3 = new System.Windows.Forms.GroupBox();
-            this.buttonNewFile = new System.Windows.Forms.Button();
-            this.buttonPTT = new System.Windows.Forms.Button();
-            this.label10 = new System.Windows.Forms.Label();
-            this.grbChList = new System.Windows.Forms.GroupBox();
-            this.label11 = new System.Windows.Forms.Label();
-            this.ChannelList = new System.Windows.Forms.ListBox();
-            this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.label6 = new System.Windows.Forms.Label();
-            this.comboDelChFrList = new System.Windows.Forms.ComboBox();
-            this.buttonCh = new System.Windows.Forms.Button();
-            this.comboCh = new System.Windows.Forms.ComboBox();
-            this.buttonDelFromList = new System.Windows.Forms.Button();
-            this.comboAddchToList = new System.Windows.Forms.ComboBox();
-            this.buttonAddtoList = new System.Windows.Forms.Button();
-            this.grbDebug1 = new System.Windows.Forms.GroupBox();
-            this.label5 = new System.Windows.Forms.Label();
-            this.comboDelCh = new System.Windows.Forms.ComboBox();
-            this.buttonDelCh = new System.Windows.Forms.Button();
-            this.comboAddch = new System.Windows.Forms.ComboBox();
-            this.buttonAddCh = new System.Windows.Forms.Button();
-            this.buttonClrCH = new System.Windows.Forms.Button();
-            this.txtCmd = new System.Windows.Forms.TextBox();
-            this.buttonCmd = new System.Windows.Forms.Button();
-            this.buttonReset = new System.Windows.Forms.Button();
-            this.buttonClrWrAll = new System.Windows.Forms.Button();
-            this.buttonLoadAll = new System.Windows.Forms.Button();
-            this.ChannelInfoBox = new System.Windows.Forms.GroupBox();
-            this.panelChannel = new System.Windows.Forms.Panel();
-            this.comboBW = new System.Windows.Forms.ComboBox();
-            this.comboOBPrevTime = new System.Windows.Forms.ComboBox();
-            this.comboCallHangTime = new System.Windows.Forms.ComboBox();
-            this.cbTxFreq = new System.Windows.Forms.CheckBox();
-            this.cbPwr = new System.Windows.Forms.CheckBox();
-            this.lblcurCHNum = new System.Windows.Forms.Label();
-            this.cbPTTCall = new System.Windows.Forms.CheckBox();
-            this.lblOBPrevTime = new System.Windows.Forms.Label();
-            this.cbSimplex = new System.Windows.Forms.CheckBox();
-            this.lblCallHangTime = new System.Windows.Forms.Label();
-            this.label2 = new System.Windows.Forms.Label();
-            this.lblChNum = new System.Windows.Forms.Label();
-            this.comboPTTCallMode = new System.Windows.Forms.ComboBox();
-            this.comboCallMode = new System.Windows.Forms.ComboBox();
-            this.cbCallMonitor = new System.Windows.Forms.CheckBox();
-            this.lblPTTCall = new System.Windows.Forms.Label();
-            this.lblCallMonitor = new System.Windows.Forms.Label();
-            this.lblPTTCallMode = new System.Windows.Forms.Label();
-            this.lblCallMode = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
-            this.lblTxPower = new System.Windows.Forms.Label();
-            this.lblRxFreq = new System.Windows.Forms.Label();
-            this.lblTxFreq = new System.Windows.Forms.Label();
-            this.txtTxFreq = new System.Windows.Forms.TextBox();
-            this.txtRxFreq = new System.Windows.Forms.TextBox();
-            this.txtPwr = new System.Windows.Forms.TextBox();
-            this.label9 = new System.Windows.Forms.Label();
-            this.groupBoxFM = new System.Windows.Forms.GroupBox();
-            this.label8 = new System.Windows.Forms.Label();
-            this.txtRevDCSRx = new System.Windows.Forms.TextBox();
-            this.txtRevDCSTx = new System.Windows.Forms.TextBox();
-            this.txtDCSRx = new System.Windows.Forms.TextBox();
-            this.txtDCSTx = new System.Windows.Forms.TextBox();
-            this.txtCTCSSRx = new System.Windows.Forms.TextBox();
-            this.txtCTCSSTx = new System.Windows.Forms.TextBox();
-            this.lblRevDCSRx = new System.Windows.Forms.Label();
-            this.lblRevDCSTx = new System.Windows.Forms.Label();
-            this.lblDCSRx = new System.Windows.Forms.Label();
-            this.lblDCSTx = new System.Windows.Forms.Label();
-            this.lblCTCSSRx = new System.Windows.Forms.Label();
-            this.lblCTCSSTx = new System.Windows.Forms.Label();
-            this.comboRxFM = new System.Windows.Forms.ComboBox();
-            this.comboTxFM = new System.Windows.Forms.ComboBox();
-            this.comboTailDegree = new System.Windows.Forms.ComboBox();
-            this.lblTailDegree = new System.Windows.Forms.Label();
-            this.lblRxFM = new System.Windows.Forms.Label();
-            this.lblTxFM = new System.Windows.Forms.Label();
-            this.txtSquelchLvl = new System.Windows.Forms.TextBox();
-            this.lblSquelchLvl = new System.Windows.Forms.Label();
-            this.groupBoxDMR = new System.Windows.Forms.GroupBox();
-            this.label7 = new System.Windows.Forms.Label();
-            this.txtPTTCallID = new System.Windows.Forms.TextBox();
-            this.comboPTTCallType = new System.Windows.Forms.ComboBox();
-            this.comboCallPriority = new System.Windows.Forms.ComboBox();
-            this.txtRxCC = new System.Windows.Forms.TextBox();
-            this.txtTxCC = new System.Windows.Forms.TextBox();
-            this.lblCallPriority = new System.Windows.Forms.Label();
-            this.lblPTTCallID = new System.Windows.Forms.Label();
-            this.lblPTTCallType = new System.Windows.Forms.Label();
-            this.lblRxCC = new System.Windows.Forms.Label();
-            this.lblTxCC = new System.Windows.Forms.Label();
-            this.buttonSetCh = new System.Windows.Forms.Button();
-            this.openFileDialog = new System.Windows.Forms.OpenFileDialog();
-            this.saveFileDialog = new System.Windows.Forms.SaveFileDialog();
-            this.grbDebug = new System.Windows.Forms.GroupBox();
-            this.chInfoDisplay = new System.Windows.Forms.TextBox();
-            this.SerialComDisplay = new System.Windows.Forms.TextBox();
-            this.grbSetup = new System.Windows.Forms.GroupBox();
-            this.buttonRestoreSetup = new System.Windows.Forms.Button();
-            this.buttonWrSetup = new System.Windows.Forms.Button();
-            this.buttonSaveSetupFile = new System.Windows.Forms.Button();
-            this.buttonLoadSetupFile = new System.Windows.Forms.Button();
-            this.buttonRdSetup = new System.Windows.Forms.Button();
-            this.groupBox24 = new System.Windows.Forms.GroupBox();
-            this.buttonGetAWPTMS = new System.Windows.Forms.Button();
-            this.buttonSetAWPTMS = new System.Windows.Forms.Button();
-            this.awpt_MS_DCO = new System.Windows.Forms.TextBox();
-            this.label96 = new System.Windows.Forms.Label();
-            this.awpt_MS_CMLG = new System.Windows.Forms.TextBox();
-            this.label97 = new System.Windows.Forms.Label();
-            this.awpt_MS_DMLG = new System.Windows.Forms.TextBox();
-            this.awpt_MS_GAL = new System.Windows.Forms.TextBox();
-            this.awpt_MS_GBL = new System.Windows.Forms.TextBox();
-            this.label98 = new System.Windows.Forms.Label();
-            this.label99 = new System.Windows.Forms.Label();
-            this.label100 = new System.Windows.Forms.Label();
-            this.awpt_MS_CTCSSDCSRG = new System.Windows.Forms.TextBox();
-            this.awpt_MS_RVG = new System.Windows.Forms.TextBox();
-            this.awpt_MS_CDG = new System.Windows.Forms.TextBox();
-            this.label101 = new System.Windows.Forms.Label();
-            this.label102 = new System.Windows.Forms.Label();
-            this.label103 = new System.Windows.Forms.Label();
-            this.label104 = new System.Windows.Forms.Label();
-            this.groupBox21 = new System.Windows.Forms.GroupBox();
-            this.buttonGetFMGN = new System.Windows.Forms.Button();
-            this.buttonSetFMGN = new System.Windows.Forms.Button();
-            this.groupBox22 = new System.Windows.Forms.GroupBox();
-            this.label79 = new System.Windows.Forms.Label();
-            this.fmgn_MS_DCSG = new System.Windows.Forms.TextBox();
-            this.label80 = new System.Windows.Forms.Label();
-            this.fmgn_MS_CTCSSG = new System.Windows.Forms.TextBox();
-            this.fmgn_MS_GAL = new System.Windows.Forms.TextBox();
-            this.fmgn_MS_GBL = new System.Windows.Forms.TextBox();
-            this.label82 = new System.Windows.Forms.Label();
-            this.label84 = new System.Windows.Forms.Label();
-            this.label89 = new System.Windows.Forms.Label();
-            this.groupBox23 = new System.Windows.Forms.GroupBox();
-            this.label90 = new System.Windows.Forms.Label();
-            this.fmgn_BS_DCSG = new System.Windows.Forms.TextBox();
-            this.label91 = new System.Windows.Forms.Label();
-            this.fmgn_BS_CTCSSG = new System.Windows.Forms.TextBox();
-            this.fmgn_BS_GAL = new System.Windows.Forms.TextBox();
-            this.fmgn_BS_GBL = new System.Windows.Forms.TextBox();
-            this.label92 = new System.Windows.Forms.Label();
-            this.label93 = new System.Windows.Forms.Label();
-            this.label94 = new System.Windows.Forms.Label();
-            this.label95 = new System.Windows.Forms.Label();
-            this.groupBox25 = new System.Windows.Forms.GroupBox();
-            this.buttonGetAPTMS = new System.Windows.Forms.Button();
-            this.buttonSetAPTMS = new System.Windows.Forms.Button();
-            this.apt_MS_DCO = new System.Windows.Forms.TextBox();
-            this.label105 = new System.Windows.Forms.Label();
-            this.apt_MS_CMLG = new System.Windows.Forms.TextBox();
-            this.label106 = new System.Windows.Forms.Label();
-            this.apt_MS_DMLG = new System.Windows.Forms.TextBox();
-            this.apt_MS_GAL = new System.Windows.Forms.TextBox();
-            this.apt_MS_GBL = new System.Windows.Forms.TextBox();
-            this.label107 = new System.Windows.Forms.Label();
-            this.label108 = new System.Windows.Forms.Label();
-            this.label109 = new System.Windows.Forms.Label();
-            this.apt_MS_CTCSSDCSRG = new System.Windows.Forms.TextBox();
-            this.apt_MS_RVG = new System.Windows.Forms.TextBox();
-            this.apt_MS_CDG = new System.Windows.Forms.TextBox();
-            this.label110 = new System.Windows.Forms.Label();
-            this.label111 = new System.Windows.Forms.Label();
-            this.label112 = new System.Windows.Forms.Label();
-            this.label113 = new System.Windows.Forms.Label();
-            this.groupBox18 = new System.Windows.Forms.GroupBox();
-            this.buttonGetFMGW = new System.Windows.Forms.Button();
-            this.buttonSetFMGW = new System.Windows.Forms.Button();
-            this.groupBox19 = new System.Windows.Forms.GroupBox();
-            this.label70 = new System.Windows.Forms.Label();
-            this.fmgw_MS_DCSG = new System.Windows.Forms.TextBox();
-            this.label75 = new System.Windows.Forms.Label();
-            this.fmgw_MS_CTCSSG = new System.Windows.Forms.TextBox();
-            this.fmgw_MS_GAL = new System.Windows.Forms.TextBox();
-            this.fmgw_MS_GBL = new System.Windows.Forms.TextBox();
-            this.label76 = new System.Windows.Forms.Label();
-            this.label77 = new System.Windows.Forms.Label();
-            this.label78 = new System.Windows.Forms.Label();
-            this.groupBox20 = new System.Windows.Forms.GroupBox();
-            this.label81 = new System.Windows.Forms.Label();
-            this.fmgw_BS_DCSG = new System.Windows.Forms.TextBox();
-            this.label83 = new System.Windows.Forms.Label();
-            this.fmgw_BS_CTCSSG = new System.Windows.Forms.TextBox();
-            this.fmgw_BS_GAL = new System.Windows.Forms.TextBox();
-            this.fmgw_BS_GBL = new System.Windows.Forms.TextBox();
-            this.label85 = new System.Windows.Forms.Label();
-            this.label86 = new System.Windows.Forms.Label();
-            this.label87 = new System.Windows.Forms.Label();
-            this.label88 = new System.Windows.Forms.Label();
-            this.groupBox17 = new System.Windows.Forms.GroupBox();
-            this.buttonGetCMN = new System.Windows.Forms.Button();
-            this.buttonSetCMN = new System.Windows.Forms.Button();
-            this.cmn_MOO = new System.Windows.Forms.TextBox();
-            this.cmn_DDG = new System.Windows.Forms.TextBox();
-            this.label68 = new System.Windows.Forms.Label();
-            this.label69 = new System.Windows.Forms.Label();
-            this.cmn_DCO = new System.Windows.Forms.TextBox();
-            this.cmn_DMG = new System.Windows.Forms.TextBox();
-            this.cmn_DMLG = new System.Windows.Forms.TextBox();
-            this.label71 = new System.Windows.Forms.Label();
-            this.label72 = new System.Windows.Forms.Label();
-            this.label73 = new System.Windows.Forms.Label();
-            this.label74 = new System.Windows.Forms.Label();
-            this.groupBox14 = new System.Windows.Forms.GroupBox();
-            this.buttonGetCDE = new System.Windows.Forms.Button();
-            this.buttonSetCDE = new System.Windows.Forms.Button();
-            this.groupBox16 = new System.Windows.Forms.GroupBox();
-            this.label60 = new System.Windows.Forms.Label();
-            this.cde_MS_MICAGCG = new System.Windows.Forms.TextBox();
-            this.cde_MS_MICG = new System.Windows.Forms.TextBox();
-            this.cde_MS_SPKG = new System.Windows.Forms.TextBox();
-            this.label61 = new System.Windows.Forms.Label();
-            this.label62 = new System.Windows.Forms.Label();
-            this.label63 = new System.Windows.Forms.Label();
-            this.cde_MS_DG = new System.Windows.Forms.TextBox();
-            this.cde_MS_MRG = new System.Windows.Forms.TextBox();
-            this.cde_MS_MLG = new System.Windows.Forms.TextBox();
-            this.label64 = new System.Windows.Forms.Label();
-            this.label66 = new System.Windows.Forms.Label();
-            this.label67 = new System.Windows.Forms.Label();
-            this.groupBox15 = new System.Windows.Forms.GroupBox();
-            this.label59 = new System.Windows.Forms.Label();
-            this.cde_BS_MICAGCG = new System.Windows.Forms.TextBox();
-            this.cde_BS_MICG = new System.Windows.Forms.TextBox();
-            this.cde_BS_SPKG = new System.Windows.Forms.TextBox();
-            this.label52 = new System.Windows.Forms.Label();
-            this.label53 = new System.Windows.Forms.Label();
-            this.label54 = new System.Windows.Forms.Label();
-            this.cde_BS_DG = new System.Windows.Forms.TextBox();
-            this.cde_BS_MRG = new System.Windows.Forms.TextBox();
-            this.cde_BS_MLG = new System.Windows.Forms.TextBox();
-            this.label56 = new System.Windows.Forms.Label();
-            this.label57 = new System.Windows.Forms.Label();
-            this.label58 = new System.Windows.Forms.Label();
-            this.label55 = new System.Windows.Forms.Label();
-            this.groupBox13 = new System.Windows.Forms.GroupBox();
-            this.buttonGetAWPT = new System.Windows.Forms.Button();
-            this.buttonSetAWPT = new System.Windows.Forms.Button();
-            this.awpt_BS_DCO = new System.Windows.Forms.TextBox();
-            this.label46 = new System.Windows.Forms.Label();
-            this.awpt_BS_CMLG = new System.Windows.Forms.TextBox();
-            this.label35 = new System.Windows.Forms.Label();
-            this.awpt_BS_DMLG = new System.Windows.Forms.TextBox();
-            this.awpt_BS_GAL = new System.Windows.Forms.TextBox();
-            this.awpt_BS_GBL = new System.Windows.Forms.TextBox();
-            this.label36 = new System.Windows.Forms.Label();
-            this.label37 = new System.Windows.Forms.Label();
-            this.label38 = new System.Windows.Forms.Label();
-            this.awpt_BS_CTCSSDCSRG = new System.Windows.Forms.TextBox();
-            this.awpt_BS_RVG = new System.Windows.Forms.TextBox();
-            this.awpt_BS_CDG = new System.Windows.Forms.TextBox();
-            this.label39 = new System.Windows.Forms.Label();
-            this.label41 = new System.Windows.Forms.Label();
-            this.label42 = new System.Windows.Forms.Label();
-            this.label43 = new System.Windows.Forms.Label();
-            this.groupBox12 = new System.Windows.Forms.GroupBox();
-            this.buttonGetAPT = new System.Windows.Forms.Button();
-            this.buttonSetAPT = new System.Windows.Forms.Button();
-            this.apt_BS_DCO = new System.Windows.Forms.TextBox();
-            this.label45 = new System.Windows.Forms.Label();
-            this.apt_BS_CMLG = new System.Windows.Forms.TextBox();
-            this.label34 = new System.Windows.Forms.Label();
-            this.apt_BS_DMLG = new System.Windows.Forms.TextBox();
-            this.apt_BS_GAL = new System.Windows.Forms.TextBox();
-            this.apt_BS_GBL = new System.Windows.Forms.TextBox();
-            this.label16 = new System.Windows.Forms.Label();
-            this.label17 = new System.Windows.Forms.Label();
-            this.label18 = new System.Windows.Forms.Label();
-            this.apt_BS_CTCSSDCSRG = new System.Windows.Forms.TextBox();
-            this.apt_BS_RVG = new System.Windows.Forms.TextBox();
-            this.apt_BS_CDG = new System.Windows.Forms.TextBox();
-            this.label25 = new System.Windows.Forms.Label();
-            this.label28 = new System.Windows.Forms.Label();
-            this.label32 = new System.Windows.Forms.Label();
-            this.label33 = new System.Windows.Forms.Label();
-            this.label14 = new System.Windows.Forms.Label();
-            this.groupBox11 = new System.Windows.Forms.GroupBox();
-            this.buttonGetDPT = new System.Windows.Forms.Button();
-            this.dpt_DCO = new System.Windows.Forms.TextBox();
-            this.dpt_CMLG = new System.Windows.Forms.TextBox();
-            this.dpt_DMLG = new System.Windows.Forms.TextBox();
-            this.label21 = new System.Windows.Forms.Label();
-            this.label22 = new System.Windows.Forms.Label();
-            this.label24 = new System.Windows.Forms.Label();
-            this.dpt_DMG = new System.Windows.Forms.TextBox();
-            this.dpt_DDG = new System.Windows.Forms.TextBox();
-            this.dpt_CDG = new System.Windows.Forms.TextBox();
-            this.label15 = new System.Windows.Forms.Label();
-            this.label26 = new System.Windows.Forms.Label();
-            this.label27 = new System.Windows.Forms.Label();
-            this.buttonSetDPT = new System.Windows.Forms.Button();
-            this.label29 = new System.Windows.Forms.Label();
-            this.grbDiag = new System.Windows.Forms.GroupBox();
-            this.label114 = new System.Windows.Forms.Label();
-            this.groupBox26 = new System.Windows.Forms.GroupBox();
-            this.grpBoxMX940 = new System.Windows.Forms.GroupBox();
-            this.lblMX940Alarm = new System.Windows.Forms.Label();
-            this.mx940TxB_LED = new System.Windows.Forms.Button();
-            this.mx940Alarm_LED = new System.Windows.Forms.Button();
-            this.mx940TxA_LED = new System.Windows.Forms.Button();
-            this.mx940Digital_LED = new System.Windows.Forms.Button();
-            this.mx940Repeater_LED = new System.Windows.Forms.Button();
-            this.lblMX940TxB = new System.Windows.Forms.Label();
-            this.lblMX940TxA = new System.Windows.Forms.Label();
-            this.lblMX940Digital = new System.Windows.Forms.Label();
-            this.lblMX940Repeater = new System.Windows.Forms.Label();
-            this.lblMX940Link = new System.Windows.Forms.Label();
-            this.mx940RxB_LED = new System.Windows.Forms.Button();
-            this.mx940Link_LED = new System.Windows.Forms.Button();
-            this.mx940RxA_LED = new System.Windows.Forms.Button();
-            this.mx940Analog_LED = new System.Windows.Forms.Button();
-            this.mx940Power_LED = new System.Windows.Forms.Button();
-            this.lblMX940RxB = new System.Windows.Forms.Label();
-            this.lblMX940RxA = new System.Windows.Forms.Label();
-            this.lblMX940Analog = new System.Windows.Forms.Label();
-            this.lblMX940Power = new System.Windows.Forms.Label();
-            this.label168 = new System.Windows.Forms.Label();
-            this.getDiagPeriod = new System.Windows.Forms.Button();
-            this.txtCHCTCSSDCSCC = new System.Windows.Forms.TextBox();
-            this.grpBoxMX950 = new System.Windows.Forms.GroupBox();
-            this.Alrm_LED = new System.Windows.Forms.Button();
-            this.Rx_LED = new System.Windows.Forms.Button();
-            this.Tx_LED = new System.Windows.Forms.Button();
-            this.Power_LED = new System.Windows.Forms.Button();
-            this.label137 = new System.Windows.Forms.Label();
-            this.label136 = new System.Windows.Forms.Label();
-            this.label135 = new System.Windows.Forms.Label();
-            this.label134 = new System.Windows.Forms.Label();
-            this.label133 = new System.Windows.Forms.Label();
-            this.txtRefPwr_d = new System.Windows.Forms.TextBox();
-            this.txtAlrm_d = new System.Windows.Forms.TextBox();
-            this.txtPSU_d = new System.Windows.Forms.TextBox();
-            this.txtRxVCO_d = new System.Windows.Forms.TextBox();
-            this.txtTxVCO_d = new System.Windows.Forms.TextBox();
-            this.txtFan_d = new System.Windows.Forms.TextBox();
-            this.txtRxFreq_d = new System.Windows.Forms.TextBox();
-            this.txtBand_d = new System.Windows.Forms.TextBox();
-            this.txtSorD_d = new System.Windows.Forms.TextBox();
-            this.txtCallMode_d = new System.Windows.Forms.TextBox();
-            this.txtRssi_d = new System.Windows.Forms.TextBox();
-            this.txtPaTemp_d = new System.Windows.Forms.TextBox();
-            this.txtFwdPwr_d = new System.Windows.Forms.TextBox();
-            this.txtVSWR_d = new System.Windows.Forms.TextBox();
-            this.txtPtt_d = new System.Windows.Forms.TextBox();
-            this.txtTxFreq_d = new System.Windows.Forms.TextBox();
-            this.txtCHNum_d = new System.Windows.Forms.TextBox();
-            this.label132 = new System.Windows.Forms.Label();
-            this.label131 = new System.Windows.Forms.Label();
-            this.label130 = new System.Windows.Forms.Label();
-            this.label129 = new System.Windows.Forms.Label();
-            this.label128 = new System.Windows.Forms.Label();
-            this.label127 = new System.Windows.Forms.Label();
-            this.label118 = new System.Windows.Forms.Label();
-            this.label117 = new System.Windows.Forms.Label();
-            this.label116 = new System.Windows.Forms.Label();
-            this.label115 = new System.Windows.Forms.Label();
-            this.label119 = new System.Windows.Forms.Label();
-            this.label120 = new System.Windows.Forms.Label();
-            this.label121 = new System.Windows.Forms.Label();
-            this.label122 = new System.Windows.Forms.Label();
-            this.label123 = new System.Windows.Forms.Label();
-            this.label124 = new System.Windows.Forms.Label();
-            this.label125 = new System.Windows.Forms.Label();
-            this.buttonGetDiag = new System.Windows.Forms.Button();
-            this.label126 = new System.Windows.Forms.Label();
-            this.statusStrip1.SuspendLayout();
-            this.menuStrip1.SuspendLayout();
-            this.grbProductInfo.SuspendLayout();
-            this.grpDevice.SuspendLayout();
-            this.grbMainControl.SuspendLayout();
-            this.grbLinkKey.SuspendLayout();
-            this.grbNetwork.SuspendLayout();
-            this.groupBox28.SuspendLayout();
-            this.grbConfig.SuspendLayout();
-            this.groupBox8.SuspendLayout();
-            this.groupBox6.SuspendLayout();
-            this.grpBConfigAlmOutput.SuspendLayout();
-            this.grbAlrmOutput.SuspendLayout();
-            this.groupBox9.SuspendLayout();
-            this.groupBox2.SuspendLayout();
-            this.grpBAlrmLED.SuspendLayout();
-            this.groupBox4.SuspendLayout();
-            this.grbChannels.SuspendLayout();
-            this.groupBox3.SuspendLayout();
-            this.grbChList.SuspendLayout();
-            this.groupBox1.SuspendLayout();
-            this.grbDebug1.SuspendLayout();
-            this.ChannelInfoBox.SuspendLayout();
-            this.panelChannel.SuspendLayout();
-            this.groupBoxFM.SuspendLayout();
-            this.groupBoxDMR.SuspendLayout();
-            this.grbDebug.SuspendLayout();
-            this.grbSetup.SuspendLayout();
-            this.groupBox24.SuspendLayout();
-            this.groupBox21.SuspendLayout();
-            this.groupBox22.SuspendLayout();
-            this.groupBox23.SuspendLayout();
-            this.groupBox25.SuspendLayout();
-            this.groupBox18.SuspendLayout();
-            this.groupBox19.SuspendLayout();
-            this.groupBox20.SuspendLayout();
-            this.groupBox17.SuspendLayout();
-            this.groupBox14.SuspendLayout();
-            this.groupBox16.SuspendLayout();
-            this.groupBox15.SuspendLayout();
-            this.groupBox13.SuspendLayout();
-            this.groupBox12.SuspendLayout();
-            this.groupBox11.SuspendLayout();
-            this.grbDiag.SuspendLayout();
-            this.groupBox26.SuspendLayout();
-            this.grpBoxMX940.SuspendLayout();
-            this.grpBoxMX950.SuspendLayout();
-            base.SuspendLayout();
-            this.butGetProductInfo.Location = new System.Drawing.Point(255, 70);
-            this.butGetProductInfo.Name = "butGetProductInfo";
-            this.butGetProductInfo.Size = new System.Drawing.Size(120, 69);
-            this.butGetProductInfo.TabIndex = 0;
-            this.butGetProductInfo.Text = "Request Product Info";
-            this.butGetProductInfo.UseVisualStyleBackColor = true;
-            this.butGetProductInfo.Click += new System.EventHandler(this.butGetProductInfo_Click);
-            ToolStripItemCollection statusStripItems = this.statusStrip1.Items;
-            ToolStripItem[] statusStripItemArray = new ToolStripItem[3];
-            statusStripItemArray[0] = this.commProgressBar;
-            statusStripItemArray[1] = this.statusActivity;
-            statusStripItemArray[2] = this.comPortNoState;
-            statusStripItems.AddRange(statusStripItemArray);
-            this.statusStrip1.Location = new System.Drawing.Point(0, 800);
-            this.statusStrip1.Name = "statusStrip1";
-            this.statusStrip1.Size = new System.Drawing.Size(910, ALARM1_SET_POS);
-            this.statusStrip1.TabIndex = 1;
-            this.statusStrip1.Text = "statusStrip1";
-            this.commProgressBar.Maximum = 127;
-            this.commProgressBar.Name = "commProgressBar";
-            this.commProgressBar.Size = new System.Drawing.Size(100, 16);
-            this.statusActivity.Name = "statusActivity";
-            this.statusActivity.Size = new System.Drawing.Size(47, TX_TIMEOUT_POS);
-            this.statusActivity.Text = "Activity";
-            this.comPortNoState.Name = "comPortNoState";
-            this.comPortNoState.Size = new System.Drawing.Size(40, TX_TIMEOUT_POS);
-            this.comPortNoState.Text = "COM?";
-            ToolStripItemCollection menuStripItems = this.menuStrip1.Items;
-            ToolStripItem[] menuStripItemArray = new ToolStripItem[2];
-            menuStripItemArray[0] = this.fileToolStripMenuItem;
-            menuStripItemArray[1] = this.mnuOptions;
-            menuStripItems.AddRange(menuStripItemArray);
-            this.menuStrip1.Location = new System.Drawing.Point(0, 0);
-            this.menuStrip1.Name = "menuStrip1";
-            this.menuStrip1.Size = new System.Drawing.Size(910, SQUELCH_POS);
-            this.menuStrip1.TabIndex = 45;
-            this.menuStrip1.Text = "menuStrip1";
-            ToolStripItemCollection fileMenuItems = this.fileToolStripMenuItem.DropDownItems;
-            ToolStripItem[] fileMenuItemArray = new ToolStripItem[8];
-            fileMenuItemArray[0] = this.saveAllFileToolStripMenuItem;
-            fileMenuItemArray[1] = this.loadAllFileToolStripMenuItem;
-            fileMenuItemArray[2] = this.saveChannelFileToolStripMenuItem;
-            fileMenuItemArray[3] = this.loadChannelFileToolStripMenuItem;
-            fileMenuItemArray[4] = this.saveConfigurationFileToolStripMenuItem;
-            fileMenuItemArray[5] = this.loadConfigurationFileToolStripMenuItem;
-            fileMenuItemArray[6] = this.saveNetworkFileToolStripMenuItem;
-            fileMenuItemArray[7] = this.loadNetworkFileToolStripMenuItem;
-            fileMenuItems.AddRange(fileMenuItemArray);
-            this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
-            this.fileToolStripMenuItem.Size = new System.Drawing.Size(37, TX_FCOMP_POS);
-            this.fileToolStripMenuItem.Text = "File";
-            this.saveAllFileToolStripMenuItem.Name = "saveAllFileToolStripMenuItem";
-            this.saveAllFileToolStripMenuItem.Size = new System.Drawing.Size(198, ALARM1_SET_POS);
-            this.saveAllFileToolStripMenuItem.Text = "Save All File";
-            this.saveAllFileToolStripMenuItem.Click += new System.EventHandler(this.saveAllFileToolStripMenuItem_Click);
-            this.loadAllFileToolStripMenuItem.Name = "loadAllFileToolStripMenuItem";
-            this.loadAllFileToolStripMenuItem.Size = new System.Drawing.Size(198, ALARM1_SET_POS);
-            this.loadAllFileToolStripMenuItem.Text = "Load All File";
-            this.loadAllFileToolStripMenuItem.Click += new System.EventHandler(this.loadAllFileToolStripMenuItem_Click);
-            this.saveChannelFileToolStripMenuItem.Name = "saveChannelFileToolStripMenuItem";
-            this.saveChannelFileToolStripMenuItem.Size = new System.Drawing.Size(198, ALARM1_SET_POS);
-            this.saveChannelFileToolStripMenuItem.Text = "Save Channel File";
-            this.saveChannelFileToolStripMenuItem.Click += new System.EventHandler(this.saveChannelFileToolStripMenuItem_Click);
-            this.loadChannelFileToolStripMenuItem.Name = "loadChannelFileToolStripMenuItem";
-            this.loadChannelFileToolStripMenuItem.Size = new System.Drawing.Size(198, ALARM1_SET_POS);
-            this.loadChannelFileToolStripMenuItem.Text = "Load Channel File";
-            this.loadChannelFileToolStripMenuItem.Click += new System.EventHandler(this.loadChannelFileToolStripMenuItem_Click);
-            this.saveConfigurationFileToolStripMenuItem.Name = "saveConfigurationFileToolStripMenuItem";
-            this.saveConfigurationFileToolStripMenuItem.Size = new System.Drawing.Size(198, ALARM1_SET_POS);
-            this.saveConfigurationFileToolStripMenuItem.Text = "Save Configuration File";
-            this.saveConfigurationFileToolStripMenuItem.Click += new System.EventHandler(this.saveConfigurationFileToolStripMenuItem_Click);
-            this.loadConfigurationFileToolStripMenuItem.Name = "loadConfigurationFileToolStripMenuItem";
-            this.loadConfigurationFileToolStripMenuItem.Size = new System.Drawing.Size(198, ALARM1_SET_POS);
-            this.loadConfigurationFileToolStripMenuItem.Text = "Load Configuration File";
-            this.loadConfigurationFileToolStripMenuItem.Click += new System.EventHandler(this.loadConfigurationFileToolStripMenuItem_Click);
-            this.saveNetworkFileToolStripMenuItem.Name = "saveNetworkFileToolStripMenuItem";
-            this.saveNetworkFileToolStripMenuItem.Size = new System.Drawing.Size(198, ALARM1_SET_POS);
-            this.saveNetworkFileToolStripMenuItem.Text = "Save Network File";
-            this.saveNetworkFileToolStripMenuItem.Click += new System.EventHandler(this.saveNetworkFileToolStripMenuItem_Click);
-            this.loadNetworkFileToolStripMenuItem.Name = "loadNetworkFileToolStripMenuItem";
-            this.loadNetworkFileToolStripMenuItem.Size = new System.Drawing.Size(198, ALARM1_SET_POS);
-            this.loadNetworkFileToolStripMenuItem.Text = "Load Network File";
-            this.loadNetworkFileToolStripMenuItem.Click += new System.EventHandler(this.loadNetworkFileToolStripMenuItem_Click);
-            ToolStripItemCollection optionsMenuItems = this.mnuOptions.DropDownItems;
-            ToolStripItem[] optionsMenuItemArray = new ToolStripItem[2];
-            optionsMenuItemArray[0] = this.mnuOptionsSettings;
-            optionsMenuItemArray[1] = this.userToolStripMenuItem;
-            optionsMenuItems.AddRange(optionsMenuItemArray);
-            this.mnuOptions.Name = "mnuOptions";
-            this.mnuOptions.Size = new System.Drawing.Size(61, TX_FCOMP_POS);
-            this.mnuOptions.Text = "Options";
-            this.mnuOptionsSettings.Name = "mnuOptionsSettings";
-            this.mnuOptionsSettings.Size = new System.Drawing.Size(136, ALARM1_SET_POS);
-            this.mnuOptionsSettings.Text = "&Settings";
-            this.mnuOptionsSettings.Click += new System.EventHandler(this.mnuOptionsSettings_Click);
-            this.userToolStripMenuItem.Name = "userToolStripMenuItem";
-            this.userToolStripMenuItem.Size = new System.Drawing.Size(136, ALARM1_SET_POS);
-            this.userToolStripMenuItem.Text = "User Access";
-            this.userToolStripMenuItem.Click += new System.EventHandler(this.userToolStripMenuItem_Click);
-            this.grbProductInfo.Controls.Add(this.txtPASN);
-            this.grbProductInfo.Controls.Add(this.labelPASN);
-            this.grbProductInfo.Controls.Add(this.label4);
-            this.grbProductInfo.Controls.Add(this.grpDevice);
-            this.grbProductInfo.Controls.Add(this.txtT86Ver);
-            this.grbProductInfo.Controls.Add(this.labelT86Ver);
-            this.grbProductInfo.Controls.Add(this.txtT86BBVer);
-            this.grbProductInfo.Controls.Add(this.labelT86BBVer);
-            this.grbProductInfo.Controls.Add(this.txtT86SN);
-            this.grbProductInfo.Controls.Add(this.labelT86SN);
-            this.grbProductInfo.Controls.Add(this.txtT86Model);
-            this.grbProductInfo.Controls.Add(this.labelT86Model);
-            this.grbProductInfo.Controls.Add(this.lblSerialNo);
-            this.grbProductInfo.Controls.Add(this.labelModelNo);
-            this.grbProductInfo.Controls.Add(this.txtRadioSerialNo);
-            this.grbProductInfo.Controls.Add(this.txtRadioModelNo);
-            this.grbProductInfo.Controls.Add(this.txtPAType);
-            this.grbProductInfo.Controls.Add(this.labelPAType);
-            this.grbProductInfo.Controls.Add(this.butGetProductInfo);
-            this.grbProductInfo.Controls.Add(this.txtSoftwareVersion);
-            this.grbProductInfo.Controls.Add(this.labelSWversion);
-            this.grbProductInfo.Location = new System.Drawing.Point(TX_TIMEOUT_POS, TTR_EXT_OPT_POS);
-            this.grbProductInfo.Name = "grbProductInfo";
-            this.grbProductInfo.Size = new System.Drawing.Size(389, 291);
-            this.grbProductInfo.TabIndex = 46;
-            this.grbProductInfo.TabStop = false;
-            this.grbProductInfo.Text = "v";
-            this.txtPASN.Location = new System.Drawing.Point(146, 99);
-            this.txtPASN.Name = "txtPASN";
-            this.txtPASN.ReadOnly = true;
-            this.txtPASN.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
-            this.txtPASN.TabIndex = 44;
-            this.labelPASN.AutoSize = true;
-            this.labelPASN.Location = new System.Drawing.Point(TX_FCOMP_POS, 102);
-            this.labelPASN.Name = "labelPASN";
-            this.labelPASN.Size = new System.Drawing.Size(67, CNTRL2_FLAG_POS);
-            this.labelPASN.TabIndex = 43;
-            this.labelPASN.Text = "PA Serial No";
-            this.label4.AutoSize = true;
-            this.label4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.label4.Location = new System.Drawing.Point(9, 1);
-            this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(77, CNTRL2_FLAG_POS);
-            this.label4.TabIndex = 42;
-            this.label4.Text = "Product Info";
-            this.grpDevice.BackColor = System.Drawing.SystemColors.Control;
-            this.grpDevice.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.grpDevice.Controls.Add(this.label3);
-            this.grpDevice.Controls.Add(this.buttonSetDevNameID);
-            this.grpDevice.Controls.Add(this.txtDevID);
-            this.grpDevice.Controls.Add(this.labelDevID);
-            this.grpDevice.Controls.Add(this.txtDevName);
-            this.grpDevice.Controls.Add(this.labelDevName);
-            this.grpDevice.Enabled = false;
-            this.grpDevice.Location = new System.Drawing.Point(CNTRL2_FLAG_POS, 201);
-            this.grpDevice.Name = "grpDevice";
-            this.grpDevice.Size = new System.Drawing.Size(313, 71);
-            this.grpDevice.TabIndex = 41;
-            this.grpDevice.TabStop = false;
-            this.label3.AutoSize = true;
-            this.label3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.label3.Location = new System.Drawing.Point(7, 1);
-            this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(47, CNTRL2_FLAG_POS);
-            this.label3.TabIndex = 41;
-            this.label3.Text = "Device";
-            this.buttonSetDevNameID.Enabled = false;
-            this.buttonSetDevNameID.Location = new System.Drawing.Point(238, TX_TIMEOUT_POS);
-            this.buttonSetDevNameID.Name = "buttonSetDevNameID";
-            this.buttonSetDevNameID.Size = new System.Drawing.Size(65, 39);
-            this.buttonSetDevNameID.TabIndex = 40;
-            this.buttonSetDevNameID.Text = "Update";
-            this.buttonSetDevNameID.UseVisualStyleBackColor = true;
-            this.buttonSetDevNameID.Click += new System.EventHandler(this.buttonSetDevNameID_Click);
-            this.txtDevID.Location = new System.Drawing.Point(98, 38);
-            this.txtDevID.MaxLength = 8;
-            this.txtDevID.Name = "txtDevID";
-            this.txtDevID.Size = new System.Drawing.Size(67, TX_FCOMP_POS);
-            this.txtDevID.TabIndex = 39;
-            this.labelDevID.AutoSize = true;
-            this.labelDevID.Location = new System.Drawing.Point(CNTRL3_FLAG_POS, 41);
-            this.labelDevID.Name = "labelDevID";
-            this.labelDevID.Size = new System.Drawing.Size(CNTRL3_FLAG_POS, CNTRL2_FLAG_POS);
-            this.labelDevID.TabIndex = 38;
-            this.labelDevID.Text = "ID";
-            this.labelDevID.Click += new System.EventHandler(this.labelDevID_Click);
-            this.txtDevName.Location = new System.Drawing.Point(97, CNTRL3_FLAG_POS);
-            this.txtDevName.MaxLength = TX_TIMEOUT_POS;
-            this.txtDevName.Name = "txtDevName";
-            this.txtDevName.Size = new System.Drawing.Size(135, TX_FCOMP_POS);
-            this.txtDevName.TabIndex = 37;
-            this.labelDevName.AutoSize = true;
-            this.labelDevName.Location = new System.Drawing.Point(CNTRL3_FLAG_POS, ALARM1_SET_POS);
-            this.labelDevName.Name = "labelDevName";
-            this.labelDevName.Size = new System.Drawing.Size(35, CNTRL2_FLAG_POS);
-            this.labelDevName.TabIndex = 36;
-            this.labelDevName.Text = "Name";
-            this.labelDevName.Click += new System.EventHandler(this.labelDevName_Click);
-            this.txtT86Ver.Location = new System.Drawing.Point(146, 179);
-            this.txtT86Ver.Name = "txtT86Ver";
-            this.txtT86Ver.ReadOnly = true;
-            this.txtT86Ver.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
-            this.txtT86Ver.TabIndex = 35;
-            this.labelT86Ver.AutoSize = true;
-            this.labelT86Ver.Location = new System.Drawing.Point(TX_FCOMP_POS, 183);
-            this.labelT86Ver.Name = "labelT86Ver";
-            this.labelT86Ver.Size = new System.Drawing.Size(109, CNTRL2_FLAG_POS);
-            this.labelT86Ver.TabIndex = 34;
-            this.labelT86Ver.Text = "T86 Software Version";
-            this.txtT86BBVer.Location = new System.Drawing.Point(146, 159);
-            this.txtT86BBVer.Name = "txtT86BBVer";
-            this.txtT86BBVer.ReadOnly = true;
-            this.txtT86BBVer.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
-            this.txtT86BBVer.TabIndex = 33;
-            this.labelT86BBVer.AutoSize = true;
-            this.labelT86BBVer.Location = new System.Drawing.Point(TX_FCOMP_POS, 163);
-            this.labelT86BBVer.Name = "labelT86BBVer";
-            this.labelT86BBVer.Size = new System.Drawing.Size(119, CNTRL2_FLAG_POS);
-            this.labelT86BBVer.TabIndex = 32;
-            this.labelT86BBVer.Text = "T86 Base Band Version";
-            this.txtT86SN.Location = new System.Drawing.Point(146, 139);
-            this.txtT86SN.Name = "txtT86SN";
-            this.txtT86SN.ReadOnly = true;
-            this.txtT86SN.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
-            this.txtT86SN.TabIndex = SOFT_CHAN_POS;
-            this.labelT86SN.AutoSize = true;
-            this.labelT86SN.Location = new System.Drawing.Point(TX_FCOMP_POS, 143);
-            this.labelT86SN.Name = "labelT86SN";
-            this.labelT86SN.Size = new System.Drawing.Size(72, CNTRL2_FLAG_POS);
-            this.labelT86SN.TabIndex = DIGI_OUT_POS;
-            this.labelT86SN.Text = "T86 Serial No";
-            this.txtT86Model.Location = new System.Drawing.Point(146, 119);
-            this.txtT86Model.Name = "txtT86Model";
-            this.txtT86Model.ReadOnly = true;
-            this.txtT86Model.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
-            this.txtT86Model.TabIndex = REC_LVL_POT_POS;
-            this.labelT86Model.AutoSize = true;
-            this.labelT86Model.Location = new System.Drawing.Point(TX_FCOMP_POS, 123);
-            this.labelT86Model.Name = "labelT86Model";
-            this.labelT86Model.Size = new System.Drawing.Size(58, CNTRL2_FLAG_POS);
-            this.labelT86Model.TabIndex = AUTO_ID_INT_POS;
-            this.labelT86Model.Text = "T86 Model";
-            this.lblSerialNo.AutoSize = true;
-            this.lblSerialNo.Location = new System.Drawing.Point(TX_FCOMP_POS, 43);
-            this.lblSerialNo.Name = "lblSerialNo";
-            this.lblSerialNo.Size = new System.Drawing.Size(50, CNTRL2_FLAG_POS);
-            this.lblSerialNo.TabIndex = TTR_EXT_OPT_POS;
-            this.lblSerialNo.Text = "Serial No";
-            this.labelModelNo.AutoSize = true;
-            this.labelModelNo.Location = new System.Drawing.Point(TX_FCOMP_POS, ALARM2_SET_POS);
-            this.labelModelNo.Name = "labelModelNo";
-            this.labelModelNo.Size = new System.Drawing.Size(53, CNTRL2_FLAG_POS);
-            this.labelModelNo.TabIndex = PTT_EXT_OPT_POS;
-            this.labelModelNo.Text = "Model No";
-            this.txtRadioSerialNo.Location = new System.Drawing.Point(146, 39);
-            this.txtRadioSerialNo.Name = "txtRadioSerialNo";
-            this.txtRadioSerialNo.ReadOnly = true;
-            this.txtRadioSerialNo.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
-            this.txtRadioSerialNo.TabIndex = RX_OFF_LSB_POS;
-            this.txtRadioSerialNo.Text = " ";
-            this.txtRadioModelNo.Location = new System.Drawing.Point(146, CNTRL4_FLAG_POS);
-            this.txtRadioModelNo.MaxLength = 100;
-            this.txtRadioModelNo.Name = "txtRadioModelNo";
-            this.txtRadioModelNo.ReadOnly = true;
-            this.txtRadioModelNo.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
-            this.txtRadioModelNo.TabIndex = SQUELCH_POS;
-            this.txtPAType.Location = new System.Drawing.Point(146, 79);
-            this.txtPAType.Name = "txtPAType";
-            this.txtPAType.ReadOnly = true;
-            this.txtPAType.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
-            this.txtPAType.TabIndex = IDLE_TIME_POS;
-            this.labelPAType.AutoSize = true;
-            this.labelPAType.Location = new System.Drawing.Point(TX_FCOMP_POS, 83);
-            this.labelPAType.Name = "labelPAType";
-            this.labelPAType.Size = new System.Drawing.Size(48, CNTRL2_FLAG_POS);
-            this.labelPAType.TabIndex = TX_FCOMP_POS;
-            this.labelPAType.Text = "PA Type";
-            this.txtSoftwareVersion.Location = new System.Drawing.Point(146, 59);
-            this.txtSoftwareVersion.Name = "txtSoftwareVersion";
-            this.txtSoftwareVersion.ReadOnly = true;
-            this.txtSoftwareVersion.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
-            this.txtSoftwareVersion.TabIndex = 1;
-            this.labelSWversion.AutoSize = true;
-            this.labelSWversion.Location = new System.Drawing.Point(TX_FCOMP_POS, 63);
-            this.labelSWversion.Name = "labelSWversion";
-            this.labelSWversion.Size = new System.Drawing.Size(87, CNTRL2_FLAG_POS);
-            this.labelSWversion.TabIndex = 0;
-            this.labelSWversion.Text = "Software Version";
-            this.grbMainControl.Controls.Add(this.grbLinkKey);
-            this.grbMainControl.Controls.Add(this.grbNetwork);
-            this.grbMainControl.Controls.Add(this.lblgrbMainControl);
-            this.grbMainControl.Controls.Add(this.grbProductInfo);
-            this.grbMainControl.Location = new System.Drawing.Point(173, 34);
-            this.grbMainControl.Name = "grbMainControl";
-            this.grbMainControl.Size = new System.Drawing.Size(731, 664);
-            this.grbMainControl.TabIndex = 53;
-            this.grbMainControl.TabStop = false;
-            this.grbLinkKey.BackColor = System.Drawing.SystemColors.Control;
-            this.grbLinkKey.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.grbLinkKey.Controls.Add(this.label154);
-            this.grbLinkKey.Controls.Add(this.buttonSetLicenseKey);
-            this.grbLinkKey.Controls.Add(this.txtKey);
-            this.grbLinkKey.Enabled = false;
-            this.grbLinkKey.Location = new System.Drawing.Point(416, 265);
-            this.grbLinkKey.Name = "grbLinkKey";
-            this.grbLinkKey.Size = new System.Drawing.Size(298, 53);
-            this.grbLinkKey.TabIndex = 49;
-            this.grbLinkKey.TabStop = false;
-            this.grbLinkKey.Visible = false;
-            this.label154.AutoSize = true;
-            this.label154.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.label154.Location = new System.Drawing.Point(7, 1);
-            this.label154.Name = "label154";
-            this.label154.Size = new System.Drawing.Size(121, CNTRL2_FLAG_POS);
-            this.label154.TabIndex = 41;
-            this.label154.Text = "Linking License Key";
-            this.label154.Click += new System.EventHandler(this.label154_Click);
-            this.buttonSetLicenseKey.Location = new System.Drawing.Point(223, CNTRL3_FLAG_POS);
-            this.buttonSetLicenseKey.Name = "buttonSetLicenseKey";
-            this.buttonSetLicenseKey.Size = new System.Drawing.Size(65, ALARM2_SET_POS);
-            this.buttonSetLicenseKey.TabIndex = 40;
-            this.buttonSetLicenseKey.Text = "Set";
-            this.buttonSetLicenseKey.UseVisualStyleBackColor = true;
-            this.buttonSetLicenseKey.Click += new System.EventHandler(this.buttonSetLicenseKey_Click);
-            this.txtKey.Location = new System.Drawing.Point(VHIGH_RESET_POS, TX_FCOMP_POS);
-            this.txtKey.MaxLength = TX_TIMEOUT_POS;
-            this.txtKey.Name = "txtKey";
-            this.txtKey.Size = new System.Drawing.Size(206, TX_FCOMP_POS);
-            this.txtKey.TabIndex = 37;
-            this.grbNetwork.Controls.Add(this.txtPass2);
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
+        private serialComm _serialComm = null;
+        private MX950Controller _myController;
+        private MX950ControllerFactory _controllerFactory;
+        private bool _serialCommTaskIsBusy = false;
+        private int _noOfAutoCommsRetry = 0;
+        private int setupIndex = 0;
+        private int networkIndex = 0;
+        private TASK_DEF _taskReq = TASK_DEF.NONE_REQ;
+        private int userLvl = 0;
+        private int currentHeight = 0;
+        private int currentWidth = 0;
+        private int extHeight = 0;
+        private int extWidth = 0;
+        static System.Timers.Timer _diagTimer;
+        public const int VHIGH_RESET_POS = 10;
+        public const int CNTRL2_FLAG_POS = 13;
+        public const int LED_ALARM_POS = 14;
+        public const int SCAN_SPEED_POS = 15;
+        public const int TX_TIMEOUT_POS = 17;
+        public const int CNTRL3_FLAG_POS = 18;
+        public const int CNTRL4_FLAG_POS = 19;
+        public const int TX_FCOMP_POS = 20;
+        public const int IDLE_TIME_POS = 21;
+        public const int ALARM1_SET_POS = 22;
+        public const int ALARM2_SET_POS = 23;
+        public const int SQUELCH_POS = 24;
+        public const int RX_OFF_LSB_POS = 25;
+        public const int PTT_EXT_OPT_POS = 26;
+        public const int TTR_EXT_OPT_POS = 27;
+        public const int AUTO_ID_INT_POS = 28;
+        public const int REC_LVL_POT_POS = 29;
+        public const int DIGI_OUT_POS = 30;
+        public const int SOFT_CHAN_POS = 31;
+        // Set by _diagTimer's thread while the UI thread waits on it, so every read must see it.
+        private volatile int _diagCont = 0;
+        private bool sendCmdSilence = false;
+        private bool readNetworkReq = false;
+        private bool chkT86Req = false;
+        private string curCmd = "";
+        private SerialCommTask _serialCommTask;
+        private int _serialCommState = 0;
+        private int _serialCommRetryState = 0;
+
+        // Numbered as getSetupAll reads the groups, so that Write Setup walks setupIndex from 9
+        // down through setSetup the same way.
+        private enum modeType
+            {
+            MODE_APT = 1,
+            MODE_AWPT = 2,
+            MODE_CDE = 3,
+            MODE_CMN = 4,
+            MODE_FMGN = 5,
+            MODE_FMGW = 6,
+            MODE_APTMS = 7,
+            MODE_AWPTMS = 8,
+            MODE_DPT = 9
+            }
+
+        #region UI Handlers
+
+        public frmMain()
+            {
+            InitializeComponent();
+            this.Text = Application.ProductName + " v" + Application.ProductVersion;
+
+            _controllerFactory = new MX950ControllerFactory();
+            _myController = _controllerFactory.createController();
+
+            _serialComm = new MX950SerialComm(_myController);
+            _serialComm.AttachObserver(this);
+
+            string comPort = Settings.Default.ComPort;
+            comPortNoState.Text = comPort;
+            // The port name comes from the saved settings; the line is fixed at 57600 baud, 8 data
+            // bits, no parity, 1 stop bit.
+            _serialComm.SetPortSettings(comPort, 57600, Parity.None, 8, StopBits.One);
+
+            //initialize all group boxes to same location
+            grbDiag.Location = grbSetup.Location = grbConfig.Location = grbChannels.Location = grbMainControl.Location;
+
+            grbDebug1.Visible = grbDebug.Visible = false;
+
+            // The height is fixed here and the current width saved, so that extHeight and extWidth
+            // are measured from the same base, e.g. 780 + 60 = 840.
+            currentHeight = this.Height = 780;
+
+            currentWidth = this.Width;
+
+            extHeight = currentHeight + 60;
+
+            // The extra 600 pixels make room for the debug boxes shown at level 1.
+            extWidth = currentWidth + 600;
+            //Add a 1 sec timer which ensures the DIAG page commands are evenly spaced out
+            _diagTimer = new System.Timers.Timer(1000);
+            _diagTimer.Elapsed += new ElapsedEventHandler(_diagTimer_Elapsed);
+            // With AutoReset off the timer fires once for each Start, so each DIAG command is sent
+            // only after it is started again.
+            _diagTimer.AutoReset = false;
+            _diagTimer.Enabled = true;
+            // Enabled = true followed by Stop leaves the timer stopped; nothing fires until Start
+            // is called.
+            _diagTimer.Stop();
+
+            }
+
+        public void UpdateAsObserver(IObservable observable)
+            {
+            // Only serial comm sources are handled here; notices from any other observable are
+            // ignored.
+            if (typeof(ISerialComm).IsAssignableFrom(observable.GetType()))
+                {
+                ISerialComm serialComm = (ISerialComm)observable;
+                SerialCommWorkArg txResult = serialComm.GetSerialCommResult();
+                SerialCommOrganiser(serialComm, txResult);
+                }
+            }
+
+        public void serialCommRxBytes()
+            {
+            Debug.WriteLine("Serial Comm Rx Bytes");
+            }
+
+
+
+
+        public serialComm SerialComm
+            {
+            get { return _serialComm; }
+            }
+
+        public void ComPortNoStatus(string comPort)
+            {
+            comPortNoState.Text = comPort;
+            }
+
+        public void verifyPassword(string pw)
+            {
+            // Every restricted control is disabled and every page but the main one hidden first,
+            // so each level below only turns on what it allows and a later, lower-level password
+            // cannot keep rights from an earlier one.
+            buttonSetCh.Enabled = cbPwr.Enabled = cbTxFreq.Enabled = cbPTTCall.Enabled = cbCallMonitor.Enabled = false;
+            lblCallMonitor.Enabled = lblPTTCall.Enabled = lblPTTCallType.Enabled = lblPTTCallID.Enabled = lblCallPriority.Enabled = false;
+            comboPTTCallType.Enabled = txtPTTCallID.Enabled = comboCallPriority.Enabled = false;
+            butGetProductInfo.Enabled = true;
+            grbMainControl.Visible = true;
+            grbChannels.Visible = false;
+            grbConfig.Visible = grbSetup.Visible = grbDiag.Visible = false;
+            // Level 1 is the only one that shows the debug boxes and widens the form to extWidth
+            // so they fit.
+            if (pw == "<LEVEL1_PASSWORD>")
+                {
+                userLvl = 1;
+                txtSquelchLvl.Visible = grbDebug.Visible = grbDebug1.Visible = true;
+                buttonUpdFW.Visible = true;
+                grbNetwork.Visible = grbNetwork.Enabled = treeView1.Enabled = grpDevice.Enabled = buttonSetDevNameID.Enabled = true;
+                lblCallMonitor.Enabled = lblPTTCall.Enabled = lblPTTCallType.Enabled = lblPTTCallID.Enabled = lblCallPriority.Enabled = true;
+                buttonSetCh.Enabled = cbPwr.Enabled = cbTxFreq.Enabled = cbPTTCall.Enabled = cbCallMonitor.Enabled = true;
+                comboPTTCallType.Enabled = txtPTTCallID.Enabled = comboCallPriority.Enabled = true;
+                grbLinkKey.Visible = grbLinkKey.Enabled = true;
+                txtMAC.ReadOnly = false;
+                this.Width = extWidth;
+                }
+            else if (pw == "<LEVEL2_PASSWORD>")
+                {
+                userLvl = 2;
+                txtSquelchLvl.Visible = grbDebug.Visible = grbDebug1.Visible = false;
+                buttonUpdFW.Visible = true;
+                grbNetwork.Visible = grbNetwork.Enabled = treeView1.Enabled = grpDevice.Enabled = buttonSetDevNameID.Enabled = true;
+                lblCallMonitor.Enabled = lblPTTCall.Enabled = lblPTTCallType.Enabled = lblPTTCallID.Enabled = lblCallPriority.Enabled = true;
+                buttonSetCh.Enabled = cbPwr.Enabled = cbTxFreq.Enabled = cbPTTCall.Enabled = cbCallMonitor.Enabled = true;
+                comboPTTCallType.Enabled = txtPTTCallID.Enabled = comboCallPriority.Enabled = true;
+                grbLinkKey.Visible = grbLinkKey.Enabled = true;
+                txtMAC.ReadOnly = false;
+                this.Width = currentWidth;
+                }
+            else if (pw == "<LEVEL3_PASSWORD>")
+                {
+                // Level 3 keeps network and link key access but loses firmware update and MAC
+                // editing.
+                userLvl = 3;
+                txtSquelchLvl.Visible = grbDebug.Visible = grbDebug1.Visible = false;
+                buttonUpdFW.Visible = false;
+                grbNetwork.Visible = grbNetwork.Enabled = treeView1.Enabled = grpDevice.Enabled = buttonSetDevNameID.Enabled = true;
+                grbLinkKey.Visible = grbLinkKey.Enabled = true;
+                txtMAC.ReadOnly = true;
+                this.Width = currentWidth;
+                }
+            else if (pw == "<LEVEL4_PASSWORD>")
+                {
+                userLvl = 4;
+                txtSquelchLvl.Visible = grbDebug.Visible = grbDebug1.Visible = false;
+                buttonUpdFW.Visible = false;
+                buttonSetDevNameID.Enabled = grbNetwork.Enabled = grbNetwork.Visible = false;
+                grpDevice.Enabled = treeView1.Enabled = true;
+                grbLinkKey.Visible = grbLinkKey.Enabled = false;
+                txtMAC.ReadOnly = true;
+                this.Width = currentWidth;
+                }
+            else
+                {
+                txtSquelchLvl.Visible = grbDebug.Visible = grbDebug1.Visible = false;
+                buttonUpdFW.Visible = false;
+                userLvl = 0;
+                grbChannels.Visible = grbConfig.Visible = false;
+                buttonSetDevNameID.Enabled = grpDevice.Enabled = grbNetwork.Enabled = grbNetwork.Visible = false;
+                treeView1.Enabled = true;
+                grbLinkKey.Visible = grbLinkKey.Enabled = false;
+                txtMAC.ReadOnly = true;
+                this.Width = currentWidth;
+                }
+            }
+
+
+        public void UpdateSerialComDisplay(string inputStr)
+            {
+            // Text is only ever appended, so the box keeps growing for as long as the form is
+            // open.
+            SerialComDisplay.Text += inputStr;
+            }
+
+        public void updateDPT(string inputStr)
+            {
+            string[] returnedData;
+            // RemoveEmptyEntries means an empty field such as "DPT,1,,3" shifts later values down
+            // and can leave too few items, which throws here. Index 0 is the command name, so six
+            // values need seven items.
+            returnedData = inputStr.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
+            dpt_CDG.Text = returnedData[1];
+            dpt_DDG.Text = returnedData[2];
+            dpt_DMG.Text = returnedData[3];
+            dpt_DMLG.Text = returnedData[4];
+            dpt_CMLG.Text = returnedData[5];
+            dpt_DCO.Text = returnedData[6];
+            }
+
+        public void updateAPT(string inputStr)
+            {
+            string[] returnedData;
+            returnedData = inputStr.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
+
+            apt_BS_CDG.Text = returnedData[1];
+            apt_BS_RVG.Text = returnedData[2];
+            apt_BS_CTCSSDCSRG.Text = returnedData[3];
+            apt_BS_GBL.Text = returnedData[4];
+            apt_BS_GAL.Text = returnedData[5];
+            apt_BS_DMLG.Text = returnedData[6];
+            apt_BS_CMLG.Text = returnedData[7];
+            apt_BS_DCO.Text = returnedData[8];
+            }
+
+        public void updateAWPT(string inputStr)
+            {
+            // The trailing line break is removed only here; the other parsers depend on
+            // UpdateSetupPage having removed "\r" and "\n" already.
+            inputStr = inputStr.Replace("\r\n", "");
+            string[] returnedData;
+            returnedData = inputStr.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
+            awpt_BS_CDG.Text = returnedData[1];
+            awpt_BS_RVG.Text = returnedData[2];
+            awpt_BS_CTCSSDCSRG.Text = returnedData[3];
+            awpt_BS_GBL.Text = returnedData[4];
+            awpt_BS_GAL.Text = returnedData[5];
+            awpt_BS_DMLG.Text = returnedData[6];
+            awpt_BS_CMLG.Text = returnedData[7];
+            awpt_BS_DCO.Text = returnedData[8];
+            }
+
+        public void updateAPTMS(string inputStr)
+            {
+            string[] returnedData;
+            returnedData = inputStr.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
+            apt_MS_CDG.Text = returnedData[1];
+            apt_MS_RVG.Text = returnedData[2];
+            apt_MS_CTCSSDCSRG.Text = returnedData[3];
+            apt_MS_GBL.Text = returnedData[4];
+            apt_MS_GAL.Text = returnedData[5];
+            apt_MS_DMLG.Text = returnedData[6];
+            apt_MS_CMLG.Text = returnedData[7];
+            apt_MS_DCO.Text = returnedData[8];
+            }
+
+        public void updateAWPTMS(string inputStr)
+            {
+            string[] returnedData;
+            returnedData = inputStr.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
+            awpt_MS_CDG.Text = returnedData[1];
+            awpt_MS_RVG.Text = returnedData[2];
+            awpt_MS_CTCSSDCSRG.Text = returnedData[3];
+            awpt_MS_GBL.Text = returnedData[4];
+            awpt_MS_GAL.Text = returnedData[5];
+            awpt_MS_DMLG.Text = returnedData[6];
+            awpt_MS_CMLG.Text = returnedData[7];
+            awpt_MS_DCO.Text = returnedData[8];
+            }
+
+        public void updateCDE(string inputStr)
+            {
+            string[] returnedData;
+            returnedData = inputStr.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
+            // Indexes 1-6 fill the BS boxes and 7-12 the MS boxes, so the reply must hold twelve
+            // values after the name.
+            cde_BS_MLG.Text = returnedData[1];
+            cde_BS_MRG.Text = returnedData[2];
+            cde_BS_DG.Text = returnedData[3];
+            cde_BS_SPKG.Text = returnedData[4];
+            cde_BS_MICG.Text = returnedData[5];
+            cde_BS_MICAGCG.Text = returnedData[6];
+            cde_MS_MLG.Text = returnedData[7];
+            cde_MS_MRG.Text = returnedData[8];
+            cde_MS_DG.Text = returnedData[9];
+            cde_MS_SPKG.Text = returnedData[10];
+            cde_MS_MICG.Text = returnedData[11];
+            cde_MS_MICAGCG.Text = returnedData[12];
+            }
+
+        public void updateCMN(string inputStr)
+            {
+            string[] returnedData;
+            returnedData = inputStr.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
+
+            cmn_DMLG.Text = returnedData[1];
+            cmn_DMG.Text = returnedData[2];
+            cmn_DCO.Text = returnedData[3];
+            cmn_DDG.Text = returnedData[4];
+            cmn_MOO.Text = returnedData[5];
+            }
+
+        public void updateFMGN(string inputStr)
+            {
+            string[] returnedData;
+            returnedData = inputStr.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
+
+            // Values 1-4 are BS and 5-8 are MS, in the order GBL, GAL, CTCSS, DCS for each.
+            fmgn_BS_GBL.Text = returnedData[1];
+            fmgn_BS_GAL.Text = returnedData[2];
+            fmgn_BS_CTCSSG.Text = returnedData[3];
+            fmgn_BS_DCSG.Text = returnedData[4];
+            fmgn_MS_GBL.Text = returnedData[5];
+            fmgn_MS_GAL.Text = returnedData[6];
+            fmgn_MS_CTCSSG.Text = returnedData[7];
+            fmgn_MS_DCSG.Text = returnedData[8];
+            }
+
+        public void updateFMGW(string inputStr)
+            {
+            string[] returnedData;
+            returnedData = inputStr.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
+
+            fmgw_BS_GBL.Text = returnedData[1];
+            fmgw_BS_GAL.Text = returnedData[2];
+            fmgw_BS_CTCSSG.Text = returnedData[3];
+            fmgw_BS_DCSG.Text = returnedData[4];
+            fmgw_MS_GBL.Text = returnedData[5];
+            fmgw_MS_GAL.Text = returnedData[6];
+            fmgw_MS_CTCSSG.Text = returnedData[7];
+            fmgw_MS_DCSG.Text = returnedData[8];
+            }
+
+        public void UpdateSetupPage(string cmdSend, string rxInfo)
+            {
+            bool hasMatch = false;
+            // cmdSend must contain "?" or Substring throws; the text before it is the command
+            // name, e.g. "APT?" gives "APT", which is also the prefix expected in the reply.
+            cmdSend = cmdSend.Substring(0, cmdSend.IndexOf("?"));
+            // The reply is split on the command name and element 1 is kept, so any text the radio
+            // sent before the name becomes element 0 and is dropped. A reply that holds no text
+            // after the name leaves one element and the next line throws.
+            string[] rdInfo = rxInfo.Split(new string[] { cmdSend }, StringSplitOptions.RemoveEmptyEntries);
+            // The name is put back in front so the line starts with "APT," like the stored setup
+            // lines; the updateXXX parsers rely on this and read values from index 1 onward.
+            rxInfo = cmdSend + rdInfo[1];
+            rxInfo = rxInfo.Replace("\r", "");
+            rxInfo = rxInfo.Replace("\n", "");
+            if (cmdSend == "DPT")
+                updateDPT(rxInfo);
+            else if (cmdSend == "APT")
+                updateAPT(rxInfo);
+            else if (cmdSend == "AWPT")
+                updateAWPT(rxInfo);
+            else if (cmdSend == "APTMS")
+                updateAPTMS(rxInfo);
+            else if (cmdSend == "AWPTMS")
+                updateAWPTMS(rxInfo);
+            else if (cmdSend == "CDE")
+                updateCDE(rxInfo);
+            else if (cmdSend == "CMN")
+                updateCMN(rxInfo);
+            else if (cmdSend == "FMGN")
+                updateFMGN(rxInfo);
+            else if (cmdSend == "FMGW")
+                updateFMGW(rxInfo);
+            if (_myController.ProductInfo.SetupData != null)
+                {
+                if (_myController.ProductInfo.SetupData.Contains(cmdSend))
+                    {
+                    string[] items = _myController.ProductInfo.SetupData.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+                    for (int x = 0; x < items.Length; x++)
+                        {
+                        // Contains alone would let "APT" also hit "APTMS," or "AWPT,"; requiring
+                        // the first comma to sit right after the name, e.g. "APT" with
+                        // IndexOf(",") == 3, limits the match to the exact command.
+                        if (items[x].Contains(cmdSend) && cmdSend.Length == items[x].IndexOf(","))
+                            {
+                            hasMatch = true;
+                            // Every exact match is replaced, so duplicate lines for one command
+                            // all take the new reply.
+                            items[x] = rxInfo;
+                            }
+                        }
+                    // With a match the whole text is rebuilt from the items, each ending in
+                    // "\r\n"; blank lines were dropped by the split and do not come back.
+                    if (hasMatch)
+                        {
+                        _myController.ProductInfo.SetupData = "";
+                        for (int x = 0; x < items.Length; x++)
+                            {
+                            _myController.ProductInfo.SetupData += items[x] + "\r\n";
+                            }
+                        }
+                    else
+                        _myController.ProductInfo.SetupData += rxInfo + "\r\n";
+                    }
+                else
+                    _myController.ProductInfo.SetupData += rxInfo + "\r\n";
+                }
+            else
+                _myController.ProductInfo.SetupData += rxInfo + "\r\n";
+            }
+        #endregion
         }
     }
-}
