@@ -53,7 +53,7 @@ namespace MX950_Programmer
             this.txtPass2.Location = new System.Drawing.Point(440, 271);
             this.txtPass2.MaxLength = 39;
             this.txtPass2.Name = "txtPass2";
-            this.txtPass2.Size = new System.Drawing.Size(250, TX_FCOMP_POS);
+            this.txtPass2.Size = new System.Drawing.Size(250, 20);
             this.txtPass2.TabIndex = 71;
             // 
             // label153
@@ -61,7 +61,7 @@ namespace MX950_Programmer
             this.label153.AutoSize = true;
             this.label153.Location = new System.Drawing.Point(367, 271);
             this.label153.Name = "label153";
-            this.label153.Size = new System.Drawing.Size(62, CNTRL2_FLAG_POS);
+            this.label153.Size = new System.Drawing.Size(62, 13);
             this.label153.TabIndex = 70;
             this.label153.Text = "Password 2";
             this.label153.Click += new System.EventHandler(this.label153_Click);
@@ -71,7 +71,7 @@ namespace MX950_Programmer
             this.txtPass1.Location = new System.Drawing.Point(440, 249);
             this.txtPass1.MaxLength = 39;
             this.txtPass1.Name = "txtPass1";
-            this.txtPass1.Size = new System.Drawing.Size(250, TX_FCOMP_POS);
+            this.txtPass1.Size = new System.Drawing.Size(250, 20);
             this.txtPass1.TabIndex = 69;
             // 
             // label152
@@ -79,7 +79,7 @@ namespace MX950_Programmer
             this.label152.AutoSize = true;
             this.label152.Location = new System.Drawing.Point(367, 252);
             this.label152.Name = "label152";
-            this.label152.Size = new System.Drawing.Size(62, CNTRL2_FLAG_POS);
+            this.label152.Size = new System.Drawing.Size(62, 13);
             this.label152.TabIndex = 68;
             this.label152.Text = "Password 1";
             this.label152.Click += new System.EventHandler(this.label152_Click);
@@ -120,7 +120,7 @@ namespace MX950_Programmer
             this.rbDHCP.AutoSize = true;
             this.rbDHCP.Location = new System.Drawing.Point(112, 122);
             this.rbDHCP.Name = "rbDHCP";
-            this.rbDHCP.Size = new System.Drawing.Size(58, TX_TIMEOUT_POS);
+            this.rbDHCP.Size = new System.Drawing.Size(58, 17);
             this.rbDHCP.TabIndex = 64;
             this.rbDHCP.TabStop = true;
             this.rbDHCP.Text = "Enable";
@@ -129,9 +129,9 @@ namespace MX950_Programmer
             // label151
             // 
             this.label151.AutoSize = true;
-            this.label151.Location = new System.Drawing.Point(TX_FCOMP_POS, 125);
+            this.label151.Location = new System.Drawing.Point(20, 125);
             this.label151.Name = "label151";
-            this.label151.Size = new System.Drawing.Size(37, CNTRL2_FLAG_POS);
+            this.label151.Size = new System.Drawing.Size(37, 13);
             this.label151.TabIndex = 63;
             this.label151.Text = "DHCP";
             this.label151.Click += new System.EventHandler(this.label151_Click);
@@ -173,18 +173,18 @@ namespace MX950_Programmer
             "780ms",
             "840ms",
             "900ms"});
-            this.comboJitter.Location = new System.Drawing.Point(219, CNTRL2_FLAG_POS);
+            this.comboJitter.Location = new System.Drawing.Point(219, 13);
             this.comboJitter.Name = "comboJitter";
-            this.comboJitter.Size = new System.Drawing.Size(61, IDLE_TIME_POS);
+            this.comboJitter.Size = new System.Drawing.Size(61, 21);
             this.comboJitter.TabIndex = 189;
             this.comboJitter.Tag = "";
             // 
             // label163
             // 
             this.label163.AutoSize = true;
-            this.label163.Location = new System.Drawing.Point(159, CNTRL3_FLAG_POS);
+            this.label163.Location = new System.Drawing.Point(159, 18);
             this.label163.Name = "label163";
-            this.label163.Size = new System.Drawing.Size(58, CNTRL2_FLAG_POS);
+            this.label163.Size = new System.Drawing.Size(58, 13);
             this.label163.TabIndex = 68;
             this.label163.Text = "Jitter Timer";
             this.label163.Click += new System.EventHandler(this.label163_Click);
@@ -192,9 +192,9 @@ namespace MX950_Programmer
             // label162
             // 
             this.label162.AutoSize = true;
-            this.label162.Location = new System.Drawing.Point(16, TX_FCOMP_POS);
+            this.label162.Location = new System.Drawing.Point(16, 20);
             this.label162.Name = "label162";
-            this.label162.Size = new System.Drawing.Size(PTT_EXT_OPT_POS, CNTRL2_FLAG_POS);
+            this.label162.Size = new System.Drawing.Size(26, 13);
             this.label162.TabIndex = 67;
             this.label162.Text = "Port";
             this.label162.Click += new System.EventHandler(this.label162_Click);
@@ -204,7 +204,7 @@ namespace MX950_Programmer
             this.label161.AutoSize = true;
             this.label161.Location = new System.Drawing.Point(16, 94);
             this.label161.Name = "label161";
-            this.label161.Size = new System.Drawing.Size(PTT_EXT_OPT_POS, CNTRL2_FLAG_POS);
+            this.label161.Size = new System.Drawing.Size(26, 13);
             this.label161.TabIndex = 66;
             this.label161.Text = "IP 4";
             this.label161.Click += new System.EventHandler(this.label161_Click);
@@ -214,7 +214,7 @@ namespace MX950_Programmer
             this.label160.AutoSize = true;
             this.label160.Location = new System.Drawing.Point(16, 76);
             this.label160.Name = "label160";
-            this.label160.Size = new System.Drawing.Size(PTT_EXT_OPT_POS, CNTRL2_FLAG_POS);
+            this.label160.Size = new System.Drawing.Size(26, 13);
             this.label160.TabIndex = 65;
             this.label160.Text = "IP 3";
             this.label160.Click += new System.EventHandler(this.label160_Click);
@@ -224,7 +224,7 @@ namespace MX950_Programmer
             this.label159.AutoSize = true;
             this.label159.Location = new System.Drawing.Point(16, 57);
             this.label159.Name = "label159";
-            this.label159.Size = new System.Drawing.Size(PTT_EXT_OPT_POS, CNTRL2_FLAG_POS);
+            this.label159.Size = new System.Drawing.Size(26, 13);
             this.label159.TabIndex = 64;
             this.label159.Text = "IP 2";
             this.label159.Click += new System.EventHandler(this.label159_Click);
@@ -234,49 +234,49 @@ namespace MX950_Programmer
             this.label158.AutoSize = true;
             this.label158.Location = new System.Drawing.Point(16, 39);
             this.label158.Name = "label158";
-            this.label158.Size = new System.Drawing.Size(PTT_EXT_OPT_POS, CNTRL2_FLAG_POS);
+            this.label158.Size = new System.Drawing.Size(26, 13);
             this.label158.TabIndex = 63;
             this.label158.Text = "IP 1";
             this.label158.Click += new System.EventHandler(this.label158_Click);
             // 
             // txtUDPPort
             // 
-            this.txtUDPPort.Location = new System.Drawing.Point(54, SCAN_SPEED_POS);
-            this.txtUDPPort.MaxLength = SCAN_SPEED_POS;
+            this.txtUDPPort.Location = new System.Drawing.Point(54, 15);
+            this.txtUDPPort.MaxLength = 15;
             this.txtUDPPort.Name = "txtUDPPort";
-            this.txtUDPPort.Size = new System.Drawing.Size(50, TX_FCOMP_POS);
+            this.txtUDPPort.Size = new System.Drawing.Size(50, 20);
             this.txtUDPPort.TabIndex = 62;
             // 
             // txtUDPIP4
             // 
             this.txtUDPIP4.Location = new System.Drawing.Point(54, 91);
-            this.txtUDPIP4.MaxLength = SCAN_SPEED_POS;
+            this.txtUDPIP4.MaxLength = 15;
             this.txtUDPIP4.Name = "txtUDPIP4";
-            this.txtUDPIP4.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
+            this.txtUDPIP4.Size = new System.Drawing.Size(100, 20);
             this.txtUDPIP4.TabIndex = 61;
             // 
             // txtUDPIP3
             // 
             this.txtUDPIP3.Location = new System.Drawing.Point(54, 73);
-            this.txtUDPIP3.MaxLength = SCAN_SPEED_POS;
+            this.txtUDPIP3.MaxLength = 15;
             this.txtUDPIP3.Name = "txtUDPIP3";
-            this.txtUDPIP3.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
+            this.txtUDPIP3.Size = new System.Drawing.Size(100, 20);
             this.txtUDPIP3.TabIndex = 60;
             // 
             // txtUDPIP2
             // 
             this.txtUDPIP2.Location = new System.Drawing.Point(54, 53);
-            this.txtUDPIP2.MaxLength = SCAN_SPEED_POS;
+            this.txtUDPIP2.MaxLength = 15;
             this.txtUDPIP2.Name = "txtUDPIP2";
-            this.txtUDPIP2.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
+            this.txtUDPIP2.Size = new System.Drawing.Size(100, 20);
             this.txtUDPIP2.TabIndex = 59;
             // 
             // txtUDPIP1
             // 
             this.txtUDPIP1.Location = new System.Drawing.Point(54, 35);
-            this.txtUDPIP1.MaxLength = SCAN_SPEED_POS;
+            this.txtUDPIP1.MaxLength = 15;
             this.txtUDPIP1.Name = "txtUDPIP1";
-            this.txtUDPIP1.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
+            this.txtUDPIP1.Size = new System.Drawing.Size(100, 20);
             this.txtUDPIP1.TabIndex = 58;
             // 
             // label144
@@ -284,8 +284,8 @@ namespace MX950_Programmer
             this.label144.AutoSize = true;
             this.label144.Location = new System.Drawing.Point(6, 2);
             this.label144.Name = "label144";
-            this.label144.Size = new System.Drawing.Size(41, CNTRL2_FLAG_POS);
-            this.label144.TabIndex = DIGI_OUT_POS;
+            this.label144.Size = new System.Drawing.Size(41, 13);
+            this.label144.TabIndex = 30;
             this.label144.Text = "Linking";
             // 
             // txtUnitName
@@ -293,15 +293,15 @@ namespace MX950_Programmer
             this.txtUnitName.Location = new System.Drawing.Point(113, 287);
             this.txtUnitName.MaxLength = 39;
             this.txtUnitName.Name = "txtUnitName";
-            this.txtUnitName.Size = new System.Drawing.Size(250, TX_FCOMP_POS);
+            this.txtUnitName.Size = new System.Drawing.Size(250, 20);
             this.txtUnitName.TabIndex = 57;
             // 
             // label141
             // 
             this.label141.AutoSize = true;
-            this.label141.Location = new System.Drawing.Point(TX_FCOMP_POS, 290);
+            this.label141.Location = new System.Drawing.Point(20, 290);
             this.label141.Name = "label141";
-            this.label141.Size = new System.Drawing.Size(57, CNTRL2_FLAG_POS);
+            this.label141.Size = new System.Drawing.Size(57, 13);
             this.label141.TabIndex = 56;
             this.label141.Text = "Unit Name";
             this.label141.Click += new System.EventHandler(this.label141_Click);
@@ -311,15 +311,15 @@ namespace MX950_Programmer
             this.txtEmailAddrDes.Location = new System.Drawing.Point(113, 268);
             this.txtEmailAddrDes.MaxLength = 39;
             this.txtEmailAddrDes.Name = "txtEmailAddrDes";
-            this.txtEmailAddrDes.Size = new System.Drawing.Size(250, TX_FCOMP_POS);
+            this.txtEmailAddrDes.Size = new System.Drawing.Size(250, 20);
             this.txtEmailAddrDes.TabIndex = 55;
             // 
             // label140
             // 
             this.label140.AutoSize = true;
-            this.label140.Location = new System.Drawing.Point(TX_FCOMP_POS, 271);
+            this.label140.Location = new System.Drawing.Point(20, 271);
             this.label140.Name = "label140";
-            this.label140.Size = new System.Drawing.Size(88, CNTRL2_FLAG_POS);
+            this.label140.Size = new System.Drawing.Size(88, 13);
             this.label140.TabIndex = 54;
             this.label140.Text = "Email Destination";
             this.label140.Click += new System.EventHandler(this.label140_Click);
@@ -329,15 +329,15 @@ namespace MX950_Programmer
             this.txtEmailAddr.Location = new System.Drawing.Point(113, 249);
             this.txtEmailAddr.MaxLength = 39;
             this.txtEmailAddr.Name = "txtEmailAddr";
-            this.txtEmailAddr.Size = new System.Drawing.Size(250, TX_FCOMP_POS);
+            this.txtEmailAddr.Size = new System.Drawing.Size(250, 20);
             this.txtEmailAddr.TabIndex = 53;
             // 
             // label139
             // 
             this.label139.AutoSize = true;
-            this.label139.Location = new System.Drawing.Point(TX_FCOMP_POS, 252);
+            this.label139.Location = new System.Drawing.Point(20, 252);
             this.label139.Name = "label139";
-            this.label139.Size = new System.Drawing.Size(67, CNTRL2_FLAG_POS);
+            this.label139.Size = new System.Drawing.Size(67, 13);
             this.label139.TabIndex = 52;
             this.label139.Text = "Email Adress";
             this.label139.Click += new System.EventHandler(this.label139_Click);
@@ -345,9 +345,9 @@ namespace MX950_Programmer
             // label150
             // 
             this.label150.AutoSize = true;
-            this.label150.Location = new System.Drawing.Point(TX_FCOMP_POS, 198);
+            this.label150.Location = new System.Drawing.Point(20, 198);
             this.label150.Name = "label150";
-            this.label150.Size = new System.Drawing.Size(59, CNTRL2_FLAG_POS);
+            this.label150.Size = new System.Drawing.Size(59, 13);
             this.label150.TabIndex = 51;
             this.label150.Text = "SMTP Port";
             this.label150.Click += new System.EventHandler(this.label150_Click);
@@ -357,13 +357,13 @@ namespace MX950_Programmer
             this.txtSMTPPort.Location = new System.Drawing.Point(113, 195);
             this.txtSMTPPort.MaxLength = 5;
             this.txtSMTPPort.Name = "txtSMTPPort";
-            this.txtSMTPPort.Size = new System.Drawing.Size(58, TX_FCOMP_POS);
+            this.txtSMTPPort.Size = new System.Drawing.Size(58, 20);
             this.txtSMTPPort.TabIndex = 50;
             // 
             // buttonUpdNetInfo
             // 
             this.buttonUpdNetInfo.Enabled = false;
-            this.buttonUpdNetInfo.Location = new System.Drawing.Point(384, RX_OFF_LSB_POS);
+            this.buttonUpdNetInfo.Location = new System.Drawing.Point(384, 25);
             this.buttonUpdNetInfo.Name = "buttonUpdNetInfo";
             this.buttonUpdNetInfo.Size = new System.Drawing.Size(120, 39);
             this.buttonUpdNetInfo.TabIndex = 49;
@@ -374,49 +374,49 @@ namespace MX950_Programmer
             // txtSMTPIP
             // 
             this.txtSMTPIP.Location = new System.Drawing.Point(113, 174);
-            this.txtSMTPIP.MaxLength = SCAN_SPEED_POS;
+            this.txtSMTPIP.MaxLength = 15;
             this.txtSMTPIP.Name = "txtSMTPIP";
-            this.txtSMTPIP.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
+            this.txtSMTPIP.Size = new System.Drawing.Size(100, 20);
             this.txtSMTPIP.TabIndex = 48;
             // 
             // txtSNMPIP
             // 
             this.txtSNMPIP.Location = new System.Drawing.Point(112, 156);
-            this.txtSNMPIP.MaxLength = SCAN_SPEED_POS;
+            this.txtSNMPIP.MaxLength = 15;
             this.txtSNMPIP.Name = "txtSNMPIP";
-            this.txtSNMPIP.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
+            this.txtSNMPIP.Size = new System.Drawing.Size(100, 20);
             this.txtSNMPIP.TabIndex = 47;
             // 
             // txtDNSIP
             // 
             this.txtDNSIP.Location = new System.Drawing.Point(111, 98);
-            this.txtDNSIP.MaxLength = SCAN_SPEED_POS;
+            this.txtDNSIP.MaxLength = 15;
             this.txtDNSIP.Name = "txtDNSIP";
-            this.txtDNSIP.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
+            this.txtDNSIP.Size = new System.Drawing.Size(100, 20);
             this.txtDNSIP.TabIndex = 46;
             // 
             // txtSubMSK
             // 
             this.txtSubMSK.Location = new System.Drawing.Point(112, 59);
-            this.txtSubMSK.MaxLength = SCAN_SPEED_POS;
+            this.txtSubMSK.MaxLength = 15;
             this.txtSubMSK.Name = "txtSubMSK";
-            this.txtSubMSK.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
+            this.txtSubMSK.Size = new System.Drawing.Size(100, 20);
             this.txtSubMSK.TabIndex = 45;
             // 
             // txtGWIP
             // 
             this.txtGWIP.Location = new System.Drawing.Point(111, 38);
-            this.txtGWIP.MaxLength = SCAN_SPEED_POS;
+            this.txtGWIP.MaxLength = 15;
             this.txtGWIP.Name = "txtGWIP";
-            this.txtGWIP.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
+            this.txtGWIP.Size = new System.Drawing.Size(100, 20);
             this.txtGWIP.TabIndex = 44;
             // 
             // txtIP
             // 
-            this.txtIP.Location = new System.Drawing.Point(112, CNTRL4_FLAG_POS);
-            this.txtIP.MaxLength = SCAN_SPEED_POS;
+            this.txtIP.Location = new System.Drawing.Point(112, 19);
+            this.txtIP.MaxLength = 15;
             this.txtIP.Name = "txtIP";
-            this.txtIP.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
+            this.txtIP.Size = new System.Drawing.Size(100, 20);
             this.txtIP.TabIndex = 43;
             // 
             // label138
@@ -425,16 +425,16 @@ namespace MX950_Programmer
             this.label138.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label138.Location = new System.Drawing.Point(9, 1);
             this.label138.Name = "label138";
-            this.label138.Size = new System.Drawing.Size(54, CNTRL2_FLAG_POS);
+            this.label138.Size = new System.Drawing.Size(54, 13);
             this.label138.TabIndex = 42;
             this.label138.Text = "Network";
             // 
             // label142
             // 
             this.label142.AutoSize = true;
-            this.label142.Location = new System.Drawing.Point(TX_FCOMP_POS, 177);
+            this.label142.Location = new System.Drawing.Point(20, 177);
             this.label142.Name = "label142";
-            this.label142.Size = new System.Drawing.Size(37, CNTRL2_FLAG_POS);
+            this.label142.Size = new System.Drawing.Size(37, 13);
             this.label142.TabIndex = 34;
             this.label142.Text = "SMTP";
             this.label142.Click += new System.EventHandler(this.label142_Click);
@@ -442,9 +442,9 @@ namespace MX950_Programmer
             // label143
             // 
             this.label143.AutoSize = true;
-            this.label143.Location = new System.Drawing.Point(TX_FCOMP_POS, 158);
+            this.label143.Location = new System.Drawing.Point(20, 158);
             this.label143.Name = "label143";
-            this.label143.Size = new System.Drawing.Size(38, CNTRL2_FLAG_POS);
+            this.label143.Size = new System.Drawing.Size(38, 13);
             this.label143.TabIndex = 32;
             this.label143.Text = "SNMP";
             this.label143.Click += new System.EventHandler(this.label143_Click);
@@ -452,55 +452,55 @@ namespace MX950_Programmer
             // label145
             // 
             this.label145.AutoSize = true;
-            this.label145.Location = new System.Drawing.Point(TX_FCOMP_POS, 103);
+            this.label145.Location = new System.Drawing.Point(20, 103);
             this.label145.Name = "label145";
-            this.label145.Size = new System.Drawing.Size(DIGI_OUT_POS, CNTRL2_FLAG_POS);
-            this.label145.TabIndex = AUTO_ID_INT_POS;
+            this.label145.Size = new System.Drawing.Size(30, 13);
+            this.label145.TabIndex = 28;
             this.label145.Text = "DNS";
             this.label145.Click += new System.EventHandler(this.label145_Click);
             // 
             // label146
             // 
             this.label146.AutoSize = true;
-            this.label146.Location = new System.Drawing.Point(TX_FCOMP_POS, 43);
+            this.label146.Location = new System.Drawing.Point(20, 43);
             this.label146.Name = "label146";
-            this.label146.Size = new System.Drawing.Size(49, CNTRL2_FLAG_POS);
-            this.label146.TabIndex = TTR_EXT_OPT_POS;
+            this.label146.Size = new System.Drawing.Size(49, 13);
+            this.label146.TabIndex = 27;
             this.label146.Text = "Gateway";
             this.label146.Click += new System.EventHandler(this.label146_Click);
             // 
             // label147
             // 
             this.label147.AutoSize = true;
-            this.label147.Location = new System.Drawing.Point(TX_FCOMP_POS, ALARM2_SET_POS);
+            this.label147.Location = new System.Drawing.Point(20, 23);
             this.label147.Name = "label147";
-            this.label147.Size = new System.Drawing.Size(58, CNTRL2_FLAG_POS);
-            this.label147.TabIndex = PTT_EXT_OPT_POS;
+            this.label147.Size = new System.Drawing.Size(58, 13);
+            this.label147.TabIndex = 26;
             this.label147.Text = "IP Address";
             this.label147.Click += new System.EventHandler(this.label147_Click);
             // 
             // txtMAC
             // 
             this.txtMAC.Location = new System.Drawing.Point(112, 79);
-            this.txtMAC.MaxLength = TX_TIMEOUT_POS;
+            this.txtMAC.MaxLength = 17;
             this.txtMAC.Name = "txtMAC";
             this.txtMAC.ReadOnly = true;
-            this.txtMAC.Size = new System.Drawing.Size(112, TX_FCOMP_POS);
-            this.txtMAC.TabIndex = IDLE_TIME_POS;
+            this.txtMAC.Size = new System.Drawing.Size(112, 20);
+            this.txtMAC.TabIndex = 21;
             // 
             // label148
             // 
             this.label148.AutoSize = true;
-            this.label148.Location = new System.Drawing.Point(TX_FCOMP_POS, 83);
+            this.label148.Location = new System.Drawing.Point(20, 83);
             this.label148.Name = "label148";
-            this.label148.Size = new System.Drawing.Size(71, CNTRL2_FLAG_POS);
-            this.label148.TabIndex = TX_FCOMP_POS;
+            this.label148.Size = new System.Drawing.Size(71, 13);
+            this.label148.TabIndex = 20;
             this.label148.Text = "MAC Address";
             this.label148.Click += new System.EventHandler(this.label148_Click);
             // 
             // buttonReqNetInfo
             // 
-            this.buttonReqNetInfo.Location = new System.Drawing.Point(251, SQUELCH_POS);
+            this.buttonReqNetInfo.Location = new System.Drawing.Point(251, 24);
             this.buttonReqNetInfo.Name = "buttonReqNetInfo";
             this.buttonReqNetInfo.Size = new System.Drawing.Size(120, 39);
             this.buttonReqNetInfo.TabIndex = 0;
@@ -511,9 +511,9 @@ namespace MX950_Programmer
             // label149
             // 
             this.label149.AutoSize = true;
-            this.label149.Location = new System.Drawing.Point(TX_FCOMP_POS, 63);
+            this.label149.Location = new System.Drawing.Point(20, 63);
             this.label149.Name = "label149";
-            this.label149.Size = new System.Drawing.Size(73, CNTRL2_FLAG_POS);
+            this.label149.Size = new System.Drawing.Size(73, 13);
             this.label149.TabIndex = 0;
             this.label149.Text = "Subnet Mask ";
             this.label149.Click += new System.EventHandler(this.label149_Click);
@@ -522,9 +522,9 @@ namespace MX950_Programmer
             // 
             this.lblgrbMainControl.AutoSize = true;
             this.lblgrbMainControl.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblgrbMainControl.Location = new System.Drawing.Point(CNTRL2_FLAG_POS, -2);
+            this.lblgrbMainControl.Location = new System.Drawing.Point(13, -2);
             this.lblgrbMainControl.Name = "lblgrbMainControl";
-            this.lblgrbMainControl.Size = new System.Drawing.Size(45, TX_TIMEOUT_POS);
+            this.lblgrbMainControl.Size = new System.Drawing.Size(45, 17);
             this.lblgrbMainControl.TabIndex = 47;
             this.lblgrbMainControl.Text = "MAIN";
             // 
@@ -551,9 +551,9 @@ namespace MX950_Programmer
             // 
             this.lblgrbConfig.AutoSize = true;
             this.lblgrbConfig.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblgrbConfig.Location = new System.Drawing.Point(CNTRL2_FLAG_POS, -2);
+            this.lblgrbConfig.Location = new System.Drawing.Point(13, -2);
             this.lblgrbConfig.Name = "lblgrbConfig";
-            this.lblgrbConfig.Size = new System.Drawing.Size(135, TX_TIMEOUT_POS);
+            this.lblgrbConfig.Size = new System.Drawing.Size(135, 17);
             this.lblgrbConfig.TabIndex = 47;
             this.lblgrbConfig.Text = "CONFIGURATION";
             // 
@@ -593,7 +593,7 @@ namespace MX950_Programmer
             this.groupBox6.Controls.Add(this.lblReduceOutPwr);
             this.groupBox6.Controls.Add(this.lblReduceOutPwrTrip);
             this.groupBox6.Controls.Add(this.txtReduceOutPwrTrip);
-            this.groupBox6.Location = new System.Drawing.Point(LED_ALARM_POS, 233);
+            this.groupBox6.Location = new System.Drawing.Point(14, 233);
             this.groupBox6.Name = "groupBox6";
             this.groupBox6.Size = new System.Drawing.Size(261, 95);
             this.groupBox6.TabIndex = 66;
@@ -602,9 +602,9 @@ namespace MX950_Programmer
             // lblReduceTxPwrEn
             // 
             this.lblReduceTxPwrEn.AutoSize = true;
-            this.lblReduceTxPwrEn.Location = new System.Drawing.Point(8, TX_FCOMP_POS);
+            this.lblReduceTxPwrEn.Location = new System.Drawing.Point(8, 20);
             this.lblReduceTxPwrEn.Name = "lblReduceTxPwrEn";
-            this.lblReduceTxPwrEn.Size = new System.Drawing.Size(197, CNTRL2_FLAG_POS);
+            this.lblReduceTxPwrEn.Size = new System.Drawing.Size(197, 13);
             this.lblReduceTxPwrEn.TabIndex = 50;
             this.lblReduceTxPwrEn.Text = "Reduce transmit power on voltage alarm";
             this.lblReduceTxPwrEn.Click += new System.EventHandler(this.lblReduceTxPwrEn_Click);
@@ -612,9 +612,9 @@ namespace MX950_Programmer
             // cbReduceTxPwrEn
             // 
             this.cbReduceTxPwrEn.AutoSize = true;
-            this.cbReduceTxPwrEn.Location = new System.Drawing.Point(213, TX_FCOMP_POS);
+            this.cbReduceTxPwrEn.Location = new System.Drawing.Point(213, 20);
             this.cbReduceTxPwrEn.Name = "cbReduceTxPwrEn";
-            this.cbReduceTxPwrEn.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
+            this.cbReduceTxPwrEn.Size = new System.Drawing.Size(15, 14);
             this.cbReduceTxPwrEn.TabIndex = 65;
             this.cbReduceTxPwrEn.UseVisualStyleBackColor = true;
             this.cbReduceTxPwrEn.CheckedChanged += new System.EventHandler(this.cbReduceTxPwrEn_CheckedChanged);
@@ -624,7 +624,7 @@ namespace MX950_Programmer
             this.txtReduceOutPwr.Location = new System.Drawing.Point(206, 66);
             this.txtReduceOutPwr.MaxLength = 4;
             this.txtReduceOutPwr.Name = "txtReduceOutPwr";
-            this.txtReduceOutPwr.Size = new System.Drawing.Size(51, TX_FCOMP_POS);
+            this.txtReduceOutPwr.Size = new System.Drawing.Size(51, 20);
             this.txtReduceOutPwr.TabIndex = 51;
             // 
             // lblReduceOutPwr
@@ -632,7 +632,7 @@ namespace MX950_Programmer
             this.lblReduceOutPwr.AutoSize = true;
             this.lblReduceOutPwr.Location = new System.Drawing.Point(8, 66);
             this.lblReduceOutPwr.Name = "lblReduceOutPwr";
-            this.lblReduceOutPwr.Size = new System.Drawing.Size(161, CNTRL2_FLAG_POS);
+            this.lblReduceOutPwr.Size = new System.Drawing.Size(161, 13);
             this.lblReduceOutPwr.TabIndex = 52;
             this.lblReduceOutPwr.Text = "Reduced output power level (W)";
             this.lblReduceOutPwr.Click += new System.EventHandler(this.lblReduceOutPwr_Click);
@@ -642,7 +642,7 @@ namespace MX950_Programmer
             this.lblReduceOutPwrTrip.AutoSize = true;
             this.lblReduceOutPwrTrip.Location = new System.Drawing.Point(8, 42);
             this.lblReduceOutPwrTrip.Name = "lblReduceOutPwrTrip";
-            this.lblReduceOutPwrTrip.Size = new System.Drawing.Size(175, CNTRL2_FLAG_POS);
+            this.lblReduceOutPwrTrip.Size = new System.Drawing.Size(175, 13);
             this.lblReduceOutPwrTrip.TabIndex = 56;
             this.lblReduceOutPwrTrip.Text = "Reduced output power trip point (V)";
             this.lblReduceOutPwrTrip.Click += new System.EventHandler(this.lblReduceOutPwrTrip_Click);
@@ -652,15 +652,15 @@ namespace MX950_Programmer
             this.txtReduceOutPwrTrip.Location = new System.Drawing.Point(207, 42);
             this.txtReduceOutPwrTrip.MaxLength = 4;
             this.txtReduceOutPwrTrip.Name = "txtReduceOutPwrTrip";
-            this.txtReduceOutPwrTrip.Size = new System.Drawing.Size(51, TX_FCOMP_POS);
+            this.txtReduceOutPwrTrip.Size = new System.Drawing.Size(51, 20);
             this.txtReduceOutPwrTrip.TabIndex = 55;
             // 
             // lblHighVoltShutClr
             // 
             this.lblHighVoltShutClr.AutoSize = true;
-            this.lblHighVoltShutClr.Location = new System.Drawing.Point(TX_FCOMP_POS, 214);
+            this.lblHighVoltShutClr.Location = new System.Drawing.Point(20, 214);
             this.lblHighVoltShutClr.Name = "lblHighVoltShutClr";
-            this.lblHighVoltShutClr.Size = new System.Drawing.Size(158, CNTRL2_FLAG_POS);
+            this.lblHighVoltShutClr.Size = new System.Drawing.Size(158, 13);
             this.lblHighVoltShutClr.TabIndex = 64;
             this.lblHighVoltShutClr.Text = "High voltage shutdown clear (V)";
             // 
@@ -669,15 +669,15 @@ namespace MX950_Programmer
             this.txtHighVoltShutClr.Location = new System.Drawing.Point(220, 214);
             this.txtHighVoltShutClr.MaxLength = 4;
             this.txtHighVoltShutClr.Name = "txtHighVoltShutClr";
-            this.txtHighVoltShutClr.Size = new System.Drawing.Size(51, TX_FCOMP_POS);
+            this.txtHighVoltShutClr.Size = new System.Drawing.Size(51, 20);
             this.txtHighVoltShutClr.TabIndex = 63;
             // 
             // cbPS_Volt_Mon
             // 
             this.cbPS_Volt_Mon.AutoSize = true;
-            this.cbPS_Volt_Mon.Location = new System.Drawing.Point(188, ALARM2_SET_POS);
+            this.cbPS_Volt_Mon.Location = new System.Drawing.Point(188, 23);
             this.cbPS_Volt_Mon.Name = "cbPS_Volt_Mon";
-            this.cbPS_Volt_Mon.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
+            this.cbPS_Volt_Mon.Size = new System.Drawing.Size(15, 14);
             this.cbPS_Volt_Mon.TabIndex = 43;
             this.cbPS_Volt_Mon.UseVisualStyleBackColor = true;
             this.cbPS_Volt_Mon.CheckedChanged += new System.EventHandler(this.cbPS_Volt_Mon_CheckedChanged);
@@ -685,9 +685,9 @@ namespace MX950_Programmer
             // lblHighVoltShutTrip
             // 
             this.lblHighVoltShutTrip.AutoSize = true;
-            this.lblHighVoltShutTrip.Location = new System.Drawing.Point(TX_FCOMP_POS, 190);
+            this.lblHighVoltShutTrip.Location = new System.Drawing.Point(20, 190);
             this.lblHighVoltShutTrip.Name = "lblHighVoltShutTrip";
-            this.lblHighVoltShutTrip.Size = new System.Drawing.Size(158, CNTRL2_FLAG_POS);
+            this.lblHighVoltShutTrip.Size = new System.Drawing.Size(158, 13);
             this.lblHighVoltShutTrip.TabIndex = 62;
             this.lblHighVoltShutTrip.Text = "High voltage shutdown point (V)";
             // 
@@ -696,15 +696,15 @@ namespace MX950_Programmer
             this.txtHighVoltShutTrip.Location = new System.Drawing.Point(220, 190);
             this.txtHighVoltShutTrip.MaxLength = 4;
             this.txtHighVoltShutTrip.Name = "txtHighVoltShutTrip";
-            this.txtHighVoltShutTrip.Size = new System.Drawing.Size(51, TX_FCOMP_POS);
+            this.txtHighVoltShutTrip.Size = new System.Drawing.Size(51, 20);
             this.txtHighVoltShutTrip.TabIndex = 61;
             // 
             // lblLowVoltShutClr
             // 
             this.lblLowVoltShutClr.AutoSize = true;
-            this.lblLowVoltShutClr.Location = new System.Drawing.Point(TX_FCOMP_POS, 167);
+            this.lblLowVoltShutClr.Location = new System.Drawing.Point(20, 167);
             this.lblLowVoltShutClr.Name = "lblLowVoltShutClr";
-            this.lblLowVoltShutClr.Size = new System.Drawing.Size(156, CNTRL2_FLAG_POS);
+            this.lblLowVoltShutClr.Size = new System.Drawing.Size(156, 13);
             this.lblLowVoltShutClr.TabIndex = 60;
             this.lblLowVoltShutClr.Text = "Low voltage shutdown clear (V)";
             // 
@@ -713,15 +713,15 @@ namespace MX950_Programmer
             this.txtLowVoltShutClr.Location = new System.Drawing.Point(220, 167);
             this.txtLowVoltShutClr.MaxLength = 4;
             this.txtLowVoltShutClr.Name = "txtLowVoltShutClr";
-            this.txtLowVoltShutClr.Size = new System.Drawing.Size(51, TX_FCOMP_POS);
+            this.txtLowVoltShutClr.Size = new System.Drawing.Size(51, 20);
             this.txtLowVoltShutClr.TabIndex = 59;
             // 
             // lblLowVoltShutTrip
             // 
             this.lblLowVoltShutTrip.AutoSize = true;
-            this.lblLowVoltShutTrip.Location = new System.Drawing.Point(TX_FCOMP_POS, 143);
+            this.lblLowVoltShutTrip.Location = new System.Drawing.Point(20, 143);
             this.lblLowVoltShutTrip.Name = "lblLowVoltShutTrip";
-            this.lblLowVoltShutTrip.Size = new System.Drawing.Size(156, CNTRL2_FLAG_POS);
+            this.lblLowVoltShutTrip.Size = new System.Drawing.Size(156, 13);
             this.lblLowVoltShutTrip.TabIndex = 58;
             this.lblLowVoltShutTrip.Text = "Low voltage shutdown point (V)";
             // 
@@ -730,15 +730,15 @@ namespace MX950_Programmer
             this.txtLowVoltShutTrip.Location = new System.Drawing.Point(220, 143);
             this.txtLowVoltShutTrip.MaxLength = 4;
             this.txtLowVoltShutTrip.Name = "txtLowVoltShutTrip";
-            this.txtLowVoltShutTrip.Size = new System.Drawing.Size(51, TX_FCOMP_POS);
+            this.txtLowVoltShutTrip.Size = new System.Drawing.Size(51, 20);
             this.txtLowVoltShutTrip.TabIndex = 57;
             // 
             // lblLowInVoltClr
             // 
             this.lblLowInVoltClr.AutoSize = true;
-            this.lblLowInVoltClr.Location = new System.Drawing.Point(TX_FCOMP_POS, 72);
+            this.lblLowInVoltClr.Location = new System.Drawing.Point(20, 72);
             this.lblLowInVoltClr.Name = "lblLowInVoltClr";
-            this.lblLowInVoltClr.Size = new System.Drawing.Size(187, CNTRL2_FLAG_POS);
+            this.lblLowInVoltClr.Size = new System.Drawing.Size(187, 13);
             this.lblLowInVoltClr.TabIndex = 54;
             this.lblLowInVoltClr.Text = "Low input voltage alarm clear point (V)";
             // 
@@ -747,24 +747,24 @@ namespace MX950_Programmer
             this.txtLowInVoltClr.Location = new System.Drawing.Point(219, 72);
             this.txtLowInVoltClr.MaxLength = 4;
             this.txtLowInVoltClr.Name = "txtLowInVoltClr";
-            this.txtLowInVoltClr.Size = new System.Drawing.Size(51, TX_FCOMP_POS);
+            this.txtLowInVoltClr.Size = new System.Drawing.Size(51, 20);
             this.txtLowInVoltClr.TabIndex = 53;
             // 
             // lblHighInVoltTrip
             // 
             this.lblHighInVoltTrip.AutoSize = true;
-            this.lblHighInVoltTrip.Location = new System.Drawing.Point(TX_FCOMP_POS, 96);
+            this.lblHighInVoltTrip.Location = new System.Drawing.Point(20, 96);
             this.lblHighInVoltTrip.Name = "lblHighInVoltTrip";
-            this.lblHighInVoltTrip.Size = new System.Drawing.Size(180, CNTRL2_FLAG_POS);
+            this.lblHighInVoltTrip.Size = new System.Drawing.Size(180, 13);
             this.lblHighInVoltTrip.TabIndex = 48;
             this.lblHighInVoltTrip.Text = "High input voltage alarm trip point (V)";
             // 
             // lblPS_Volt_Mon
             // 
             this.lblPS_Volt_Mon.AutoSize = true;
-            this.lblPS_Volt_Mon.Location = new System.Drawing.Point(TX_FCOMP_POS, SQUELCH_POS);
+            this.lblPS_Volt_Mon.Location = new System.Drawing.Point(20, 24);
             this.lblPS_Volt_Mon.Name = "lblPS_Volt_Mon";
-            this.lblPS_Volt_Mon.Size = new System.Drawing.Size(159, CNTRL2_FLAG_POS);
+            this.lblPS_Volt_Mon.Size = new System.Drawing.Size(159, 13);
             this.lblPS_Volt_Mon.TabIndex = 0;
             this.lblPS_Volt_Mon.Text = "Power supply voltage monitoring";
             // 
@@ -773,15 +773,15 @@ namespace MX950_Programmer
             this.txtHighInVoltTrip.Location = new System.Drawing.Point(220, 96);
             this.txtHighInVoltTrip.MaxLength = 4;
             this.txtHighInVoltTrip.Name = "txtHighInVoltTrip";
-            this.txtHighInVoltTrip.Size = new System.Drawing.Size(51, TX_FCOMP_POS);
+            this.txtHighInVoltTrip.Size = new System.Drawing.Size(51, 20);
             this.txtHighInVoltTrip.TabIndex = 47;
             // 
             // lblHighInVoltClr
             // 
             this.lblHighInVoltClr.AutoSize = true;
-            this.lblHighInVoltClr.Location = new System.Drawing.Point(TX_FCOMP_POS, 119);
+            this.lblHighInVoltClr.Location = new System.Drawing.Point(20, 119);
             this.lblHighInVoltClr.Name = "lblHighInVoltClr";
-            this.lblHighInVoltClr.Size = new System.Drawing.Size(189, CNTRL2_FLAG_POS);
+            this.lblHighInVoltClr.Size = new System.Drawing.Size(189, 13);
             this.lblHighInVoltClr.TabIndex = 46;
             this.lblHighInVoltClr.Text = "High input voltage alarm clear point (V)";
             // 
@@ -790,15 +790,15 @@ namespace MX950_Programmer
             this.txtHighInVoltClr.Location = new System.Drawing.Point(220, 119);
             this.txtHighInVoltClr.MaxLength = 4;
             this.txtHighInVoltClr.Name = "txtHighInVoltClr";
-            this.txtHighInVoltClr.Size = new System.Drawing.Size(51, TX_FCOMP_POS);
+            this.txtHighInVoltClr.Size = new System.Drawing.Size(51, 20);
             this.txtHighInVoltClr.TabIndex = 45;
             // 
             // lblLowInVoltTrip
             // 
             this.lblLowInVoltTrip.AutoSize = true;
-            this.lblLowInVoltTrip.Location = new System.Drawing.Point(TX_FCOMP_POS, 47);
+            this.lblLowInVoltTrip.Location = new System.Drawing.Point(20, 47);
             this.lblLowInVoltTrip.Name = "lblLowInVoltTrip";
-            this.lblLowInVoltTrip.Size = new System.Drawing.Size(178, CNTRL2_FLAG_POS);
+            this.lblLowInVoltTrip.Size = new System.Drawing.Size(178, 13);
             this.lblLowInVoltTrip.TabIndex = 44;
             this.lblLowInVoltTrip.Text = "Low input voltage alarm trip point (V)";
             // 
@@ -807,7 +807,7 @@ namespace MX950_Programmer
             this.txtLowInVoltTrip.Location = new System.Drawing.Point(218, 47);
             this.txtLowInVoltTrip.MaxLength = 4;
             this.txtLowInVoltTrip.Name = "txtLowInVoltTrip";
-            this.txtLowInVoltTrip.Size = new System.Drawing.Size(51, TX_FCOMP_POS);
+            this.txtLowInVoltTrip.Size = new System.Drawing.Size(51, 20);
             this.txtLowInVoltTrip.TabIndex = 43;
             // 
             // label65
@@ -816,7 +816,7 @@ namespace MX950_Programmer
             this.label65.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label65.Location = new System.Drawing.Point(9, 1);
             this.label65.Name = "label65";
-            this.label65.Size = new System.Drawing.Size(147, CNTRL2_FLAG_POS);
+            this.label65.Size = new System.Drawing.Size(147, 13);
             this.label65.TabIndex = 42;
             this.label65.Text = "Power Supply Monitoring";
             // 
@@ -853,7 +853,7 @@ namespace MX950_Programmer
             // 
             // buttonRdConfig
             // 
-            this.buttonRdConfig.Location = new System.Drawing.Point(619, ALARM2_SET_POS);
+            this.buttonRdConfig.Location = new System.Drawing.Point(619, 23);
             this.buttonRdConfig.Name = "buttonRdConfig";
             this.buttonRdConfig.Size = new System.Drawing.Size(88, 53);
             this.buttonRdConfig.TabIndex = 159;
@@ -867,7 +867,7 @@ namespace MX950_Programmer
             this.grpBConfigAlmOutput.Controls.Add(this.grbAlrmOutput);
             this.grpBConfigAlmOutput.Controls.Add(this.lblAlrmOutputCond);
             this.grpBConfigAlmOutput.Controls.Add(this.label40);
-            this.grpBConfigAlmOutput.Location = new System.Drawing.Point(TX_TIMEOUT_POS, 229);
+            this.grpBConfigAlmOutput.Location = new System.Drawing.Point(17, 229);
             this.grpBConfigAlmOutput.Name = "grpBConfigAlmOutput";
             this.grpBConfigAlmOutput.Size = new System.Drawing.Size(279, 261);
             this.grpBConfigAlmOutput.TabIndex = 50;
@@ -876,9 +876,9 @@ namespace MX950_Programmer
             // cbAlrmOutEn
             // 
             this.cbAlrmOutEn.AutoSize = true;
-            this.cbAlrmOutEn.Location = new System.Drawing.Point(186, SQUELCH_POS);
+            this.cbAlrmOutEn.Location = new System.Drawing.Point(186, 24);
             this.cbAlrmOutEn.Name = "cbAlrmOutEn";
-            this.cbAlrmOutEn.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
+            this.cbAlrmOutEn.Size = new System.Drawing.Size(15, 14);
             this.cbAlrmOutEn.TabIndex = 52;
             this.cbAlrmOutEn.UseVisualStyleBackColor = true;
             this.cbAlrmOutEn.CheckedChanged += new System.EventHandler(this.cbAlrmOutEn_CheckedChanged);
@@ -929,7 +929,7 @@ namespace MX950_Programmer
             this.grbAlrmOutput.Controls.Add(this.textBox17);
             this.grbAlrmOutput.Controls.Add(this.label51);
             this.grbAlrmOutput.Controls.Add(this.lblHighPSAlrmOutEn);
-            this.grbAlrmOutput.Location = new System.Drawing.Point(RX_OFF_LSB_POS, 47);
+            this.grbAlrmOutput.Location = new System.Drawing.Point(25, 47);
             this.grbAlrmOutput.Name = "grbAlrmOutput";
             this.grbAlrmOutput.Size = new System.Drawing.Size(240, 198);
             this.grbAlrmOutput.TabIndex = 50;
@@ -939,9 +939,9 @@ namespace MX950_Programmer
             // 
             this.label157.AutoSize = true;
             this.label157.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label157.Location = new System.Drawing.Point(210, TX_FCOMP_POS);
+            this.label157.Location = new System.Drawing.Point(210, 20);
             this.label157.Name = "label157";
-            this.label157.Size = new System.Drawing.Size(ALARM1_SET_POS, CNTRL2_FLAG_POS);
+            this.label157.Size = new System.Drawing.Size(22, 13);
             this.label157.TabIndex = 75;
             this.label157.Text = "P3";
             // 
@@ -949,9 +949,9 @@ namespace MX950_Programmer
             // 
             this.label156.AutoSize = true;
             this.label156.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label156.Location = new System.Drawing.Point(184, TX_FCOMP_POS);
+            this.label156.Location = new System.Drawing.Point(184, 20);
             this.label156.Name = "label156";
-            this.label156.Size = new System.Drawing.Size(ALARM1_SET_POS, CNTRL2_FLAG_POS);
+            this.label156.Size = new System.Drawing.Size(22, 13);
             this.label156.TabIndex = 74;
             this.label156.Text = "P2";
             // 
@@ -959,9 +959,9 @@ namespace MX950_Programmer
             // 
             this.label155.AutoSize = true;
             this.label155.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label155.Location = new System.Drawing.Point(157, TX_FCOMP_POS);
+            this.label155.Location = new System.Drawing.Point(157, 20);
             this.label155.Name = "label155";
-            this.label155.Size = new System.Drawing.Size(ALARM1_SET_POS, CNTRL2_FLAG_POS);
+            this.label155.Size = new System.Drawing.Size(22, 13);
             this.label155.TabIndex = 73;
             this.label155.Text = "P1";
             // 
@@ -970,7 +970,7 @@ namespace MX950_Programmer
             this.cbHighPwrTempAlrmOutEn3.AutoSize = true;
             this.cbHighPwrTempAlrmOutEn3.Location = new System.Drawing.Point(212, 174);
             this.cbHighPwrTempAlrmOutEn3.Name = "cbHighPwrTempAlrmOutEn3";
-            this.cbHighPwrTempAlrmOutEn3.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
+            this.cbHighPwrTempAlrmOutEn3.Size = new System.Drawing.Size(15, 14);
             this.cbHighPwrTempAlrmOutEn3.TabIndex = 72;
             this.cbHighPwrTempAlrmOutEn3.UseVisualStyleBackColor = true;
             // 
@@ -979,7 +979,7 @@ namespace MX950_Programmer
             this.cbAlrmOutputCond3.AutoSize = true;
             this.cbAlrmOutputCond3.Location = new System.Drawing.Point(212, 40);
             this.cbAlrmOutputCond3.Name = "cbAlrmOutputCond3";
-            this.cbAlrmOutputCond3.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
+            this.cbAlrmOutputCond3.Size = new System.Drawing.Size(15, 14);
             this.cbAlrmOutputCond3.TabIndex = 68;
             this.cbAlrmOutputCond3.UseVisualStyleBackColor = true;
             // 
@@ -988,7 +988,7 @@ namespace MX950_Programmer
             this.cbRXVcoUnLAlrmOutEn3.AutoSize = true;
             this.cbRXVcoUnLAlrmOutEn3.Location = new System.Drawing.Point(212, 156);
             this.cbRXVcoUnLAlrmOutEn3.Name = "cbRXVcoUnLAlrmOutEn3";
-            this.cbRXVcoUnLAlrmOutEn3.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
+            this.cbRXVcoUnLAlrmOutEn3.Size = new System.Drawing.Size(15, 14);
             this.cbRXVcoUnLAlrmOutEn3.TabIndex = 71;
             this.cbRXVcoUnLAlrmOutEn3.UseVisualStyleBackColor = true;
             // 
@@ -997,7 +997,7 @@ namespace MX950_Programmer
             this.cbLowPSAlrmOutEn3.AutoSize = true;
             this.cbLowPSAlrmOutEn3.Location = new System.Drawing.Point(212, 96);
             this.cbLowPSAlrmOutEn3.Name = "cbLowPSAlrmOutEn3";
-            this.cbLowPSAlrmOutEn3.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
+            this.cbLowPSAlrmOutEn3.Size = new System.Drawing.Size(15, 14);
             this.cbLowPSAlrmOutEn3.TabIndex = 70;
             this.cbLowPSAlrmOutEn3.UseVisualStyleBackColor = true;
             // 
@@ -1006,7 +1006,7 @@ namespace MX950_Programmer
             this.cbHighFwdPwrAlrmOutEn3.AutoSize = true;
             this.cbHighFwdPwrAlrmOutEn3.Location = new System.Drawing.Point(212, 77);
             this.cbHighFwdPwrAlrmOutEn3.Name = "cbHighFwdPwrAlrmOutEn3";
-            this.cbHighFwdPwrAlrmOutEn3.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
+            this.cbHighFwdPwrAlrmOutEn3.Size = new System.Drawing.Size(15, 14);
             this.cbHighFwdPwrAlrmOutEn3.TabIndex = 69;
             this.cbHighFwdPwrAlrmOutEn3.UseVisualStyleBackColor = true;
             // 
@@ -1015,7 +1015,7 @@ namespace MX950_Programmer
             this.cbLowFwdPwrAlrmOutEn3.AutoSize = true;
             this.cbLowFwdPwrAlrmOutEn3.Location = new System.Drawing.Point(212, 58);
             this.cbLowFwdPwrAlrmOutEn3.Name = "cbLowFwdPwrAlrmOutEn3";
-            this.cbLowFwdPwrAlrmOutEn3.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
+            this.cbLowFwdPwrAlrmOutEn3.Size = new System.Drawing.Size(15, 14);
             this.cbLowFwdPwrAlrmOutEn3.TabIndex = 67;
             this.cbLowFwdPwrAlrmOutEn3.UseVisualStyleBackColor = true;
             // 
@@ -1024,7 +1024,7 @@ namespace MX950_Programmer
             this.cbTXVcoUnLAlrmOutEn3.AutoSize = true;
             this.cbTXVcoUnLAlrmOutEn3.Location = new System.Drawing.Point(212, 136);
             this.cbTXVcoUnLAlrmOutEn3.Name = "cbTXVcoUnLAlrmOutEn3";
-            this.cbTXVcoUnLAlrmOutEn3.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
+            this.cbTXVcoUnLAlrmOutEn3.Size = new System.Drawing.Size(15, 14);
             this.cbTXVcoUnLAlrmOutEn3.TabIndex = 66;
             this.cbTXVcoUnLAlrmOutEn3.UseVisualStyleBackColor = true;
             // 
@@ -1033,7 +1033,7 @@ namespace MX950_Programmer
             this.cbHighPSAlrmOutEn3.AutoSize = true;
             this.cbHighPSAlrmOutEn3.Location = new System.Drawing.Point(212, 116);
             this.cbHighPSAlrmOutEn3.Name = "cbHighPSAlrmOutEn3";
-            this.cbHighPSAlrmOutEn3.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
+            this.cbHighPSAlrmOutEn3.Size = new System.Drawing.Size(15, 14);
             this.cbHighPSAlrmOutEn3.TabIndex = 65;
             this.cbHighPSAlrmOutEn3.UseVisualStyleBackColor = true;
             // 
@@ -1042,7 +1042,7 @@ namespace MX950_Programmer
             this.cbHighPwrTempAlrmOutEn2.AutoSize = true;
             this.cbHighPwrTempAlrmOutEn2.Location = new System.Drawing.Point(187, 174);
             this.cbHighPwrTempAlrmOutEn2.Name = "cbHighPwrTempAlrmOutEn2";
-            this.cbHighPwrTempAlrmOutEn2.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
+            this.cbHighPwrTempAlrmOutEn2.Size = new System.Drawing.Size(15, 14);
             this.cbHighPwrTempAlrmOutEn2.TabIndex = 64;
             this.cbHighPwrTempAlrmOutEn2.UseVisualStyleBackColor = true;
             // 
@@ -1051,7 +1051,7 @@ namespace MX950_Programmer
             this.cbAlrmOutputCond2.AutoSize = true;
             this.cbAlrmOutputCond2.Location = new System.Drawing.Point(187, 40);
             this.cbAlrmOutputCond2.Name = "cbAlrmOutputCond2";
-            this.cbAlrmOutputCond2.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
+            this.cbAlrmOutputCond2.Size = new System.Drawing.Size(15, 14);
             this.cbAlrmOutputCond2.TabIndex = 60;
             this.cbAlrmOutputCond2.UseVisualStyleBackColor = true;
             // 
@@ -1060,7 +1060,7 @@ namespace MX950_Programmer
             this.cbRXVcoUnLAlrmOutEn2.AutoSize = true;
             this.cbRXVcoUnLAlrmOutEn2.Location = new System.Drawing.Point(187, 156);
             this.cbRXVcoUnLAlrmOutEn2.Name = "cbRXVcoUnLAlrmOutEn2";
-            this.cbRXVcoUnLAlrmOutEn2.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
+            this.cbRXVcoUnLAlrmOutEn2.Size = new System.Drawing.Size(15, 14);
             this.cbRXVcoUnLAlrmOutEn2.TabIndex = 63;
             this.cbRXVcoUnLAlrmOutEn2.UseVisualStyleBackColor = true;
             // 
@@ -1069,7 +1069,7 @@ namespace MX950_Programmer
             this.cbLowPSAlrmOutEn2.AutoSize = true;
             this.cbLowPSAlrmOutEn2.Location = new System.Drawing.Point(187, 96);
             this.cbLowPSAlrmOutEn2.Name = "cbLowPSAlrmOutEn2";
-            this.cbLowPSAlrmOutEn2.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
+            this.cbLowPSAlrmOutEn2.Size = new System.Drawing.Size(15, 14);
             this.cbLowPSAlrmOutEn2.TabIndex = 62;
             this.cbLowPSAlrmOutEn2.UseVisualStyleBackColor = true;
             // 
@@ -1078,7 +1078,7 @@ namespace MX950_Programmer
             this.cbHighFwdPwrAlrmOutEn2.AutoSize = true;
             this.cbHighFwdPwrAlrmOutEn2.Location = new System.Drawing.Point(187, 77);
             this.cbHighFwdPwrAlrmOutEn2.Name = "cbHighFwdPwrAlrmOutEn2";
-            this.cbHighFwdPwrAlrmOutEn2.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
+            this.cbHighFwdPwrAlrmOutEn2.Size = new System.Drawing.Size(15, 14);
             this.cbHighFwdPwrAlrmOutEn2.TabIndex = 61;
             this.cbHighFwdPwrAlrmOutEn2.UseVisualStyleBackColor = true;
             // 
@@ -1087,7 +1087,7 @@ namespace MX950_Programmer
             this.cbLowFwdPwrAlrmOutEn2.AutoSize = true;
             this.cbLowFwdPwrAlrmOutEn2.Location = new System.Drawing.Point(187, 58);
             this.cbLowFwdPwrAlrmOutEn2.Name = "cbLowFwdPwrAlrmOutEn2";
-            this.cbLowFwdPwrAlrmOutEn2.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
+            this.cbLowFwdPwrAlrmOutEn2.Size = new System.Drawing.Size(15, 14);
             this.cbLowFwdPwrAlrmOutEn2.TabIndex = 59;
             this.cbLowFwdPwrAlrmOutEn2.UseVisualStyleBackColor = true;
             // 
@@ -1096,7 +1096,7 @@ namespace MX950_Programmer
             this.cbTXVcoUnLAlrmOutEn2.AutoSize = true;
             this.cbTXVcoUnLAlrmOutEn2.Location = new System.Drawing.Point(187, 136);
             this.cbTXVcoUnLAlrmOutEn2.Name = "cbTXVcoUnLAlrmOutEn2";
-            this.cbTXVcoUnLAlrmOutEn2.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
+            this.cbTXVcoUnLAlrmOutEn2.Size = new System.Drawing.Size(15, 14);
             this.cbTXVcoUnLAlrmOutEn2.TabIndex = 58;
             this.cbTXVcoUnLAlrmOutEn2.UseVisualStyleBackColor = true;
             // 
@@ -1105,16 +1105,16 @@ namespace MX950_Programmer
             this.cbHighPSAlrmOutEn2.AutoSize = true;
             this.cbHighPSAlrmOutEn2.Location = new System.Drawing.Point(187, 116);
             this.cbHighPSAlrmOutEn2.Name = "cbHighPSAlrmOutEn2";
-            this.cbHighPSAlrmOutEn2.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
+            this.cbHighPSAlrmOutEn2.Size = new System.Drawing.Size(15, 14);
             this.cbHighPSAlrmOutEn2.TabIndex = 57;
             this.cbHighPSAlrmOutEn2.UseVisualStyleBackColor = true;
             // 
             // lblConducting
             // 
             this.lblConducting.AutoSize = true;
-            this.lblConducting.Location = new System.Drawing.Point(CNTRL4_FLAG_POS, 41);
+            this.lblConducting.Location = new System.Drawing.Point(19, 41);
             this.lblConducting.Name = "lblConducting";
-            this.lblConducting.Size = new System.Drawing.Size(61, CNTRL2_FLAG_POS);
+            this.lblConducting.Size = new System.Drawing.Size(61, 13);
             this.lblConducting.TabIndex = 56;
             this.lblConducting.Text = "Conducting";
             this.lblConducting.Click += new System.EventHandler(this.lblConducting_Click);
@@ -1124,7 +1124,7 @@ namespace MX950_Programmer
             this.cbHighPwrTempAlrmOutEn.AutoSize = true;
             this.cbHighPwrTempAlrmOutEn.Location = new System.Drawing.Point(162, 174);
             this.cbHighPwrTempAlrmOutEn.Name = "cbHighPwrTempAlrmOutEn";
-            this.cbHighPwrTempAlrmOutEn.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
+            this.cbHighPwrTempAlrmOutEn.Size = new System.Drawing.Size(15, 14);
             this.cbHighPwrTempAlrmOutEn.TabIndex = 55;
             this.cbHighPwrTempAlrmOutEn.UseVisualStyleBackColor = true;
             // 
@@ -1133,16 +1133,16 @@ namespace MX950_Programmer
             this.cbAlrmOutputCond.AutoSize = true;
             this.cbAlrmOutputCond.Location = new System.Drawing.Point(162, 40);
             this.cbAlrmOutputCond.Name = "cbAlrmOutputCond";
-            this.cbAlrmOutputCond.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
+            this.cbAlrmOutputCond.Size = new System.Drawing.Size(15, 14);
             this.cbAlrmOutputCond.TabIndex = 47;
             this.cbAlrmOutputCond.UseVisualStyleBackColor = true;
             // 
             // lblHighPwrTempAlrmOutEn
             // 
             this.lblHighPwrTempAlrmOutEn.AutoSize = true;
-            this.lblHighPwrTempAlrmOutEn.Location = new System.Drawing.Point(CNTRL4_FLAG_POS, 175);
+            this.lblHighPwrTempAlrmOutEn.Location = new System.Drawing.Point(19, 175);
             this.lblHighPwrTempAlrmOutEn.Name = "lblHighPwrTempAlrmOutEn";
-            this.lblHighPwrTempAlrmOutEn.Size = new System.Drawing.Size(105, CNTRL2_FLAG_POS);
+            this.lblHighPwrTempAlrmOutEn.Size = new System.Drawing.Size(105, 13);
             this.lblHighPwrTempAlrmOutEn.TabIndex = 54;
             this.lblHighPwrTempAlrmOutEn.Text = "High PA temperature";
             // 
@@ -1151,16 +1151,16 @@ namespace MX950_Programmer
             this.cbRXVcoUnLAlrmOutEn.AutoSize = true;
             this.cbRXVcoUnLAlrmOutEn.Location = new System.Drawing.Point(162, 156);
             this.cbRXVcoUnLAlrmOutEn.Name = "cbRXVcoUnLAlrmOutEn";
-            this.cbRXVcoUnLAlrmOutEn.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
+            this.cbRXVcoUnLAlrmOutEn.Size = new System.Drawing.Size(15, 14);
             this.cbRXVcoUnLAlrmOutEn.TabIndex = 53;
             this.cbRXVcoUnLAlrmOutEn.UseVisualStyleBackColor = true;
             // 
             // lblRXVcoUnLAlrmOutEn
             // 
             this.lblRXVcoUnLAlrmOutEn.AutoSize = true;
-            this.lblRXVcoUnLAlrmOutEn.Location = new System.Drawing.Point(CNTRL4_FLAG_POS, 157);
+            this.lblRXVcoUnLAlrmOutEn.Location = new System.Drawing.Point(19, 157);
             this.lblRXVcoUnLAlrmOutEn.Name = "lblRXVcoUnLAlrmOutEn";
-            this.lblRXVcoUnLAlrmOutEn.Size = new System.Drawing.Size(92, CNTRL2_FLAG_POS);
+            this.lblRXVcoUnLAlrmOutEn.Size = new System.Drawing.Size(92, 13);
             this.lblRXVcoUnLAlrmOutEn.TabIndex = 52;
             this.lblRXVcoUnLAlrmOutEn.Text = "Rx VCO unlocked";
             // 
@@ -1169,16 +1169,16 @@ namespace MX950_Programmer
             this.cbLowPSAlrmOutEn.AutoSize = true;
             this.cbLowPSAlrmOutEn.Location = new System.Drawing.Point(162, 96);
             this.cbLowPSAlrmOutEn.Name = "cbLowPSAlrmOutEn";
-            this.cbLowPSAlrmOutEn.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
+            this.cbLowPSAlrmOutEn.Size = new System.Drawing.Size(15, 14);
             this.cbLowPSAlrmOutEn.TabIndex = 51;
             this.cbLowPSAlrmOutEn.UseVisualStyleBackColor = true;
             // 
             // lblLowPSAlrmOutEn
             // 
             this.lblLowPSAlrmOutEn.AutoSize = true;
-            this.lblLowPSAlrmOutEn.Location = new System.Drawing.Point(CNTRL4_FLAG_POS, 97);
+            this.lblLowPSAlrmOutEn.Location = new System.Drawing.Point(19, 97);
             this.lblLowPSAlrmOutEn.Name = "lblLowPSAlrmOutEn";
-            this.lblLowPSAlrmOutEn.Size = new System.Drawing.Size(130, CNTRL2_FLAG_POS);
+            this.lblLowPSAlrmOutEn.Size = new System.Drawing.Size(130, 13);
             this.lblLowPSAlrmOutEn.TabIndex = 50;
             this.lblLowPSAlrmOutEn.Text = "Low power supply voltage";
             // 
@@ -1187,16 +1187,16 @@ namespace MX950_Programmer
             this.cbHighFwdPwrAlrmOutEn.AutoSize = true;
             this.cbHighFwdPwrAlrmOutEn.Location = new System.Drawing.Point(162, 77);
             this.cbHighFwdPwrAlrmOutEn.Name = "cbHighFwdPwrAlrmOutEn";
-            this.cbHighFwdPwrAlrmOutEn.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
+            this.cbHighFwdPwrAlrmOutEn.Size = new System.Drawing.Size(15, 14);
             this.cbHighFwdPwrAlrmOutEn.TabIndex = 49;
             this.cbHighFwdPwrAlrmOutEn.UseVisualStyleBackColor = true;
             // 
             // lblHighFwdPwrAlrmOutEn
             // 
             this.lblHighFwdPwrAlrmOutEn.AutoSize = true;
-            this.lblHighFwdPwrAlrmOutEn.Location = new System.Drawing.Point(CNTRL4_FLAG_POS, 78);
+            this.lblHighFwdPwrAlrmOutEn.Location = new System.Drawing.Point(19, 78);
             this.lblHighFwdPwrAlrmOutEn.Name = "lblHighFwdPwrAlrmOutEn";
-            this.lblHighFwdPwrAlrmOutEn.Size = new System.Drawing.Size(105, CNTRL2_FLAG_POS);
+            this.lblHighFwdPwrAlrmOutEn.Size = new System.Drawing.Size(105, 13);
             this.lblHighFwdPwrAlrmOutEn.TabIndex = 48;
             this.lblHighFwdPwrAlrmOutEn.Text = "High reflected power";
             // 
@@ -1205,16 +1205,16 @@ namespace MX950_Programmer
             this.cbLowFwdPwrAlrmOutEn.AutoSize = true;
             this.cbLowFwdPwrAlrmOutEn.Location = new System.Drawing.Point(162, 58);
             this.cbLowFwdPwrAlrmOutEn.Name = "cbLowFwdPwrAlrmOutEn";
-            this.cbLowFwdPwrAlrmOutEn.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
+            this.cbLowFwdPwrAlrmOutEn.Size = new System.Drawing.Size(15, 14);
             this.cbLowFwdPwrAlrmOutEn.TabIndex = 47;
             this.cbLowFwdPwrAlrmOutEn.UseVisualStyleBackColor = true;
             // 
             // lblLowFwdPwrAlrmOutEn
             // 
             this.lblLowFwdPwrAlrmOutEn.AutoSize = true;
-            this.lblLowFwdPwrAlrmOutEn.Location = new System.Drawing.Point(CNTRL4_FLAG_POS, 59);
+            this.lblLowFwdPwrAlrmOutEn.Location = new System.Drawing.Point(19, 59);
             this.lblLowFwdPwrAlrmOutEn.Name = "lblLowFwdPwrAlrmOutEn";
-            this.lblLowFwdPwrAlrmOutEn.Size = new System.Drawing.Size(97, CNTRL2_FLAG_POS);
+            this.lblLowFwdPwrAlrmOutEn.Size = new System.Drawing.Size(97, 13);
             this.lblLowFwdPwrAlrmOutEn.TabIndex = 46;
             this.lblLowFwdPwrAlrmOutEn.Text = "Low forward power";
             // 
@@ -1223,16 +1223,16 @@ namespace MX950_Programmer
             this.cbTXVcoUnLAlrmOutEn.AutoSize = true;
             this.cbTXVcoUnLAlrmOutEn.Location = new System.Drawing.Point(162, 136);
             this.cbTXVcoUnLAlrmOutEn.Name = "cbTXVcoUnLAlrmOutEn";
-            this.cbTXVcoUnLAlrmOutEn.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
+            this.cbTXVcoUnLAlrmOutEn.Size = new System.Drawing.Size(15, 14);
             this.cbTXVcoUnLAlrmOutEn.TabIndex = 45;
             this.cbTXVcoUnLAlrmOutEn.UseVisualStyleBackColor = true;
             // 
             // lblTXVcoUnLAlrmOutEn
             // 
             this.lblTXVcoUnLAlrmOutEn.AutoSize = true;
-            this.lblTXVcoUnLAlrmOutEn.Location = new System.Drawing.Point(CNTRL4_FLAG_POS, 137);
+            this.lblTXVcoUnLAlrmOutEn.Location = new System.Drawing.Point(19, 137);
             this.lblTXVcoUnLAlrmOutEn.Name = "lblTXVcoUnLAlrmOutEn";
-            this.lblTXVcoUnLAlrmOutEn.Size = new System.Drawing.Size(91, CNTRL2_FLAG_POS);
+            this.lblTXVcoUnLAlrmOutEn.Size = new System.Drawing.Size(91, 13);
             this.lblTXVcoUnLAlrmOutEn.TabIndex = 44;
             this.lblTXVcoUnLAlrmOutEn.Text = "Tx VCO unlocked";
             // 
@@ -1241,7 +1241,7 @@ namespace MX950_Programmer
             this.cbHighPSAlrmOutEn.AutoSize = true;
             this.cbHighPSAlrmOutEn.Location = new System.Drawing.Point(162, 116);
             this.cbHighPSAlrmOutEn.Name = "cbHighPSAlrmOutEn";
-            this.cbHighPSAlrmOutEn.Size = new System.Drawing.Size(SCAN_SPEED_POS, LED_ALARM_POS);
+            this.cbHighPSAlrmOutEn.Size = new System.Drawing.Size(15, 14);
             this.cbHighPSAlrmOutEn.TabIndex = 43;
             this.cbHighPSAlrmOutEn.UseVisualStyleBackColor = true;
             // 
@@ -1251,7 +1251,7 @@ namespace MX950_Programmer
             this.label47.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label47.Location = new System.Drawing.Point(9, 1);
             this.label47.Name = "label47";
-            this.label47.Size = new System.Drawing.Size(80, CNTRL2_FLAG_POS);
+            this.label47.Size = new System.Drawing.Size(80, 13);
             this.label47.TabIndex = 42;
             this.label47.Text = "Alarm Output";
             this.label47.Click += new System.EventHandler(this.label47_Click);
@@ -1260,15 +1260,15 @@ namespace MX950_Programmer
             // 
             this.textBox11.Location = new System.Drawing.Point(156, 323);
             this.textBox11.Name = "textBox11";
-            this.textBox11.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
+            this.textBox11.Size = new System.Drawing.Size(100, 20);
             this.textBox11.TabIndex = 35;
             // 
             // label48
             // 
             this.label48.AutoSize = true;
-            this.label48.Location = new System.Drawing.Point(AUTO_ID_INT_POS, 327);
+            this.label48.Location = new System.Drawing.Point(28, 327);
             this.label48.Name = "label48";
-            this.label48.Size = new System.Drawing.Size(109, CNTRL2_FLAG_POS);
+            this.label48.Size = new System.Drawing.Size(109, 13);
             this.label48.TabIndex = 34;
             this.label48.Text = "T86 Software Version";
             // 
@@ -1276,15 +1276,15 @@ namespace MX950_Programmer
             // 
             this.textBox15.Location = new System.Drawing.Point(156, 304);
             this.textBox15.Name = "textBox15";
-            this.textBox15.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
+            this.textBox15.Size = new System.Drawing.Size(100, 20);
             this.textBox15.TabIndex = 33;
             // 
             // label49
             // 
             this.label49.AutoSize = true;
-            this.label49.Location = new System.Drawing.Point(AUTO_ID_INT_POS, 308);
+            this.label49.Location = new System.Drawing.Point(28, 308);
             this.label49.Name = "label49";
-            this.label49.Size = new System.Drawing.Size(119, CNTRL2_FLAG_POS);
+            this.label49.Size = new System.Drawing.Size(119, 13);
             this.label49.TabIndex = 32;
             this.label49.Text = "T86 Base Band Version";
             // 
@@ -1292,49 +1292,49 @@ namespace MX950_Programmer
             // 
             this.textBox16.Location = new System.Drawing.Point(156, 284);
             this.textBox16.Name = "textBox16";
-            this.textBox16.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
-            this.textBox16.TabIndex = SOFT_CHAN_POS;
+            this.textBox16.Size = new System.Drawing.Size(100, 20);
+            this.textBox16.TabIndex = 31;
             // 
             // label50
             // 
             this.label50.AutoSize = true;
-            this.label50.Location = new System.Drawing.Point(AUTO_ID_INT_POS, 288);
+            this.label50.Location = new System.Drawing.Point(28, 288);
             this.label50.Name = "label50";
-            this.label50.Size = new System.Drawing.Size(72, CNTRL2_FLAG_POS);
-            this.label50.TabIndex = DIGI_OUT_POS;
+            this.label50.Size = new System.Drawing.Size(72, 13);
+            this.label50.TabIndex = 30;
             this.label50.Text = "T86 Serial No";
             // 
             // textBox17
             // 
             this.textBox17.Location = new System.Drawing.Point(156, 265);
             this.textBox17.Name = "textBox17";
-            this.textBox17.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
-            this.textBox17.TabIndex = REC_LVL_POT_POS;
+            this.textBox17.Size = new System.Drawing.Size(100, 20);
+            this.textBox17.TabIndex = 29;
             // 
             // label51
             // 
             this.label51.AutoSize = true;
-            this.label51.Location = new System.Drawing.Point(AUTO_ID_INT_POS, 269);
+            this.label51.Location = new System.Drawing.Point(28, 269);
             this.label51.Name = "label51";
-            this.label51.Size = new System.Drawing.Size(58, CNTRL2_FLAG_POS);
-            this.label51.TabIndex = AUTO_ID_INT_POS;
+            this.label51.Size = new System.Drawing.Size(58, 13);
+            this.label51.TabIndex = 28;
             this.label51.Text = "T86 Model";
             // 
             // lblHighPSAlrmOutEn
             // 
             this.lblHighPSAlrmOutEn.AutoSize = true;
-            this.lblHighPSAlrmOutEn.Location = new System.Drawing.Point(CNTRL4_FLAG_POS, 117);
+            this.lblHighPSAlrmOutEn.Location = new System.Drawing.Point(19, 117);
             this.lblHighPSAlrmOutEn.Name = "lblHighPSAlrmOutEn";
-            this.lblHighPSAlrmOutEn.Size = new System.Drawing.Size(132, CNTRL2_FLAG_POS);
+            this.lblHighPSAlrmOutEn.Size = new System.Drawing.Size(132, 13);
             this.lblHighPSAlrmOutEn.TabIndex = 0;
             this.lblHighPSAlrmOutEn.Text = "High power supply voltage";
             // 
             // lblAlrmOutputCond
             // 
             this.lblAlrmOutputCond.AutoSize = true;
-            this.lblAlrmOutputCond.Location = new System.Drawing.Point(ALARM2_SET_POS, PTT_EXT_OPT_POS);
+            this.lblAlrmOutputCond.Location = new System.Drawing.Point(23, 26);
             this.lblAlrmOutputCond.Name = "lblAlrmOutputCond";
-            this.lblAlrmOutputCond.Size = new System.Drawing.Size(68, CNTRL2_FLAG_POS);
+            this.lblAlrmOutputCond.Size = new System.Drawing.Size(68, 13);
             this.lblAlrmOutputCond.TabIndex = 46;
             this.lblAlrmOutputCond.Text = "Alarm Output";
             this.lblAlrmOutputCond.Click += new System.EventHandler(this.lblAlrmOutputCond_Click);
@@ -1345,7 +1345,7 @@ namespace MX950_Programmer
             this.label40.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label40.Location = new System.Drawing.Point(9, 1);
             this.label40.Name = "label40";
-            this.label40.Size = new System.Drawing.Size(138, CNTRL2_FLAG_POS);
+            this.label40.Size = new System.Drawing.Size(138, 13);
             this.label40.TabIndex = 42;
             this.label40.Text = " Configure Alarm Ouput";
         }

@@ -22,7 +22,7 @@ namespace MX950_Programmer
             groupBox9.Controls.Add(label44);
             groupBox9.Controls.Add(lblTx_VCO_mode);
             groupBox9.Controls.Add(lblTx_Tmr);
-            groupBox9.Location = new System.Drawing.Point(TX_TIMEOUT_POS, 140);
+            groupBox9.Location = new System.Drawing.Point(17, 140);
             groupBox9.Name = "groupBox9";
             groupBox9.Size = new System.Drawing.Size(279, 69);
             groupBox9.TabIndex = 52;
@@ -42,7 +42,7 @@ namespace MX950_Programmer
             // cbTx_VCO_mode
             // 
             cbTx_VCO_mode.AutoSize = true;
-            cbTx_VCO_mode.Location = new System.Drawing.Point(217, AUTO_ID_INT_POS);
+            cbTx_VCO_mode.Location = new System.Drawing.Point(217, 28);
             cbTx_VCO_mode.Name = "cbTx_VCO_mode";
             cbTx_VCO_mode.Size = new System.Drawing.Size(15, 14);
             cbTx_VCO_mode.TabIndex = 44;
@@ -61,20 +61,20 @@ namespace MX950_Programmer
             // lblTx_VCO_mode
             // 
             lblTx_VCO_mode.AutoSize = true;
-            lblTx_VCO_mode.Location = new System.Drawing.Point(TX_FCOMP_POS, TTR_EXT_OPT_POS);
+            lblTx_VCO_mode.Location = new System.Drawing.Point(20, 27);
             lblTx_VCO_mode.Name = "lblTx_VCO_mode";
             lblTx_VCO_mode.Size = new System.Drawing.Size(128, 13);
-            lblTx_VCO_mode.TabIndex = TTR_EXT_OPT_POS;
+            lblTx_VCO_mode.TabIndex = 27;
             lblTx_VCO_mode.Text = "Tx VCO continuous mode";
             // 
             // lblTx_Tmr
             // 
             lblTx_Tmr.AutoSize = true;
             lblTx_Tmr.Enabled = false;
-            lblTx_Tmr.Location = new System.Drawing.Point(ALARM1_SET_POS, 48);
+            lblTx_Tmr.Location = new System.Drawing.Point(22, 48);
             lblTx_Tmr.Name = "lblTx_Tmr";
             lblTx_Tmr.Size = new System.Drawing.Size(44, 13);
-            lblTx_Tmr.TabIndex = PTT_EXT_OPT_POS;
+            lblTx_Tmr.TabIndex = 26;
             lblTx_Tmr.Text = "Tx timer";
             lblTx_Tmr.Visible = false;
             // 
@@ -90,7 +90,7 @@ namespace MX950_Programmer
             groupBox2.Controls.Add(txtFanOnOffTemp);
             groupBox2.Controls.Add(txtLowFWD_PWR_Alrm_trip);
             groupBox2.Controls.Add(lblLowFWD_PWR_Alrm_trip);
-            groupBox2.Location = new System.Drawing.Point(317, SCAN_SPEED_POS);
+            groupBox2.Location = new System.Drawing.Point(317, 15);
             groupBox2.Name = "groupBox2";
             groupBox2.Size = new System.Drawing.Size(280, 286);
             groupBox2.TabIndex = 48;
@@ -139,7 +139,7 @@ namespace MX950_Programmer
             // lblHigh_PA_TempLED_En
             // 
             lblHigh_PA_TempLED_En.AutoSize = true;
-            lblHigh_PA_TempLED_En.Location = new System.Drawing.Point(ALARM2_SET_POS, 142);
+            lblHigh_PA_TempLED_En.Location = new System.Drawing.Point(23, 142);
             lblHigh_PA_TempLED_En.Name = "lblHigh_PA_TempLED_En";
             lblHigh_PA_TempLED_En.Size = new System.Drawing.Size(105, 13);
             lblHigh_PA_TempLED_En.TabIndex = 54;
@@ -157,7 +157,7 @@ namespace MX950_Programmer
             // lblRx_VCO_unlockLED_En
             // 
             lblRx_VCO_unlockLED_En.AutoSize = true;
-            lblRx_VCO_unlockLED_En.Location = new System.Drawing.Point(ALARM2_SET_POS, 124);
+            lblRx_VCO_unlockLED_En.Location = new System.Drawing.Point(23, 124);
             lblRx_VCO_unlockLED_En.Name = "lblRx_VCO_unlockLED_En";
             lblRx_VCO_unlockLED_En.Size = new System.Drawing.Size(92, 13);
             lblRx_VCO_unlockLED_En.TabIndex = 52;
@@ -175,7 +175,7 @@ namespace MX950_Programmer
             // lblLowPSLED_En
             // 
             lblLowPSLED_En.AutoSize = true;
-            lblLowPSLED_En.Location = new System.Drawing.Point(ALARM2_SET_POS, 64);
+            lblLowPSLED_En.Location = new System.Drawing.Point(23, 64);
             lblLowPSLED_En.Name = "lblLowPSLED_En";
             lblLowPSLED_En.Size = new System.Drawing.Size(130, 13);
             lblLowPSLED_En.TabIndex = 50;
@@ -193,7 +193,7 @@ namespace MX950_Programmer
             // lblHighRef_PwrLED_En
             // 
             lblHighRef_PwrLED_En.AutoSize = true;
-            lblHighRef_PwrLED_En.Location = new System.Drawing.Point(ALARM2_SET_POS, 45);
+            lblHighRef_PwrLED_En.Location = new System.Drawing.Point(23, 45);
             lblHighRef_PwrLED_En.Name = "lblHighRef_PwrLED_En";
             lblHighRef_PwrLED_En.Size = new System.Drawing.Size(105, 13);
             lblHighRef_PwrLED_En.TabIndex = 48;
@@ -202,7 +202,7 @@ namespace MX950_Programmer
             // cbLowFWD_PwrLED_En
             // 
             cbLowFWD_PwrLED_En.AutoSize = true;
-            cbLowFWD_PwrLED_En.Location = new System.Drawing.Point(191, RX_OFF_LSB_POS);
+            cbLowFWD_PwrLED_En.Location = new System.Drawing.Point(191, 25);
             cbLowFWD_PwrLED_En.Name = "cbLowFWD_PwrLED_En";
             cbLowFWD_PwrLED_En.Size = new System.Drawing.Size(15, 14);
             cbLowFWD_PwrLED_En.TabIndex = 47;
@@ -211,7 +211,7 @@ namespace MX950_Programmer
             // lblLowFWD_PwrLED_En
             // 
             lblLowFWD_PwrLED_En.AutoSize = true;
-            lblLowFWD_PwrLED_En.Location = new System.Drawing.Point(ALARM2_SET_POS, PTT_EXT_OPT_POS);
+            lblLowFWD_PwrLED_En.Location = new System.Drawing.Point(23, 26);
             lblLowFWD_PwrLED_En.Name = "lblLowFWD_PwrLED_En";
             lblLowFWD_PwrLED_En.Size = new System.Drawing.Size(97, 13);
             lblLowFWD_PwrLED_En.TabIndex = 46;
@@ -229,7 +229,7 @@ namespace MX950_Programmer
             // lblTx_VCO_unlockLED_En
             // 
             lblTx_VCO_unlockLED_En.AutoSize = true;
-            lblTx_VCO_unlockLED_En.Location = new System.Drawing.Point(ALARM2_SET_POS, 104);
+            lblTx_VCO_unlockLED_En.Location = new System.Drawing.Point(23, 104);
             lblTx_VCO_unlockLED_En.Name = "lblTx_VCO_unlockLED_En";
             lblTx_VCO_unlockLED_En.Size = new System.Drawing.Size(91, 13);
             lblTx_VCO_unlockLED_En.TabIndex = 44;
@@ -259,13 +259,13 @@ namespace MX950_Programmer
             // 
             textBox3.Location = new System.Drawing.Point(156, 323);
             textBox3.Name = "textBox3";
-            textBox3.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
+            textBox3.Size = new System.Drawing.Size(100, 20);
             textBox3.TabIndex = 35;
             // 
             // label20
             // 
             label20.AutoSize = true;
-            label20.Location = new System.Drawing.Point(AUTO_ID_INT_POS, 327);
+            label20.Location = new System.Drawing.Point(28, 327);
             label20.Name = "label20";
             label20.Size = new System.Drawing.Size(109, 13);
             label20.TabIndex = 34;
@@ -275,13 +275,13 @@ namespace MX950_Programmer
             // 
             textBox4.Location = new System.Drawing.Point(156, 304);
             textBox4.Name = "textBox4";
-            textBox4.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
+            textBox4.Size = new System.Drawing.Size(100, 20);
             textBox4.TabIndex = 33;
             // 
             // label23
             // 
             label23.AutoSize = true;
-            label23.Location = new System.Drawing.Point(AUTO_ID_INT_POS, 308);
+            label23.Location = new System.Drawing.Point(28, 308);
             label23.Name = "label23";
             label23.Size = new System.Drawing.Size(119, 13);
             label23.TabIndex = 32;
@@ -291,38 +291,38 @@ namespace MX950_Programmer
             // 
             textBox5.Location = new System.Drawing.Point(156, 284);
             textBox5.Name = "textBox5";
-            textBox5.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
-            textBox5.TabIndex = SOFT_CHAN_POS;
+            textBox5.Size = new System.Drawing.Size(100, 20);
+            textBox5.TabIndex = 31;
             // 
             // label30
             // 
             label30.AutoSize = true;
-            label30.Location = new System.Drawing.Point(AUTO_ID_INT_POS, 288);
+            label30.Location = new System.Drawing.Point(28, 288);
             label30.Name = "label30";
             label30.Size = new System.Drawing.Size(72, 13);
-            label30.TabIndex = DIGI_OUT_POS;
+            label30.TabIndex = 30;
             label30.Text = "T86 Serial No";
             // 
             // textBox6
             // 
             textBox6.Location = new System.Drawing.Point(156, 265);
             textBox6.Name = "textBox6";
-            textBox6.Size = new System.Drawing.Size(100, TX_FCOMP_POS);
-            textBox6.TabIndex = REC_LVL_POT_POS;
+            textBox6.Size = new System.Drawing.Size(100, 20);
+            textBox6.TabIndex = 29;
             // 
             // label31
             // 
             label31.AutoSize = true;
-            label31.Location = new System.Drawing.Point(AUTO_ID_INT_POS, 269);
+            label31.Location = new System.Drawing.Point(28, 269);
             label31.Name = "label31";
             label31.Size = new System.Drawing.Size(58, 13);
-            label31.TabIndex = AUTO_ID_INT_POS;
+            label31.TabIndex = 28;
             label31.Text = "T86 Model";
             // 
             // lblHighPSLED_En
             // 
             lblHighPSLED_En.AutoSize = true;
-            lblHighPSLED_En.Location = new System.Drawing.Point(ALARM2_SET_POS, 84);
+            lblHighPSLED_En.Location = new System.Drawing.Point(23, 84);
             lblHighPSLED_En.Name = "lblHighPSLED_En";
             lblHighPSLED_En.Size = new System.Drawing.Size(132, 13);
             lblHighPSLED_En.TabIndex = 0;
@@ -341,7 +341,7 @@ namespace MX950_Programmer
             // lblAlrmLED
             // 
             lblAlrmLED.AutoSize = true;
-            lblAlrmLED.Location = new System.Drawing.Point(TX_FCOMP_POS, 91);
+            lblAlrmLED.Location = new System.Drawing.Point(20, 91);
             lblAlrmLED.Name = "lblAlrmLED";
             lblAlrmLED.Size = new System.Drawing.Size(102, 13);
             lblAlrmLED.TabIndex = 44;
@@ -361,20 +361,20 @@ namespace MX950_Programmer
             // lblOverTempAlrm_Set
             // 
             lblOverTempAlrm_Set.AutoSize = true;
-            lblOverTempAlrm_Set.Location = new System.Drawing.Point(TX_FCOMP_POS, 45);
+            lblOverTempAlrm_Set.Location = new System.Drawing.Point(20, 45);
             lblOverTempAlrm_Set.Name = "lblOverTempAlrm_Set";
             lblOverTempAlrm_Set.Size = new System.Drawing.Size(186, 13);
-            lblOverTempAlrm_Set.TabIndex = TTR_EXT_OPT_POS;
+            lblOverTempAlrm_Set.TabIndex = 27;
             lblOverTempAlrm_Set.Text = "PA over-temperature alarm setting (°C)";
             lblOverTempAlrm_Set.Click += new System.EventHandler(lblOverTempAlrm_Set_Click);
             // 
             // lblFanOnOffTemp
             // 
             lblFanOnOffTemp.AutoSize = true;
-            lblFanOnOffTemp.Location = new System.Drawing.Point(TX_FCOMP_POS, ALARM2_SET_POS);
+            lblFanOnOffTemp.Location = new System.Drawing.Point(20, 23);
             lblFanOnOffTemp.Name = "lblFanOnOffTemp";
             lblFanOnOffTemp.Size = new System.Drawing.Size(169, 13);
-            lblFanOnOffTemp.TabIndex = PTT_EXT_OPT_POS;
+            lblFanOnOffTemp.TabIndex = 26;
             lblFanOnOffTemp.Text = "Fan turn ON/OFF temperature (°C)";
             lblFanOnOffTemp.Click += new System.EventHandler(lblFanOnOffTemp_Click);
             // 
@@ -383,32 +383,32 @@ namespace MX950_Programmer
             txtOverTempAlrm_Set.Location = new System.Drawing.Point(207, 42);
             txtOverTempAlrm_Set.MaxLength = 5;
             txtOverTempAlrm_Set.Name = "txtOverTempAlrm_Set";
-            txtOverTempAlrm_Set.Size = new System.Drawing.Size(50, TX_FCOMP_POS);
-            txtOverTempAlrm_Set.TabIndex = RX_OFF_LSB_POS;
+            txtOverTempAlrm_Set.Size = new System.Drawing.Size(50, 20);
+            txtOverTempAlrm_Set.TabIndex = 25;
             // 
             // txtFanOnOffTemp
             // 
-            txtFanOnOffTemp.Location = new System.Drawing.Point(206, TX_FCOMP_POS);
+            txtFanOnOffTemp.Location = new System.Drawing.Point(206, 20);
             txtFanOnOffTemp.MaxLength = 5;
             txtFanOnOffTemp.Name = "txtFanOnOffTemp";
-            txtFanOnOffTemp.Size = new System.Drawing.Size(51, TX_FCOMP_POS);
-            txtFanOnOffTemp.TabIndex = SQUELCH_POS;
+            txtFanOnOffTemp.Size = new System.Drawing.Size(51, 20);
+            txtFanOnOffTemp.TabIndex = 24;
             // 
             // txtLowFWD_PWR_Alrm_trip
             // 
             txtLowFWD_PWR_Alrm_trip.Location = new System.Drawing.Point(207, 64);
             txtLowFWD_PWR_Alrm_trip.MaxLength = 5;
             txtLowFWD_PWR_Alrm_trip.Name = "txtLowFWD_PWR_Alrm_trip";
-            txtLowFWD_PWR_Alrm_trip.Size = new System.Drawing.Size(50, TX_FCOMP_POS);
-            txtLowFWD_PWR_Alrm_trip.TabIndex = IDLE_TIME_POS;
+            txtLowFWD_PWR_Alrm_trip.Size = new System.Drawing.Size(50, 20);
+            txtLowFWD_PWR_Alrm_trip.TabIndex = 21;
             // 
             // lblLowFWD_PWR_Alrm_trip
             // 
             lblLowFWD_PWR_Alrm_trip.AutoSize = true;
-            lblLowFWD_PWR_Alrm_trip.Location = new System.Drawing.Point(TX_FCOMP_POS, 67);
+            lblLowFWD_PWR_Alrm_trip.Location = new System.Drawing.Point(20, 67);
             lblLowFWD_PWR_Alrm_trip.Name = "lblLowFWD_PWR_Alrm_trip";
             lblLowFWD_PWR_Alrm_trip.Size = new System.Drawing.Size(162, 13);
-            lblLowFWD_PWR_Alrm_trip.TabIndex = TX_FCOMP_POS;
+            lblLowFWD_PWR_Alrm_trip.TabIndex = 20;
             lblLowFWD_PWR_Alrm_trip.Text = "Low forward power alarm trip (W)";
             lblLowFWD_PWR_Alrm_trip.Click += new System.EventHandler(lblLowFWD_PWR_Alrm_trip_Click);
             // 
@@ -423,7 +423,7 @@ namespace MX950_Programmer
             groupBox4.Controls.Add(txtTx_Timeout_Len);
             groupBox4.Controls.Add(txtTx_Tail_Len);
             groupBox4.Controls.Add(lblTail_Tmr);
-            groupBox4.Location = new System.Drawing.Point(TX_TIMEOUT_POS, CNTRL4_FLAG_POS);
+            groupBox4.Location = new System.Drawing.Point(17, 19);
             groupBox4.Name = "groupBox4";
             groupBox4.Size = new System.Drawing.Size(279, 111);
             groupBox4.TabIndex = 46;
@@ -432,7 +432,7 @@ namespace MX950_Programmer
             // lblSQL_Lvl
             // 
             lblSQL_Lvl.AutoSize = true;
-            lblSQL_Lvl.Location = new System.Drawing.Point(CNTRL4_FLAG_POS, 42);
+            lblSQL_Lvl.Location = new System.Drawing.Point(19, 42);
             lblSQL_Lvl.Name = "lblSQL_Lvl";
             lblSQL_Lvl.Size = new System.Drawing.Size(142, 13);
             lblSQL_Lvl.TabIndex = 45;
@@ -444,7 +444,7 @@ namespace MX950_Programmer
             txtSQL_Lvl.Location = new System.Drawing.Point(215, 38);
             txtSQL_Lvl.MaxLength = 3;
             txtSQL_Lvl.Name = "txtSQL_Lvl";
-            txtSQL_Lvl.Size = new System.Drawing.Size(44, TX_FCOMP_POS);
+            txtSQL_Lvl.Size = new System.Drawing.Size(44, 20);
             txtSQL_Lvl.TabIndex = 44;
             // 
             // cbTail_Tmr
@@ -472,10 +472,10 @@ namespace MX950_Programmer
             // lblTx_Timeout_Len
             // 
             lblTx_Timeout_Len.AutoSize = true;
-            lblTx_Timeout_Len.Location = new System.Drawing.Point(CNTRL4_FLAG_POS, TX_FCOMP_POS);
+            lblTx_Timeout_Len.Location = new System.Drawing.Point(19, 20);
             lblTx_Timeout_Len.Name = "lblTx_Timeout_Len";
             lblTx_Timeout_Len.Size = new System.Drawing.Size(184, 13);
-            lblTx_Timeout_Len.TabIndex = TTR_EXT_OPT_POS;
+            lblTx_Timeout_Len.TabIndex = 27;
             lblTx_Timeout_Len.Text = "Tx Timeout Length (0-6 min 0-disable)";
             lblTx_Timeout_Len.Click += new System.EventHandler(lblTx_Timeout_Len_Click);
             // 
@@ -483,10 +483,10 @@ namespace MX950_Programmer
             // 
             lblTx_Tail_Len.AutoSize = true;
             lblTx_Tail_Len.Enabled = false;
-            lblTx_Tail_Len.Location = new System.Drawing.Point(CNTRL4_FLAG_POS, 64);
+            lblTx_Tail_Len.Location = new System.Drawing.Point(19, 64);
             lblTx_Tail_Len.Name = "lblTx_Tail_Len";
             lblTx_Tail_Len.Size = new System.Drawing.Size(141, 13);
-            lblTx_Tail_Len.TabIndex = PTT_EXT_OPT_POS;
+            lblTx_Tail_Len.TabIndex = 26;
             lblTx_Tail_Len.Text = "Transmitter Tail Length (sec)";
             lblTx_Tail_Len.Visible = false;
             // 
@@ -495,8 +495,8 @@ namespace MX950_Programmer
             txtTx_Timeout_Len.Location = new System.Drawing.Point(215, 16);
             txtTx_Timeout_Len.MaxLength = 3;
             txtTx_Timeout_Len.Name = "txtTx_Timeout_Len";
-            txtTx_Timeout_Len.Size = new System.Drawing.Size(44, TX_FCOMP_POS);
-            txtTx_Timeout_Len.TabIndex = RX_OFF_LSB_POS;
+            txtTx_Timeout_Len.Size = new System.Drawing.Size(44, 20);
+            txtTx_Timeout_Len.TabIndex = 25;
             // 
             // txtTx_Tail_Len
             // 
@@ -504,15 +504,15 @@ namespace MX950_Programmer
             txtTx_Tail_Len.Location = new System.Drawing.Point(215, 60);
             txtTx_Tail_Len.MaxLength = 3;
             txtTx_Tail_Len.Name = "txtTx_Tail_Len";
-            txtTx_Tail_Len.Size = new System.Drawing.Size(44, TX_FCOMP_POS);
-            txtTx_Tail_Len.TabIndex = SQUELCH_POS;
+            txtTx_Tail_Len.Size = new System.Drawing.Size(44, 20);
+            txtTx_Tail_Len.TabIndex = 24;
             txtTx_Tail_Len.Visible = false;
             // 
             // lblTail_Tmr
             // 
             lblTail_Tmr.AutoSize = true;
             lblTail_Tmr.Enabled = false;
-            lblTail_Tmr.Location = new System.Drawing.Point(CNTRL4_FLAG_POS, 86);
+            lblTail_Tmr.Location = new System.Drawing.Point(19, 86);
             lblTail_Tmr.Name = "lblTail_Tmr";
             lblTail_Tmr.Size = new System.Drawing.Size(58, 13);
             lblTail_Tmr.TabIndex = 0;
@@ -564,7 +564,7 @@ namespace MX950_Programmer
             lblgrbChannels.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             lblgrbChannels.Location = new System.Drawing.Point(12, -2);
             lblgrbChannels.Name = "lblgrbChannels";
-            lblgrbChannels.Size = new System.Drawing.Size(90, TX_TIMEOUT_POS);
+            lblgrbChannels.Size = new System.Drawing.Size(90, 17);
             lblgrbChannels.TabIndex = 153;
             lblgrbChannels.Text = "CHANNELS";
             // 
@@ -579,7 +579,7 @@ namespace MX950_Programmer
             groupBox3.Controls.Add(buttonClrWrAll);
             groupBox3.Controls.Add(buttonLoadAll);
             groupBox3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            groupBox3.Location = new System.Drawing.Point(8, AUTO_ID_INT_POS);
+            groupBox3.Location = new System.Drawing.Point(8, 28);
             groupBox3.Name = "groupBox3";
             groupBox3.Size = new System.Drawing.Size(275, 617);
             groupBox3.TabIndex = 152;
@@ -587,7 +587,7 @@ namespace MX950_Programmer
             // 
             // buttonNewFile
             // 
-            buttonNewFile.Location = new System.Drawing.Point(ALARM1_SET_POS, 240);
+            buttonNewFile.Location = new System.Drawing.Point(22, 240);
             buttonNewFile.Name = "buttonNewFile";
             buttonNewFile.Size = new System.Drawing.Size(147, 34);
             buttonNewFile.TabIndex = 160;
@@ -598,7 +598,7 @@ namespace MX950_Programmer
             // buttonPTT
             // 
             buttonPTT.Enabled = false;
-            buttonPTT.Location = new System.Drawing.Point(ALARM1_SET_POS, 202);
+            buttonPTT.Location = new System.Drawing.Point(22, 202);
             buttonPTT.Name = "buttonPTT";
             buttonPTT.Size = new System.Drawing.Size(147, 34);
             buttonPTT.TabIndex = 159;
@@ -642,7 +642,7 @@ namespace MX950_Programmer
             ChannelList.FormattingEnabled = true;
             ChannelList.Items.AddRange(new object[] {
             "CH002"});
-            ChannelList.Location = new System.Drawing.Point(8, AUTO_ID_INT_POS);
+            ChannelList.Location = new System.Drawing.Point(8, 28);
             ChannelList.Name = "ChannelList";
             ChannelList.Size = new System.Drawing.Size(64, 550);
             ChannelList.TabIndex = 153;
@@ -677,9 +677,9 @@ namespace MX950_Programmer
             // 
             comboDelChFrList.Enabled = false;
             comboDelChFrList.FormattingEnabled = true;
-            comboDelChFrList.Location = new System.Drawing.Point(VHIGH_RESET_POS, 54);
+            comboDelChFrList.Location = new System.Drawing.Point(10, 54);
             comboDelChFrList.Name = "comboDelChFrList";
-            comboDelChFrList.Size = new System.Drawing.Size(66, IDLE_TIME_POS);
+            comboDelChFrList.Size = new System.Drawing.Size(66, 21);
             comboDelChFrList.TabIndex = 140;
             comboDelChFrList.Tag = "";
             // 
@@ -688,7 +688,7 @@ namespace MX950_Programmer
             buttonCh.Enabled = false;
             buttonCh.Location = new System.Drawing.Point(87, 83);
             buttonCh.Name = "buttonCh";
-            buttonCh.Size = new System.Drawing.Size(60, ALARM1_SET_POS);
+            buttonCh.Size = new System.Drawing.Size(60, 22);
             buttonCh.TabIndex = 156;
             buttonCh.Text = "Select";
             buttonCh.UseVisualStyleBackColor = true;
@@ -698,9 +698,9 @@ namespace MX950_Programmer
             // 
             comboCh.Enabled = false;
             comboCh.FormattingEnabled = true;
-            comboCh.Location = new System.Drawing.Point(VHIGH_RESET_POS, 83);
+            comboCh.Location = new System.Drawing.Point(10, 83);
             comboCh.Name = "comboCh";
-            comboCh.Size = new System.Drawing.Size(66, IDLE_TIME_POS);
+            comboCh.Size = new System.Drawing.Size(66, 21);
             comboCh.TabIndex = 157;
             comboCh.Tag = "";
             // 
@@ -709,7 +709,7 @@ namespace MX950_Programmer
             buttonDelFromList.Enabled = false;
             buttonDelFromList.Location = new System.Drawing.Point(87, 54);
             buttonDelFromList.Name = "buttonDelFromList";
-            buttonDelFromList.Size = new System.Drawing.Size(60, ALARM1_SET_POS);
+            buttonDelFromList.Size = new System.Drawing.Size(60, 22);
             buttonDelFromList.TabIndex = 139;
             buttonDelFromList.Text = "Delete";
             buttonDelFromList.UseVisualStyleBackColor = true;
@@ -719,18 +719,18 @@ namespace MX950_Programmer
             // 
             comboAddchToList.Enabled = false;
             comboAddchToList.FormattingEnabled = true;
-            comboAddchToList.Location = new System.Drawing.Point(VHIGH_RESET_POS, RX_OFF_LSB_POS);
+            comboAddchToList.Location = new System.Drawing.Point(10, 25);
             comboAddchToList.Name = "comboAddchToList";
-            comboAddchToList.Size = new System.Drawing.Size(66, IDLE_TIME_POS);
+            comboAddchToList.Size = new System.Drawing.Size(66, 21);
             comboAddchToList.TabIndex = 138;
             comboAddchToList.Tag = "";
             // 
             // buttonAddtoList
             // 
             buttonAddtoList.Enabled = false;
-            buttonAddtoList.Location = new System.Drawing.Point(86, RX_OFF_LSB_POS);
+            buttonAddtoList.Location = new System.Drawing.Point(86, 25);
             buttonAddtoList.Name = "buttonAddtoList";
-            buttonAddtoList.Size = new System.Drawing.Size(60, ALARM1_SET_POS);
+            buttonAddtoList.Size = new System.Drawing.Size(60, 22);
             buttonAddtoList.TabIndex = 137;
             buttonAddtoList.Text = "Add";
             buttonAddtoList.UseVisualStyleBackColor = true;
@@ -768,9 +768,9 @@ namespace MX950_Programmer
             // 
             comboDelCh.Enabled = false;
             comboDelCh.FormattingEnabled = true;
-            comboDelCh.Location = new System.Drawing.Point(TX_TIMEOUT_POS, 176);
+            comboDelCh.Location = new System.Drawing.Point(17, 176);
             comboDelCh.Name = "comboDelCh";
-            comboDelCh.Size = new System.Drawing.Size(66, IDLE_TIME_POS);
+            comboDelCh.Size = new System.Drawing.Size(66, 21);
             comboDelCh.TabIndex = 140;
             comboDelCh.Tag = "";
             // 
@@ -779,7 +779,7 @@ namespace MX950_Programmer
             buttonDelCh.Enabled = false;
             buttonDelCh.Location = new System.Drawing.Point(93, 177);
             buttonDelCh.Name = "buttonDelCh";
-            buttonDelCh.Size = new System.Drawing.Size(60, PTT_EXT_OPT_POS);
+            buttonDelCh.Size = new System.Drawing.Size(60, 26);
             buttonDelCh.TabIndex = 139;
             buttonDelCh.Text = "Delete";
             buttonDelCh.UseVisualStyleBackColor = true;
@@ -789,9 +789,9 @@ namespace MX950_Programmer
             // 
             comboAddch.Enabled = false;
             comboAddch.FormattingEnabled = true;
-            comboAddch.Location = new System.Drawing.Point(TX_TIMEOUT_POS, 151);
+            comboAddch.Location = new System.Drawing.Point(17, 151);
             comboAddch.Name = "comboAddch";
-            comboAddch.Size = new System.Drawing.Size(66, IDLE_TIME_POS);
+            comboAddch.Size = new System.Drawing.Size(66, 21);
             comboAddch.TabIndex = 138;
             comboAddch.Tag = "";
             // 
@@ -800,7 +800,7 @@ namespace MX950_Programmer
             buttonAddCh.Enabled = false;
             buttonAddCh.Location = new System.Drawing.Point(93, 147);
             buttonAddCh.Name = "buttonAddCh";
-            buttonAddCh.Size = new System.Drawing.Size(60, TTR_EXT_OPT_POS);
+            buttonAddCh.Size = new System.Drawing.Size(60, 27);
             buttonAddCh.TabIndex = 137;
             buttonAddCh.Text = "Add";
             buttonAddCh.UseVisualStyleBackColor = true;
@@ -808,9 +808,9 @@ namespace MX950_Programmer
             // 
             // buttonClrCH
             // 
-            buttonClrCH.Location = new System.Drawing.Point(VHIGH_RESET_POS, 86);
+            buttonClrCH.Location = new System.Drawing.Point(10, 86);
             buttonClrCH.Name = "buttonClrCH";
-            buttonClrCH.Size = new System.Drawing.Size(148, TTR_EXT_OPT_POS);
+            buttonClrCH.Size = new System.Drawing.Size(148, 27);
             buttonClrCH.TabIndex = 136;
             buttonClrCH.Text = "Blank Channel Info";
             buttonClrCH.UseVisualStyleBackColor = true;
@@ -819,18 +819,18 @@ namespace MX950_Programmer
             // txtCmd
             // 
             txtCmd.AcceptsReturn = true;
-            txtCmd.Location = new System.Drawing.Point(9, AUTO_ID_INT_POS);
+            txtCmd.Location = new System.Drawing.Point(9, 28);
             txtCmd.Name = "txtCmd";
-            txtCmd.Size = new System.Drawing.Size(149, TX_FCOMP_POS);
+            txtCmd.Size = new System.Drawing.Size(149, 20);
             txtCmd.TabIndex = 134;
             txtCmd.Text = "RESET";
             txtCmd.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtCmd_KeyPress);
             // 
             // buttonCmd
             // 
-            buttonCmd.Location = new System.Drawing.Point(VHIGH_RESET_POS, 54);
+            buttonCmd.Location = new System.Drawing.Point(10, 54);
             buttonCmd.Name = "buttonCmd";
-            buttonCmd.Size = new System.Drawing.Size(148, RX_OFF_LSB_POS);
+            buttonCmd.Size = new System.Drawing.Size(148, 25);
             buttonCmd.TabIndex = 133;
             buttonCmd.Text = "Send";
             buttonCmd.UseVisualStyleBackColor = true;
@@ -838,9 +838,9 @@ namespace MX950_Programmer
             // 
             // buttonReset
             // 
-            buttonReset.Location = new System.Drawing.Point(VHIGH_RESET_POS, 119);
+            buttonReset.Location = new System.Drawing.Point(10, 119);
             buttonReset.Name = "buttonReset";
-            buttonReset.Size = new System.Drawing.Size(148, PTT_EXT_OPT_POS);
+            buttonReset.Size = new System.Drawing.Size(148, 26);
             buttonReset.TabIndex = 132;
             buttonReset.Text = "Reset";
             buttonReset.UseVisualStyleBackColor = true;
@@ -849,7 +849,7 @@ namespace MX950_Programmer
             // buttonClrWrAll
             // 
             buttonClrWrAll.Enabled = false;
-            buttonClrWrAll.Location = new System.Drawing.Point(103, ALARM1_SET_POS);
+            buttonClrWrAll.Location = new System.Drawing.Point(103, 22);
             buttonClrWrAll.Name = "buttonClrWrAll";
             buttonClrWrAll.Size = new System.Drawing.Size(69, 43);
             buttonClrWrAll.TabIndex = 137;
@@ -859,7 +859,7 @@ namespace MX950_Programmer
             // 
             // buttonLoadAll
             // 
-            buttonLoadAll.Location = new System.Drawing.Point(18, ALARM2_SET_POS);
+            buttonLoadAll.Location = new System.Drawing.Point(18, 23);
             buttonLoadAll.Name = "buttonLoadAll";
             buttonLoadAll.Size = new System.Drawing.Size(71, 42);
             buttonLoadAll.TabIndex = 117;
@@ -875,7 +875,7 @@ namespace MX950_Programmer
             ChannelInfoBox.Controls.Add(groupBoxDMR);
             ChannelInfoBox.Controls.Add(buttonSetCh);
             ChannelInfoBox.Enabled = false;
-            ChannelInfoBox.Location = new System.Drawing.Point(289, AUTO_ID_INT_POS);
+            ChannelInfoBox.Location = new System.Drawing.Point(289, 28);
             ChannelInfoBox.Name = "ChannelInfoBox";
             ChannelInfoBox.Size = new System.Drawing.Size(434, 617);
             ChannelInfoBox.TabIndex = 151;
@@ -910,7 +910,7 @@ namespace MX950_Programmer
             panelChannel.Controls.Add(txtTxFreq);
             panelChannel.Controls.Add(txtRxFreq);
             panelChannel.Controls.Add(txtPwr);
-            panelChannel.Location = new System.Drawing.Point(VHIGH_RESET_POS, TTR_EXT_OPT_POS);
+            panelChannel.Location = new System.Drawing.Point(10, 27);
             panelChannel.Name = "panelChannel";
             panelChannel.Size = new System.Drawing.Size(318, 226);
             panelChannel.TabIndex = 165;
@@ -923,7 +923,7 @@ namespace MX950_Programmer
             "Wide"});
             comboBW.Location = new System.Drawing.Point(248, 52);
             comboBW.Name = "comboBW";
-            comboBW.Size = new System.Drawing.Size(56, IDLE_TIME_POS);
+            comboBW.Size = new System.Drawing.Size(56, 21);
             comboBW.TabIndex = 190;
             comboBW.Tag = "";
             // 
@@ -1003,7 +1003,7 @@ namespace MX950_Programmer
             "60"});
             comboOBPrevTime.Location = new System.Drawing.Point(194, 176);
             comboOBPrevTime.Name = "comboOBPrevTime";
-            comboOBPrevTime.Size = new System.Drawing.Size(45, IDLE_TIME_POS);
+            comboOBPrevTime.Size = new System.Drawing.Size(45, 21);
             comboOBPrevTime.TabIndex = 189;
             comboOBPrevTime.Tag = "";
             comboOBPrevTime.SelectedIndexChanged += new System.EventHandler(this.comboOBPrevTime_SelectedIndexChanged);
@@ -1084,16 +1084,16 @@ namespace MX950_Programmer
             "60"});
             comboCallHangTime.Location = new System.Drawing.Point(194, 200);
             comboCallHangTime.Name = "comboCallHangTime";
-            comboCallHangTime.Size = new System.Drawing.Size(45, IDLE_TIME_POS);
+            comboCallHangTime.Size = new System.Drawing.Size(45, 21);
             comboCallHangTime.TabIndex = 188;
             comboCallHangTime.Tag = "";
             // 
             // cbTxFreq
             // 
             cbTxFreq.AutoSize = true;
-            cbTxFreq.Location = new System.Drawing.Point(190, SOFT_CHAN_POS);
+            cbTxFreq.Location = new System.Drawing.Point(190, 31);
             cbTxFreq.Name = "cbTxFreq";
-            cbTxFreq.Size = new System.Drawing.Size(101, TX_TIMEOUT_POS);
+            cbTxFreq.Size = new System.Drawing.Size(101, 17);
             cbTxFreq.TabIndex = 187;
             cbTxFreq.Text = "User Define Pot";
             cbTxFreq.UseVisualStyleBackColor = true;
@@ -1103,7 +1103,7 @@ namespace MX950_Programmer
             cbPwr.AutoSize = true;
             cbPwr.Location = new System.Drawing.Point(190, 127);
             cbPwr.Name = "cbPwr";
-            cbPwr.Size = new System.Drawing.Size(101, TX_TIMEOUT_POS);
+            cbPwr.Size = new System.Drawing.Size(101, 17);
             cbPwr.TabIndex = 186;
             cbPwr.Text = "User Define Pot";
             cbPwr.UseVisualStyleBackColor = true;
@@ -1114,7 +1114,7 @@ namespace MX950_Programmer
             lblcurCHNum.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             lblcurCHNum.Location = new System.Drawing.Point(103, 5);
             lblcurCHNum.Name = "lblcurCHNum";
-            lblcurCHNum.Size = new System.Drawing.Size(AUTO_ID_INT_POS, 13);
+            lblcurCHNum.Size = new System.Drawing.Size(28, 13);
             lblcurCHNum.TabIndex = 185;
             lblcurCHNum.Text = "000";
             // 
@@ -1123,7 +1123,7 @@ namespace MX950_Programmer
             cbPTTCall.AutoSize = true;
             cbPTTCall.Location = new System.Drawing.Point(251, 152);
             cbPTTCall.Name = "cbPTTCall";
-            cbPTTCall.Size = new System.Drawing.Size(40, TX_TIMEOUT_POS);
+            cbPTTCall.Size = new System.Drawing.Size(40, 17);
             cbPTTCall.TabIndex = 177;
             cbPTTCall.Text = "On";
             cbPTTCall.UseVisualStyleBackColor = true;
@@ -1131,7 +1131,7 @@ namespace MX950_Programmer
             // lblOBPrevTime
             // 
             lblOBPrevTime.AutoSize = true;
-            lblOBPrevTime.Location = new System.Drawing.Point(IDLE_TIME_POS, 179);
+            lblOBPrevTime.Location = new System.Drawing.Point(21, 179);
             lblOBPrevTime.Name = "lblOBPrevTime";
             lblOBPrevTime.Size = new System.Drawing.Size(168, 13);
             lblOBPrevTime.TabIndex = 184;
@@ -1143,7 +1143,7 @@ namespace MX950_Programmer
             cbSimplex.AutoSize = true;
             cbSimplex.Location = new System.Drawing.Point(251, 103);
             cbSimplex.Name = "cbSimplex";
-            cbSimplex.Size = new System.Drawing.Size(40, TX_TIMEOUT_POS);
+            cbSimplex.Size = new System.Drawing.Size(40, 17);
             cbSimplex.TabIndex = 183;
             cbSimplex.Text = "On";
             cbSimplex.UseVisualStyleBackColor = true;
@@ -1151,7 +1151,7 @@ namespace MX950_Programmer
             // lblCallHangTime
             // 
             lblCallHangTime.AutoSize = true;
-            lblCallHangTime.Location = new System.Drawing.Point(IDLE_TIME_POS, 204);
+            lblCallHangTime.Location = new System.Drawing.Point(21, 204);
             lblCallHangTime.Name = "lblCallHangTime";
             lblCallHangTime.Size = new System.Drawing.Size(105, 13);
             lblCallHangTime.TabIndex = 180;
@@ -1186,7 +1186,7 @@ namespace MX950_Programmer
             "FM"});
             comboPTTCallMode.Location = new System.Drawing.Point(104, 101);
             comboPTTCallMode.Name = "comboPTTCallMode";
-            comboPTTCallMode.Size = new System.Drawing.Size(76, IDLE_TIME_POS);
+            comboPTTCallMode.Size = new System.Drawing.Size(76, 21);
             comboPTTCallMode.TabIndex = 179;
             comboPTTCallMode.Tag = "";
             // 
@@ -1199,7 +1199,7 @@ namespace MX950_Programmer
             "Mixed"});
             comboCallMode.Location = new System.Drawing.Point(103, 77);
             comboCallMode.Name = "comboCallMode";
-            comboCallMode.Size = new System.Drawing.Size(76, IDLE_TIME_POS);
+            comboCallMode.Size = new System.Drawing.Size(76, 21);
             comboCallMode.TabIndex = 178;
             comboCallMode.Tag = "";
             comboCallMode.SelectedIndexChanged += new System.EventHandler(comboCallMode_SelectedIndexChanged);
@@ -1209,7 +1209,7 @@ namespace MX950_Programmer
             cbCallMonitor.AutoSize = true;
             cbCallMonitor.Location = new System.Drawing.Point(103, 153);
             cbCallMonitor.Name = "cbCallMonitor";
-            cbCallMonitor.Size = new System.Drawing.Size(40, TX_TIMEOUT_POS);
+            cbCallMonitor.Size = new System.Drawing.Size(40, 17);
             cbCallMonitor.TabIndex = 176;
             cbCallMonitor.Text = "On";
             cbCallMonitor.UseVisualStyleBackColor = true;
@@ -1228,7 +1228,7 @@ namespace MX950_Programmer
             // 
             lblCallMonitor.AutoSize = true;
             lblCallMonitor.Enabled = false;
-            lblCallMonitor.Location = new System.Drawing.Point(IDLE_TIME_POS, 154);
+            lblCallMonitor.Location = new System.Drawing.Point(21, 154);
             lblCallMonitor.Name = "lblCallMonitor";
             lblCallMonitor.Size = new System.Drawing.Size(62, 13);
             lblCallMonitor.TabIndex = 174;
@@ -1238,7 +1238,7 @@ namespace MX950_Programmer
             // 
             lblPTTCallMode.AutoSize = true;
             lblPTTCallMode.Enabled = false;
-            lblPTTCallMode.Location = new System.Drawing.Point(IDLE_TIME_POS, 105);
+            lblPTTCallMode.Location = new System.Drawing.Point(21, 105);
             lblPTTCallMode.Name = "lblPTTCallMode";
             lblPTTCallMode.Size = new System.Drawing.Size(76, 13);
             lblPTTCallMode.TabIndex = 173;
@@ -1248,7 +1248,7 @@ namespace MX950_Programmer
             // lblCallMode
             // 
             lblCallMode.AutoSize = true;
-            lblCallMode.Location = new System.Drawing.Point(IDLE_TIME_POS, 80);
+            lblCallMode.Location = new System.Drawing.Point(21, 80);
             lblCallMode.Name = "lblCallMode";
             lblCallMode.Size = new System.Drawing.Size(54, 13);
             lblCallMode.TabIndex = 172;
@@ -1267,7 +1267,7 @@ namespace MX950_Programmer
             // 
             lblTxPower.AutoSize = true;
             lblTxPower.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            lblTxPower.Location = new System.Drawing.Point(IDLE_TIME_POS, 128);
+            lblTxPower.Location = new System.Drawing.Point(21, 128);
             lblTxPower.Name = "lblTxPower";
             lblTxPower.Size = new System.Drawing.Size(74, 13);
             lblTxPower.TabIndex = 170;
@@ -1277,7 +1277,7 @@ namespace MX950_Programmer
             // lblRxFreq
             // 
             lblRxFreq.AutoSize = true;
-            lblRxFreq.Location = new System.Drawing.Point(IDLE_TIME_POS, 55);
+            lblRxFreq.Location = new System.Drawing.Point(21, 55);
             lblRxFreq.Name = "lblRxFreq";
             lblRxFreq.Size = new System.Drawing.Size(77, 13);
             lblRxFreq.TabIndex = 169;
@@ -1286,7 +1286,7 @@ namespace MX950_Programmer
             // lblTxFreq
             // 
             lblTxFreq.AutoSize = true;
-            lblTxFreq.Location = new System.Drawing.Point(IDLE_TIME_POS, 32);
+            lblTxFreq.Location = new System.Drawing.Point(21, 32);
             lblTxFreq.Name = "lblTxFreq";
             lblTxFreq.Size = new System.Drawing.Size(76, 13);
             lblTxFreq.TabIndex = 168;
@@ -1294,9 +1294,9 @@ namespace MX950_Programmer
             // 
             // txtTxFreq
             // 
-            txtTxFreq.Location = new System.Drawing.Point(103, REC_LVL_POT_POS);
+            txtTxFreq.Location = new System.Drawing.Point(103, 29);
             txtTxFreq.Name = "txtTxFreq";
-            txtTxFreq.Size = new System.Drawing.Size(77, TX_FCOMP_POS);
+            txtTxFreq.Size = new System.Drawing.Size(77, 20);
             txtTxFreq.TabIndex = 166;
             txtTxFreq.TextChanged += new System.EventHandler(this.txtTxFreq_TextChanged);
             // 
@@ -1304,7 +1304,7 @@ namespace MX950_Programmer
             // 
             txtRxFreq.Location = new System.Drawing.Point(103, 53);
             txtRxFreq.Name = "txtRxFreq";
-            txtRxFreq.Size = new System.Drawing.Size(76, TX_FCOMP_POS);
+            txtRxFreq.Size = new System.Drawing.Size(76, 20);
             txtRxFreq.TabIndex = 165;
             // 
             // txtPwr
@@ -1312,7 +1312,7 @@ namespace MX950_Programmer
             txtPwr.Location = new System.Drawing.Point(104, 125);
             txtPwr.MaxLength = 5;
             txtPwr.Name = "txtPwr";
-            txtPwr.Size = new System.Drawing.Size(77, TX_FCOMP_POS);
+            txtPwr.Size = new System.Drawing.Size(77, 20);
             txtPwr.TabIndex = 164;
             txtPwr.TextChanged += new System.EventHandler(this.txtPwr_TextChanged);
             // 
@@ -1349,7 +1349,7 @@ namespace MX950_Programmer
             groupBoxFM.Controls.Add(lblTxFM);
             groupBoxFM.Controls.Add(txtSquelchLvl);
             groupBoxFM.Controls.Add(lblSquelchLvl);
-            groupBoxFM.Location = new System.Drawing.Point(SQUELCH_POS, 416);
+            groupBoxFM.Location = new System.Drawing.Point(24, 416);
             groupBoxFM.Name = "groupBoxFM";
             groupBoxFM.Size = new System.Drawing.Size(358, 178);
             groupBoxFM.TabIndex = 154;
@@ -1361,7 +1361,7 @@ namespace MX950_Programmer
             label8.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             label8.Location = new System.Drawing.Point(8, 2);
             label8.Name = "label8";
-            label8.Size = new System.Drawing.Size(SQUELCH_POS, 13);
+            label8.Size = new System.Drawing.Size(24, 13);
             label8.TabIndex = 169;
             label8.Text = "FM";
             // 
@@ -1370,7 +1370,7 @@ namespace MX950_Programmer
             txtRevDCSRx.Location = new System.Drawing.Point(289, 129);
             txtRevDCSRx.MaxLength = 3;
             txtRevDCSRx.Name = "txtRevDCSRx";
-            txtRevDCSRx.Size = new System.Drawing.Size(52, TX_FCOMP_POS);
+            txtRevDCSRx.Size = new System.Drawing.Size(52, 20);
             txtRevDCSRx.TabIndex = 168;
             // 
             // txtRevDCSTx
@@ -1378,7 +1378,7 @@ namespace MX950_Programmer
             txtRevDCSTx.Location = new System.Drawing.Point(116, 131);
             txtRevDCSTx.MaxLength = 3;
             txtRevDCSTx.Name = "txtRevDCSTx";
-            txtRevDCSTx.Size = new System.Drawing.Size(52, TX_FCOMP_POS);
+            txtRevDCSTx.Size = new System.Drawing.Size(52, 20);
             txtRevDCSTx.TabIndex = 167;
             // 
             // txtDCSRx
@@ -1386,7 +1386,7 @@ namespace MX950_Programmer
             txtDCSRx.Location = new System.Drawing.Point(289, 108);
             txtDCSRx.MaxLength = 3;
             txtDCSRx.Name = "txtDCSRx";
-            txtDCSRx.Size = new System.Drawing.Size(52, TX_FCOMP_POS);
+            txtDCSRx.Size = new System.Drawing.Size(52, 20);
             txtDCSRx.TabIndex = 166;
             // 
             // txtDCSTx
@@ -1394,7 +1394,7 @@ namespace MX950_Programmer
             txtDCSTx.Location = new System.Drawing.Point(116, 109);
             txtDCSTx.MaxLength = 3;
             txtDCSTx.Name = "txtDCSTx";
-            txtDCSTx.Size = new System.Drawing.Size(52, TX_FCOMP_POS);
+            txtDCSTx.Size = new System.Drawing.Size(52, 20);
             txtDCSTx.TabIndex = 165;
         }
     }

@@ -11,9 +11,6 @@ namespace MX950_Programmer
     /// </summary>
     public partial class frmMain : Form, IObserver 
     {
-		/// <summary>
-		/// Layout uses the *_POS constants as pixel values, so changing them moves controls.
-		/// </summary>
 		private void InitializeComponentPart5()
 		{
 			this.groupBox16.Controls.Add(this.cde_MS_DG);
@@ -34,7 +31,7 @@ namespace MX950_Programmer
 			this.label60.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label60.Location = new System.Drawing.Point(11, 1);
 			this.label60.Name = "label60";
-			this.label60.Size = new System.Drawing.Size(RX_OFF_LSB_POS, CNTRL2_FLAG_POS);
+			this.label60.Size = new System.Drawing.Size(25, 13);
 			this.label60.TabIndex = 52;
 			this.label60.Text = "MS";
 			// 
@@ -43,7 +40,7 @@ namespace MX950_Programmer
 			this.cde_MS_MICAGCG.Location = new System.Drawing.Point(135, 122);
 			this.cde_MS_MICAGCG.MaxLength = 3;
 			this.cde_MS_MICAGCG.Name = "cde_MS_MICAGCG";
-			this.cde_MS_MICAGCG.Size = new System.Drawing.Size(35, TX_FCOMP_POS);
+			this.cde_MS_MICAGCG.Size = new System.Drawing.Size(35, 20);
 			this.cde_MS_MICAGCG.TabIndex = 51;
 			// 
 			// cde_MS_MICG
@@ -51,7 +48,7 @@ namespace MX950_Programmer
 			this.cde_MS_MICG.Location = new System.Drawing.Point(135, 102);
 			this.cde_MS_MICG.MaxLength = 3;
 			this.cde_MS_MICG.Name = "cde_MS_MICG";
-			this.cde_MS_MICG.Size = new System.Drawing.Size(35, TX_FCOMP_POS);
+			this.cde_MS_MICG.Size = new System.Drawing.Size(35, 20);
 			this.cde_MS_MICG.TabIndex = 50;
 			// 
 			// cde_MS_SPKG
@@ -59,33 +56,33 @@ namespace MX950_Programmer
 			this.cde_MS_SPKG.Location = new System.Drawing.Point(135, 81);
 			this.cde_MS_SPKG.MaxLength = 3;
 			this.cde_MS_SPKG.Name = "cde_MS_SPKG";
-			this.cde_MS_SPKG.Size = new System.Drawing.Size(35, TX_FCOMP_POS);
+			this.cde_MS_SPKG.Size = new System.Drawing.Size(35, 20);
 			this.cde_MS_SPKG.TabIndex = 49;
 			// 
 			// label61
 			// 
 			this.label61.AutoSize = true;
-			this.label61.Location = new System.Drawing.Point(VHIGH_RESET_POS, 104);
+			this.label61.Location = new System.Drawing.Point(10, 104);
 			this.label61.Name = "label61";
-			this.label61.Size = new System.Drawing.Size(49, CNTRL2_FLAG_POS);
+			this.label61.Size = new System.Drawing.Size(49, 13);
 			this.label61.TabIndex = 48;
 			this.label61.Text = "Mic Gain";
 			// 
 			// label62
 			// 
 			this.label62.AutoSize = true;
-			this.label62.Location = new System.Drawing.Point(VHIGH_RESET_POS, 84);
+			this.label62.Location = new System.Drawing.Point(10, 84);
 			this.label62.Name = "label62";
-			this.label62.Size = new System.Drawing.Size(72, CNTRL2_FLAG_POS);
+			this.label62.Size = new System.Drawing.Size(72, 13);
 			this.label62.TabIndex = 47;
 			this.label62.Text = "Speaker Gain";
 			// 
 			// label63
 			// 
 			this.label63.AutoSize = true;
-			this.label63.Location = new System.Drawing.Point(VHIGH_RESET_POS, 124);
+			this.label63.Location = new System.Drawing.Point(10, 124);
 			this.label63.Name = "label63";
-			this.label63.Size = new System.Drawing.Size(74, CNTRL2_FLAG_POS);
+			this.label63.Size = new System.Drawing.Size(74, 13);
 			this.label63.TabIndex = 46;
 			this.label63.Text = "Mic AGC Gain";
 			// 
@@ -94,7 +91,7 @@ namespace MX950_Programmer
 			this.cde_MS_DG.Location = new System.Drawing.Point(135, 60);
 			this.cde_MS_DG.MaxLength = 3;
 			this.cde_MS_DG.Name = "cde_MS_DG";
-			this.cde_MS_DG.Size = new System.Drawing.Size(35, TX_FCOMP_POS);
+			this.cde_MS_DG.Size = new System.Drawing.Size(35, 20);
 			this.cde_MS_DG.TabIndex = 45;
 			// 
 			// cde_MS_MRG
@@ -102,41 +99,41 @@ namespace MX950_Programmer
 			this.cde_MS_MRG.Location = new System.Drawing.Point(135, 40);
 			this.cde_MS_MRG.MaxLength = 3;
 			this.cde_MS_MRG.Name = "cde_MS_MRG";
-			this.cde_MS_MRG.Size = new System.Drawing.Size(35, TX_FCOMP_POS);
+			this.cde_MS_MRG.Size = new System.Drawing.Size(35, 20);
 			this.cde_MS_MRG.TabIndex = 44;
 			// 
 			// cde_MS_MLG
 			// 
-			this.cde_MS_MLG.Location = new System.Drawing.Point(135, CNTRL4_FLAG_POS);
+			this.cde_MS_MLG.Location = new System.Drawing.Point(135, 19);
 			this.cde_MS_MLG.MaxLength = 3;
 			this.cde_MS_MLG.Name = "cde_MS_MLG";
-			this.cde_MS_MLG.Size = new System.Drawing.Size(35, TX_FCOMP_POS);
+			this.cde_MS_MLG.Size = new System.Drawing.Size(35, 20);
 			this.cde_MS_MLG.TabIndex = 43;
 			// 
 			// label64
 			// 
 			this.label64.AutoSize = true;
-			this.label64.Location = new System.Drawing.Point(VHIGH_RESET_POS, 42);
+			this.label64.Location = new System.Drawing.Point(10, 42);
 			this.label64.Name = "label64";
-			this.label64.Size = new System.Drawing.Size(81, CNTRL2_FLAG_POS);
-			this.label64.TabIndex = TTR_EXT_OPT_POS;
+			this.label64.Size = new System.Drawing.Size(81, 13);
+			this.label64.TabIndex = 27;
 			this.label64.Text = "Mod Right Gain";
 			// 
 			// label66
 			// 
 			this.label66.AutoSize = true;
-			this.label66.Location = new System.Drawing.Point(VHIGH_RESET_POS, ALARM1_SET_POS);
+			this.label66.Location = new System.Drawing.Point(10, 22);
 			this.label66.Name = "label66";
-			this.label66.Size = new System.Drawing.Size(74, CNTRL2_FLAG_POS);
-			this.label66.TabIndex = PTT_EXT_OPT_POS;
+			this.label66.Size = new System.Drawing.Size(74, 13);
+			this.label66.TabIndex = 26;
 			this.label66.Text = "Mod Left Gain";
 			// 
 			// label67
 			// 
 			this.label67.AutoSize = true;
-			this.label67.Location = new System.Drawing.Point(VHIGH_RESET_POS, 62);
+			this.label67.Location = new System.Drawing.Point(10, 62);
 			this.label67.Name = "label67";
-			this.label67.Size = new System.Drawing.Size(66, CNTRL2_FLAG_POS);
+			this.label67.Size = new System.Drawing.Size(66, 13);
 			this.label67.TabIndex = 0;
 			this.label67.Text = "Demod Gain";
 			// 
@@ -155,7 +152,7 @@ namespace MX950_Programmer
 			this.groupBox15.Controls.Add(this.label56);
 			this.groupBox15.Controls.Add(this.label57);
 			this.groupBox15.Controls.Add(this.label58);
-			this.groupBox15.Location = new System.Drawing.Point(7, TX_FCOMP_POS);
+			this.groupBox15.Location = new System.Drawing.Point(7, 20);
 			this.groupBox15.Name = "groupBox15";
 			this.groupBox15.Size = new System.Drawing.Size(178, 156);
 			this.groupBox15.TabIndex = 70;
@@ -167,7 +164,7 @@ namespace MX950_Programmer
 			this.label59.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label59.Location = new System.Drawing.Point(11, 1);
 			this.label59.Name = "label59";
-			this.label59.Size = new System.Drawing.Size(ALARM2_SET_POS, CNTRL2_FLAG_POS);
+			this.label59.Size = new System.Drawing.Size(23, 13);
 			this.label59.TabIndex = 52;
 			this.label59.Text = "BS";
 			// 
@@ -176,7 +173,7 @@ namespace MX950_Programmer
 			this.cde_BS_MICAGCG.Location = new System.Drawing.Point(135, 122);
 			this.cde_BS_MICAGCG.MaxLength = 3;
 			this.cde_BS_MICAGCG.Name = "cde_BS_MICAGCG";
-			this.cde_BS_MICAGCG.Size = new System.Drawing.Size(35, TX_FCOMP_POS);
+			this.cde_BS_MICAGCG.Size = new System.Drawing.Size(35, 20);
 			this.cde_BS_MICAGCG.TabIndex = 51;
 			// 
 			// cde_BS_MICG
@@ -184,7 +181,7 @@ namespace MX950_Programmer
 			this.cde_BS_MICG.Location = new System.Drawing.Point(135, 102);
 			this.cde_BS_MICG.MaxLength = 3;
 			this.cde_BS_MICG.Name = "cde_BS_MICG";
-			this.cde_BS_MICG.Size = new System.Drawing.Size(35, TX_FCOMP_POS);
+			this.cde_BS_MICG.Size = new System.Drawing.Size(35, 20);
 			this.cde_BS_MICG.TabIndex = 50;
 			// 
 			// cde_BS_SPKG
@@ -192,33 +189,33 @@ namespace MX950_Programmer
 			this.cde_BS_SPKG.Location = new System.Drawing.Point(135, 81);
 			this.cde_BS_SPKG.MaxLength = 3;
 			this.cde_BS_SPKG.Name = "cde_BS_SPKG";
-			this.cde_BS_SPKG.Size = new System.Drawing.Size(35, TX_FCOMP_POS);
+			this.cde_BS_SPKG.Size = new System.Drawing.Size(35, 20);
 			this.cde_BS_SPKG.TabIndex = 49;
 			// 
 			// label52
 			// 
 			this.label52.AutoSize = true;
-			this.label52.Location = new System.Drawing.Point(VHIGH_RESET_POS, 104);
+			this.label52.Location = new System.Drawing.Point(10, 104);
 			this.label52.Name = "label52";
-			this.label52.Size = new System.Drawing.Size(49, CNTRL2_FLAG_POS);
+			this.label52.Size = new System.Drawing.Size(49, 13);
 			this.label52.TabIndex = 48;
 			this.label52.Text = "Mic Gain";
 			// 
 			// label53
 			// 
 			this.label53.AutoSize = true;
-			this.label53.Location = new System.Drawing.Point(VHIGH_RESET_POS, 84);
+			this.label53.Location = new System.Drawing.Point(10, 84);
 			this.label53.Name = "label53";
-			this.label53.Size = new System.Drawing.Size(72, CNTRL2_FLAG_POS);
+			this.label53.Size = new System.Drawing.Size(72, 13);
 			this.label53.TabIndex = 47;
 			this.label53.Text = "Speaker Gain";
 			// 
 			// label54
 			// 
 			this.label54.AutoSize = true;
-			this.label54.Location = new System.Drawing.Point(VHIGH_RESET_POS, 124);
+			this.label54.Location = new System.Drawing.Point(10, 124);
 			this.label54.Name = "label54";
-			this.label54.Size = new System.Drawing.Size(74, CNTRL2_FLAG_POS);
+			this.label54.Size = new System.Drawing.Size(74, 13);
 			this.label54.TabIndex = 46;
 			this.label54.Text = "Mic AGC Gain";
 			// 
@@ -227,7 +224,7 @@ namespace MX950_Programmer
 			this.cde_BS_DG.Location = new System.Drawing.Point(135, 60);
 			this.cde_BS_DG.MaxLength = 3;
 			this.cde_BS_DG.Name = "cde_BS_DG";
-			this.cde_BS_DG.Size = new System.Drawing.Size(35, TX_FCOMP_POS);
+			this.cde_BS_DG.Size = new System.Drawing.Size(35, 20);
 			this.cde_BS_DG.TabIndex = 45;
 			// 
 			// cde_BS_MRG
@@ -235,41 +232,41 @@ namespace MX950_Programmer
 			this.cde_BS_MRG.Location = new System.Drawing.Point(135, 40);
 			this.cde_BS_MRG.MaxLength = 3;
 			this.cde_BS_MRG.Name = "cde_BS_MRG";
-			this.cde_BS_MRG.Size = new System.Drawing.Size(35, TX_FCOMP_POS);
+			this.cde_BS_MRG.Size = new System.Drawing.Size(35, 20);
 			this.cde_BS_MRG.TabIndex = 44;
 			// 
 			// cde_BS_MLG
 			// 
-			this.cde_BS_MLG.Location = new System.Drawing.Point(135, CNTRL4_FLAG_POS);
+			this.cde_BS_MLG.Location = new System.Drawing.Point(135, 19);
 			this.cde_BS_MLG.MaxLength = 3;
 			this.cde_BS_MLG.Name = "cde_BS_MLG";
-			this.cde_BS_MLG.Size = new System.Drawing.Size(35, TX_FCOMP_POS);
+			this.cde_BS_MLG.Size = new System.Drawing.Size(35, 20);
 			this.cde_BS_MLG.TabIndex = 43;
 			// 
 			// label56
 			// 
 			this.label56.AutoSize = true;
-			this.label56.Location = new System.Drawing.Point(VHIGH_RESET_POS, 42);
+			this.label56.Location = new System.Drawing.Point(10, 42);
 			this.label56.Name = "label56";
-			this.label56.Size = new System.Drawing.Size(81, CNTRL2_FLAG_POS);
-			this.label56.TabIndex = TTR_EXT_OPT_POS;
+			this.label56.Size = new System.Drawing.Size(81, 13);
+			this.label56.TabIndex = 27;
 			this.label56.Text = "Mod Right Gain";
 			// 
 			// label57
 			// 
 			this.label57.AutoSize = true;
-			this.label57.Location = new System.Drawing.Point(VHIGH_RESET_POS, ALARM1_SET_POS);
+			this.label57.Location = new System.Drawing.Point(10, 22);
 			this.label57.Name = "label57";
-			this.label57.Size = new System.Drawing.Size(74, CNTRL2_FLAG_POS);
-			this.label57.TabIndex = PTT_EXT_OPT_POS;
+			this.label57.Size = new System.Drawing.Size(74, 13);
+			this.label57.TabIndex = 26;
 			this.label57.Text = "Mod Left Gain";
 			// 
 			// label58
 			// 
 			this.label58.AutoSize = true;
-			this.label58.Location = new System.Drawing.Point(VHIGH_RESET_POS, 62);
+			this.label58.Location = new System.Drawing.Point(10, 62);
 			this.label58.Name = "label58";
-			this.label58.Size = new System.Drawing.Size(66, CNTRL2_FLAG_POS);
+			this.label58.Size = new System.Drawing.Size(66, 13);
 			this.label58.TabIndex = 0;
 			this.label58.Text = "Demod Gain";
 			// 
@@ -279,7 +276,7 @@ namespace MX950_Programmer
 			this.label55.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label55.Location = new System.Drawing.Point(9, 1);
 			this.label55.Name = "label55";
-			this.label55.Size = new System.Drawing.Size(32, CNTRL2_FLAG_POS);
+			this.label55.Size = new System.Drawing.Size(32, 13);
 			this.label55.TabIndex = 42;
 			this.label55.Text = "CDE";
 			// 
@@ -304,7 +301,7 @@ namespace MX950_Programmer
 			this.groupBox13.Controls.Add(this.label41);
 			this.groupBox13.Controls.Add(this.label42);
 			this.groupBox13.Controls.Add(this.label43);
-			this.groupBox13.Location = new System.Drawing.Point(435, TTR_EXT_OPT_POS);
+			this.groupBox13.Location = new System.Drawing.Point(435, 27);
 			this.groupBox13.Name = "groupBox13";
 			this.groupBox13.Size = new System.Drawing.Size(203, 212);
 			this.groupBox13.TabIndex = 53;
@@ -314,7 +311,7 @@ namespace MX950_Programmer
 			// 
 			this.buttonGetAWPT.Location = new System.Drawing.Point(47, 186);
 			this.buttonGetAWPT.Name = "buttonGetAWPT";
-			this.buttonGetAWPT.Size = new System.Drawing.Size(64, CNTRL4_FLAG_POS);
+			this.buttonGetAWPT.Size = new System.Drawing.Size(64, 19);
 			this.buttonGetAWPT.TabIndex = 57;
 			this.buttonGetAWPT.Text = "Get";
 			this.buttonGetAWPT.UseVisualStyleBackColor = true;
@@ -324,7 +321,7 @@ namespace MX950_Programmer
 			// 
 			this.buttonSetAWPT.Location = new System.Drawing.Point(122, 186);
 			this.buttonSetAWPT.Name = "buttonSetAWPT";
-			this.buttonSetAWPT.Size = new System.Drawing.Size(64, CNTRL4_FLAG_POS);
+			this.buttonSetAWPT.Size = new System.Drawing.Size(64, 19);
 			this.buttonSetAWPT.TabIndex = 56;
 			this.buttonSetAWPT.Text = "Set";
 			this.buttonSetAWPT.UseVisualStyleBackColor = true;
@@ -335,15 +332,15 @@ namespace MX950_Programmer
 			this.awpt_BS_DCO.Location = new System.Drawing.Point(145, 164);
 			this.awpt_BS_DCO.MaxLength = 5;
 			this.awpt_BS_DCO.Name = "awpt_BS_DCO";
-			this.awpt_BS_DCO.Size = new System.Drawing.Size(45, TX_FCOMP_POS);
+			this.awpt_BS_DCO.Size = new System.Drawing.Size(45, 20);
 			this.awpt_BS_DCO.TabIndex = 55;
 			// 
 			// label46
 			// 
 			this.label46.AutoSize = true;
-			this.label46.Location = new System.Drawing.Point(TX_FCOMP_POS, 166);
+			this.label46.Location = new System.Drawing.Point(20, 166);
 			this.label46.Name = "label46";
-			this.label46.Size = new System.Drawing.Size(74, CNTRL2_FLAG_POS);
+			this.label46.Size = new System.Drawing.Size(74, 13);
 			this.label46.TabIndex = 54;
 			this.label46.Text = "DC Offset Left";
 			// 
@@ -352,15 +349,15 @@ namespace MX950_Programmer
 			this.awpt_BS_CMLG.Location = new System.Drawing.Point(145, 144);
 			this.awpt_BS_CMLG.MaxLength = 3;
 			this.awpt_BS_CMLG.Name = "awpt_BS_CMLG";
-			this.awpt_BS_CMLG.Size = new System.Drawing.Size(45, TX_FCOMP_POS);
+			this.awpt_BS_CMLG.Size = new System.Drawing.Size(45, 20);
 			this.awpt_BS_CMLG.TabIndex = 53;
 			// 
 			// label35
 			// 
 			this.label35.AutoSize = true;
-			this.label35.Location = new System.Drawing.Point(TX_FCOMP_POS, 146);
+			this.label35.Location = new System.Drawing.Point(20, 146);
 			this.label35.Name = "label35";
-			this.label35.Size = new System.Drawing.Size(108, CNTRL2_FLAG_POS);
+			this.label35.Size = new System.Drawing.Size(108, 13);
 			this.label35.TabIndex = 52;
 			this.label35.Text = "Codec Mod Left Gain";
 			// 
@@ -369,7 +366,7 @@ namespace MX950_Programmer
 			this.awpt_BS_DMLG.Location = new System.Drawing.Point(145, 123);
 			this.awpt_BS_DMLG.MaxLength = 5;
 			this.awpt_BS_DMLG.Name = "awpt_BS_DMLG";
-			this.awpt_BS_DMLG.Size = new System.Drawing.Size(45, TX_FCOMP_POS);
+			this.awpt_BS_DMLG.Size = new System.Drawing.Size(45, 20);
 			this.awpt_BS_DMLG.TabIndex = 51;
 			// 
 			// awpt_BS_GAL
@@ -377,7 +374,7 @@ namespace MX950_Programmer
 			this.awpt_BS_GAL.Location = new System.Drawing.Point(145, 103);
 			this.awpt_BS_GAL.MaxLength = 5;
 			this.awpt_BS_GAL.Name = "awpt_BS_GAL";
-			this.awpt_BS_GAL.Size = new System.Drawing.Size(45, TX_FCOMP_POS);
+			this.awpt_BS_GAL.Size = new System.Drawing.Size(45, 20);
 			this.awpt_BS_GAL.TabIndex = 50;
 			// 
 			// awpt_BS_GBL
@@ -385,33 +382,33 @@ namespace MX950_Programmer
 			this.awpt_BS_GBL.Location = new System.Drawing.Point(145, 82);
 			this.awpt_BS_GBL.MaxLength = 5;
 			this.awpt_BS_GBL.Name = "awpt_BS_GBL";
-			this.awpt_BS_GBL.Size = new System.Drawing.Size(45, TX_FCOMP_POS);
+			this.awpt_BS_GBL.Size = new System.Drawing.Size(45, 20);
 			this.awpt_BS_GBL.TabIndex = 49;
 			// 
 			// label36
 			// 
 			this.label36.AutoSize = true;
-			this.label36.Location = new System.Drawing.Point(TX_FCOMP_POS, 105);
+			this.label36.Location = new System.Drawing.Point(20, 105);
 			this.label36.Name = "label36";
-			this.label36.Size = new System.Drawing.Size(87, CNTRL2_FLAG_POS);
+			this.label36.Size = new System.Drawing.Size(87, 13);
 			this.label36.TabIndex = 48;
 			this.label36.Text = "Gain After Limiter";
 			// 
 			// label37
 			// 
 			this.label37.AutoSize = true;
-			this.label37.Location = new System.Drawing.Point(TX_FCOMP_POS, 85);
+			this.label37.Location = new System.Drawing.Point(20, 85);
 			this.label37.Name = "label37";
-			this.label37.Size = new System.Drawing.Size(96, CNTRL2_FLAG_POS);
+			this.label37.Size = new System.Drawing.Size(96, 13);
 			this.label37.TabIndex = 47;
 			this.label37.Text = "Gain Before Limiter";
 			// 
 			// label38
 			// 
 			this.label38.AutoSize = true;
-			this.label38.Location = new System.Drawing.Point(TX_FCOMP_POS, 125);
+			this.label38.Location = new System.Drawing.Point(20, 125);
 			this.label38.Name = "label38";
-			this.label38.Size = new System.Drawing.Size(106, CNTRL2_FLAG_POS);
+			this.label38.Size = new System.Drawing.Size(106, 13);
 			this.label38.TabIndex = 46;
 			this.label38.Text = "Digital Mod Left Gain";
 			// 
@@ -420,7 +417,7 @@ namespace MX950_Programmer
 			this.awpt_BS_CTCSSDCSRG.Location = new System.Drawing.Point(145, 61);
 			this.awpt_BS_CTCSSDCSRG.MaxLength = 5;
 			this.awpt_BS_CTCSSDCSRG.Name = "awpt_BS_CTCSSDCSRG";
-			this.awpt_BS_CTCSSDCSRG.Size = new System.Drawing.Size(45, TX_FCOMP_POS);
+			this.awpt_BS_CTCSSDCSRG.Size = new System.Drawing.Size(45, 20);
 			this.awpt_BS_CTCSSDCSRG.TabIndex = 45;
 			// 
 			// awpt_BS_RVG
@@ -428,15 +425,15 @@ namespace MX950_Programmer
 			this.awpt_BS_RVG.Location = new System.Drawing.Point(145, 41);
 			this.awpt_BS_RVG.MaxLength = 5;
 			this.awpt_BS_RVG.Name = "awpt_BS_RVG";
-			this.awpt_BS_RVG.Size = new System.Drawing.Size(45, TX_FCOMP_POS);
+			this.awpt_BS_RVG.Size = new System.Drawing.Size(45, 20);
 			this.awpt_BS_RVG.TabIndex = 44;
 			// 
 			// awpt_BS_CDG
 			// 
-			this.awpt_BS_CDG.Location = new System.Drawing.Point(145, TX_FCOMP_POS);
+			this.awpt_BS_CDG.Location = new System.Drawing.Point(145, 20);
 			this.awpt_BS_CDG.MaxLength = 3;
 			this.awpt_BS_CDG.Name = "awpt_BS_CDG";
-			this.awpt_BS_CDG.Size = new System.Drawing.Size(45, TX_FCOMP_POS);
+			this.awpt_BS_CDG.Size = new System.Drawing.Size(45, 20);
 			this.awpt_BS_CDG.TabIndex = 43;
 			// 
 			// label39
@@ -445,34 +442,34 @@ namespace MX950_Programmer
 			this.label39.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label39.Location = new System.Drawing.Point(9, 1);
 			this.label39.Name = "label39";
-			this.label39.Size = new System.Drawing.Size(43, CNTRL2_FLAG_POS);
+			this.label39.Size = new System.Drawing.Size(43, 13);
 			this.label39.TabIndex = 42;
 			this.label39.Text = "AWPT";
 			// 
 			// label41
 			// 
 			this.label41.AutoSize = true;
-			this.label41.Location = new System.Drawing.Point(TX_FCOMP_POS, 43);
+			this.label41.Location = new System.Drawing.Point(20, 43);
 			this.label41.Name = "label41";
-			this.label41.Size = new System.Drawing.Size(83, CNTRL2_FLAG_POS);
-			this.label41.TabIndex = TTR_EXT_OPT_POS;
+			this.label41.Size = new System.Drawing.Size(83, 13);
+			this.label41.TabIndex = 27;
 			this.label41.Text = "Rx Volume Gain";
 			// 
 			// label42
 			// 
 			this.label42.AutoSize = true;
-			this.label42.Location = new System.Drawing.Point(TX_FCOMP_POS, ALARM2_SET_POS);
+			this.label42.Location = new System.Drawing.Point(20, 23);
 			this.label42.Name = "label42";
-			this.label42.Size = new System.Drawing.Size(100, CNTRL2_FLAG_POS);
-			this.label42.TabIndex = PTT_EXT_OPT_POS;
+			this.label42.Size = new System.Drawing.Size(100, 13);
+			this.label42.TabIndex = 26;
 			this.label42.Text = "Codec Demod Gain";
 			// 
 			// label43
 			// 
 			this.label43.AutoSize = true;
-			this.label43.Location = new System.Drawing.Point(TX_FCOMP_POS, 63);
+			this.label43.Location = new System.Drawing.Point(20, 63);
 			this.label43.Name = "label43";
-			this.label43.Size = new System.Drawing.Size(110, CNTRL2_FLAG_POS);
+			this.label43.Size = new System.Drawing.Size(110, 13);
 			this.label43.TabIndex = 0;
 			this.label43.Text = "CTCSS/DCS Rx Gain";
 			// 
@@ -497,7 +494,7 @@ namespace MX950_Programmer
 			this.groupBox12.Controls.Add(this.label28);
 			this.groupBox12.Controls.Add(this.label32);
 			this.groupBox12.Controls.Add(this.label33);
-			this.groupBox12.Location = new System.Drawing.Point(225, TTR_EXT_OPT_POS);
+			this.groupBox12.Location = new System.Drawing.Point(225, 27);
 			this.groupBox12.Name = "groupBox12";
 			this.groupBox12.Size = new System.Drawing.Size(202, 212);
 			this.groupBox12.TabIndex = 52;
@@ -507,7 +504,7 @@ namespace MX950_Programmer
 			// 
 			this.buttonGetAPT.Location = new System.Drawing.Point(44, 186);
 			this.buttonGetAPT.Name = "buttonGetAPT";
-			this.buttonGetAPT.Size = new System.Drawing.Size(64, CNTRL4_FLAG_POS);
+			this.buttonGetAPT.Size = new System.Drawing.Size(64, 19);
 			this.buttonGetAPT.TabIndex = 57;
 			this.buttonGetAPT.Text = "Get";
 			this.buttonGetAPT.UseVisualStyleBackColor = true;
@@ -517,7 +514,7 @@ namespace MX950_Programmer
 			// 
 			this.buttonSetAPT.Location = new System.Drawing.Point(119, 186);
 			this.buttonSetAPT.Name = "buttonSetAPT";
-			this.buttonSetAPT.Size = new System.Drawing.Size(64, CNTRL4_FLAG_POS);
+			this.buttonSetAPT.Size = new System.Drawing.Size(64, 19);
 			this.buttonSetAPT.TabIndex = 56;
 			this.buttonSetAPT.Text = "Set";
 			this.buttonSetAPT.UseVisualStyleBackColor = true;
@@ -528,15 +525,15 @@ namespace MX950_Programmer
 			this.apt_BS_DCO.Location = new System.Drawing.Point(145, 164);
 			this.apt_BS_DCO.MaxLength = 5;
 			this.apt_BS_DCO.Name = "apt_BS_DCO";
-			this.apt_BS_DCO.Size = new System.Drawing.Size(45, TX_FCOMP_POS);
+			this.apt_BS_DCO.Size = new System.Drawing.Size(45, 20);
 			this.apt_BS_DCO.TabIndex = 55;
 			// 
 			// label45
 			// 
 			this.label45.AutoSize = true;
-			this.label45.Location = new System.Drawing.Point(TX_FCOMP_POS, 166);
+			this.label45.Location = new System.Drawing.Point(20, 166);
 			this.label45.Name = "label45";
-			this.label45.Size = new System.Drawing.Size(74, CNTRL2_FLAG_POS);
+			this.label45.Size = new System.Drawing.Size(74, 13);
 			this.label45.TabIndex = 54;
 			this.label45.Text = "DC Offset Left";
 			// 
@@ -545,15 +542,15 @@ namespace MX950_Programmer
 			this.apt_BS_CMLG.Location = new System.Drawing.Point(145, 144);
 			this.apt_BS_CMLG.MaxLength = 3;
 			this.apt_BS_CMLG.Name = "apt_BS_CMLG";
-			this.apt_BS_CMLG.Size = new System.Drawing.Size(45, TX_FCOMP_POS);
+			this.apt_BS_CMLG.Size = new System.Drawing.Size(45, 20);
 			this.apt_BS_CMLG.TabIndex = 53;
 			// 
 			// label34
 			// 
 			this.label34.AutoSize = true;
-			this.label34.Location = new System.Drawing.Point(TX_FCOMP_POS, 146);
+			this.label34.Location = new System.Drawing.Point(20, 146);
 			this.label34.Name = "label34";
-			this.label34.Size = new System.Drawing.Size(108, CNTRL2_FLAG_POS);
+			this.label34.Size = new System.Drawing.Size(108, 13);
 			this.label34.TabIndex = 52;
 			this.label34.Text = "Codec Mod Left Gain";
 			// 
@@ -562,7 +559,7 @@ namespace MX950_Programmer
 			this.apt_BS_DMLG.Location = new System.Drawing.Point(145, 123);
 			this.apt_BS_DMLG.MaxLength = 5;
 			this.apt_BS_DMLG.Name = "apt_BS_DMLG";
-			this.apt_BS_DMLG.Size = new System.Drawing.Size(45, TX_FCOMP_POS);
+			this.apt_BS_DMLG.Size = new System.Drawing.Size(45, 20);
 			this.apt_BS_DMLG.TabIndex = 51;
 			// 
 			// apt_BS_GAL
@@ -570,7 +567,7 @@ namespace MX950_Programmer
 			this.apt_BS_GAL.Location = new System.Drawing.Point(145, 103);
 			this.apt_BS_GAL.MaxLength = 5;
 			this.apt_BS_GAL.Name = "apt_BS_GAL";
-			this.apt_BS_GAL.Size = new System.Drawing.Size(45, TX_FCOMP_POS);
+			this.apt_BS_GAL.Size = new System.Drawing.Size(45, 20);
 			this.apt_BS_GAL.TabIndex = 50;
 			// 
 			// apt_BS_GBL
@@ -578,33 +575,33 @@ namespace MX950_Programmer
 			this.apt_BS_GBL.Location = new System.Drawing.Point(145, 82);
 			this.apt_BS_GBL.MaxLength = 5;
 			this.apt_BS_GBL.Name = "apt_BS_GBL";
-			this.apt_BS_GBL.Size = new System.Drawing.Size(45, TX_FCOMP_POS);
+			this.apt_BS_GBL.Size = new System.Drawing.Size(45, 20);
 			this.apt_BS_GBL.TabIndex = 49;
 			// 
 			// label16
 			// 
 			this.label16.AutoSize = true;
-			this.label16.Location = new System.Drawing.Point(TX_FCOMP_POS, 105);
+			this.label16.Location = new System.Drawing.Point(20, 105);
 			this.label16.Name = "label16";
-			this.label16.Size = new System.Drawing.Size(87, CNTRL2_FLAG_POS);
+			this.label16.Size = new System.Drawing.Size(87, 13);
 			this.label16.TabIndex = 48;
 			this.label16.Text = "Gain After Limiter";
 			// 
 			// label17
 			// 
 			this.label17.AutoSize = true;
-			this.label17.Location = new System.Drawing.Point(TX_FCOMP_POS, 85);
+			this.label17.Location = new System.Drawing.Point(20, 85);
 			this.label17.Name = "label17";
-			this.label17.Size = new System.Drawing.Size(96, CNTRL2_FLAG_POS);
+			this.label17.Size = new System.Drawing.Size(96, 13);
 			this.label17.TabIndex = 47;
 			this.label17.Text = "Gain Before Limiter";
 			// 
 			// label18
 			// 
 			this.label18.AutoSize = true;
-			this.label18.Location = new System.Drawing.Point(TX_FCOMP_POS, 125);
+			this.label18.Location = new System.Drawing.Point(20, 125);
 			this.label18.Name = "label18";
-			this.label18.Size = new System.Drawing.Size(106, CNTRL2_FLAG_POS);
+			this.label18.Size = new System.Drawing.Size(106, 13);
 			this.label18.TabIndex = 46;
 			this.label18.Text = "Digital Mod Left Gain";
 			// 
@@ -613,7 +610,7 @@ namespace MX950_Programmer
 			this.apt_BS_CTCSSDCSRG.Location = new System.Drawing.Point(145, 61);
 			this.apt_BS_CTCSSDCSRG.MaxLength = 5;
 			this.apt_BS_CTCSSDCSRG.Name = "apt_BS_CTCSSDCSRG";
-			this.apt_BS_CTCSSDCSRG.Size = new System.Drawing.Size(45, TX_FCOMP_POS);
+			this.apt_BS_CTCSSDCSRG.Size = new System.Drawing.Size(45, 20);
 			this.apt_BS_CTCSSDCSRG.TabIndex = 45;
 			// 
 			// apt_BS_RVG
@@ -621,15 +618,15 @@ namespace MX950_Programmer
 			this.apt_BS_RVG.Location = new System.Drawing.Point(145, 41);
 			this.apt_BS_RVG.MaxLength = 5;
 			this.apt_BS_RVG.Name = "apt_BS_RVG";
-			this.apt_BS_RVG.Size = new System.Drawing.Size(45, TX_FCOMP_POS);
+			this.apt_BS_RVG.Size = new System.Drawing.Size(45, 20);
 			this.apt_BS_RVG.TabIndex = 44;
 			// 
 			// apt_BS_CDG
 			// 
-			this.apt_BS_CDG.Location = new System.Drawing.Point(145, TX_FCOMP_POS);
+			this.apt_BS_CDG.Location = new System.Drawing.Point(145, 20);
 			this.apt_BS_CDG.MaxLength = 3;
 			this.apt_BS_CDG.Name = "apt_BS_CDG";
-			this.apt_BS_CDG.Size = new System.Drawing.Size(45, TX_FCOMP_POS);
+			this.apt_BS_CDG.Size = new System.Drawing.Size(45, 20);
 			this.apt_BS_CDG.TabIndex = 43;
 			// 
 			// label25
@@ -638,34 +635,34 @@ namespace MX950_Programmer
 			this.label25.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label25.Location = new System.Drawing.Point(9, 1);
 			this.label25.Name = "label25";
-			this.label25.Size = new System.Drawing.Size(SOFT_CHAN_POS, CNTRL2_FLAG_POS);
+			this.label25.Size = new System.Drawing.Size(31, 13);
 			this.label25.TabIndex = 42;
 			this.label25.Text = "APT";
 			// 
 			// label28
 			// 
 			this.label28.AutoSize = true;
-			this.label28.Location = new System.Drawing.Point(TX_FCOMP_POS, 43);
+			this.label28.Location = new System.Drawing.Point(20, 43);
 			this.label28.Name = "label28";
-			this.label28.Size = new System.Drawing.Size(83, CNTRL2_FLAG_POS);
-			this.label28.TabIndex = TTR_EXT_OPT_POS;
+			this.label28.Size = new System.Drawing.Size(83, 13);
+			this.label28.TabIndex = 27;
 			this.label28.Text = "Rx Volume Gain";
 			// 
 			// label32
 			// 
 			this.label32.AutoSize = true;
-			this.label32.Location = new System.Drawing.Point(TX_FCOMP_POS, ALARM2_SET_POS);
+			this.label32.Location = new System.Drawing.Point(20, 23);
 			this.label32.Name = "label32";
-			this.label32.Size = new System.Drawing.Size(100, CNTRL2_FLAG_POS);
-			this.label32.TabIndex = PTT_EXT_OPT_POS;
+			this.label32.Size = new System.Drawing.Size(100, 13);
+			this.label32.TabIndex = 26;
 			this.label32.Text = "Codec Demod Gain";
 			// 
 			// label33
 			// 
 			this.label33.AutoSize = true;
-			this.label33.Location = new System.Drawing.Point(TX_FCOMP_POS, 63);
+			this.label33.Location = new System.Drawing.Point(20, 63);
 			this.label33.Name = "label33";
-			this.label33.Size = new System.Drawing.Size(110, CNTRL2_FLAG_POS);
+			this.label33.Size = new System.Drawing.Size(110, 13);
 			this.label33.TabIndex = 0;
 			this.label33.Text = "CTCSS/DCS Rx Gain";
 			// 
@@ -673,9 +670,9 @@ namespace MX950_Programmer
 			// 
 			this.label14.AutoSize = true;
 			this.label14.Font = new System.Drawing.Font("Microsoft Sans Serif", 10.0F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.label14.Location = new System.Drawing.Point(CNTRL2_FLAG_POS, -2);
+			this.label14.Location = new System.Drawing.Point(13, -2);
 			this.label14.Name = "label14";
-			this.label14.Size = new System.Drawing.Size(59, TX_TIMEOUT_POS);
+			this.label14.Size = new System.Drawing.Size(59, 17);
 			this.label14.TabIndex = 47;
 			this.label14.Text = "SETUP";
 			// 
@@ -696,7 +693,7 @@ namespace MX950_Programmer
 			this.groupBox11.Controls.Add(this.label27);
 			this.groupBox11.Controls.Add(this.buttonSetDPT);
 			this.groupBox11.Controls.Add(this.label29);
-			this.groupBox11.Location = new System.Drawing.Point(TX_TIMEOUT_POS, TTR_EXT_OPT_POS);
+			this.groupBox11.Location = new System.Drawing.Point(17, 27);
 			this.groupBox11.Name = "groupBox11";
 			this.groupBox11.Size = new System.Drawing.Size(199, 172);
 			this.groupBox11.TabIndex = 46;
@@ -706,7 +703,7 @@ namespace MX950_Programmer
 			// 
 			this.buttonGetDPT.Location = new System.Drawing.Point(46, 144);
 			this.buttonGetDPT.Name = "buttonGetDPT";
-			this.buttonGetDPT.Size = new System.Drawing.Size(64, CNTRL4_FLAG_POS);
+			this.buttonGetDPT.Size = new System.Drawing.Size(64, 19);
 			this.buttonGetDPT.TabIndex = 52;
 			this.buttonGetDPT.Text = "Get";
 			this.buttonGetDPT.UseVisualStyleBackColor = true;
@@ -717,7 +714,7 @@ namespace MX950_Programmer
 			this.dpt_DCO.Location = new System.Drawing.Point(145, 123);
 			this.dpt_DCO.MaxLength = 5;
 			this.dpt_DCO.Name = "dpt_DCO";
-			this.dpt_DCO.Size = new System.Drawing.Size(45, TX_FCOMP_POS);
+			this.dpt_DCO.Size = new System.Drawing.Size(45, 20);
 			this.dpt_DCO.TabIndex = 51;
 			// 
 			// dpt_CMLG
@@ -725,7 +722,7 @@ namespace MX950_Programmer
 			this.dpt_CMLG.Location = new System.Drawing.Point(145, 103);
 			this.dpt_CMLG.MaxLength = 3;
 			this.dpt_CMLG.Name = "dpt_CMLG";
-			this.dpt_CMLG.Size = new System.Drawing.Size(45, TX_FCOMP_POS);
+			this.dpt_CMLG.Size = new System.Drawing.Size(45, 20);
 			this.dpt_CMLG.TabIndex = 50;
 			// 
 			// dpt_DMLG
@@ -733,33 +730,33 @@ namespace MX950_Programmer
 			this.dpt_DMLG.Location = new System.Drawing.Point(145, 82);
 			this.dpt_DMLG.MaxLength = 5;
 			this.dpt_DMLG.Name = "dpt_DMLG";
-			this.dpt_DMLG.Size = new System.Drawing.Size(45, TX_FCOMP_POS);
+			this.dpt_DMLG.Size = new System.Drawing.Size(45, 20);
 			this.dpt_DMLG.TabIndex = 49;
 			// 
 			// label21
 			// 
 			this.label21.AutoSize = true;
-			this.label21.Location = new System.Drawing.Point(TX_FCOMP_POS, 105);
+			this.label21.Location = new System.Drawing.Point(20, 105);
 			this.label21.Name = "label21";
-			this.label21.Size = new System.Drawing.Size(108, CNTRL2_FLAG_POS);
+			this.label21.Size = new System.Drawing.Size(108, 13);
 			this.label21.TabIndex = 48;
 			this.label21.Text = "Codec Mod Left Gain";
 			// 
 			// label22
 			// 
 			this.label22.AutoSize = true;
-			this.label22.Location = new System.Drawing.Point(TX_FCOMP_POS, 85);
+			this.label22.Location = new System.Drawing.Point(20, 85);
 			this.label22.Name = "label22";
-			this.label22.Size = new System.Drawing.Size(106, CNTRL2_FLAG_POS);
+			this.label22.Size = new System.Drawing.Size(106, 13);
 			this.label22.TabIndex = 47;
 			this.label22.Text = "Digital Mod Left Gain";
 			// 
 			// label24
 			// 
 			this.label24.AutoSize = true;
-			this.label24.Location = new System.Drawing.Point(TX_FCOMP_POS, 125);
+			this.label24.Location = new System.Drawing.Point(20, 125);
 			this.label24.Name = "label24";
-			this.label24.Size = new System.Drawing.Size(74, CNTRL2_FLAG_POS);
+			this.label24.Size = new System.Drawing.Size(74, 13);
 			this.label24.TabIndex = 46;
 			this.label24.Text = "DC Offset Left";
 			// 
@@ -768,7 +765,7 @@ namespace MX950_Programmer
 			this.dpt_DMG.Location = new System.Drawing.Point(145, 61);
 			this.dpt_DMG.MaxLength = 5;
 			this.dpt_DMG.Name = "dpt_DMG";
-			this.dpt_DMG.Size = new System.Drawing.Size(45, TX_FCOMP_POS);
+			this.dpt_DMG.Size = new System.Drawing.Size(45, 20);
 			this.dpt_DMG.TabIndex = 45;
 			// 
 			// dpt_DDG
@@ -776,15 +773,15 @@ namespace MX950_Programmer
 			this.dpt_DDG.Location = new System.Drawing.Point(145, 41);
 			this.dpt_DDG.MaxLength = 5;
 			this.dpt_DDG.Name = "dpt_DDG";
-			this.dpt_DDG.Size = new System.Drawing.Size(45, TX_FCOMP_POS);
+			this.dpt_DDG.Size = new System.Drawing.Size(45, 20);
 			this.dpt_DDG.TabIndex = 44;
 			// 
 			// dpt_CDG
 			// 
-			this.dpt_CDG.Location = new System.Drawing.Point(145, TX_FCOMP_POS);
+			this.dpt_CDG.Location = new System.Drawing.Point(145, 20);
 			this.dpt_CDG.MaxLength = 3;
 			this.dpt_CDG.Name = "dpt_CDG";
-			this.dpt_CDG.Size = new System.Drawing.Size(45, TX_FCOMP_POS);
+			this.dpt_CDG.Size = new System.Drawing.Size(45, 20);
 			this.dpt_CDG.TabIndex = 43;
 			// 
 			// label15
@@ -793,33 +790,33 @@ namespace MX950_Programmer
 			this.label15.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label15.Location = new System.Drawing.Point(9, 1);
 			this.label15.Name = "label15";
-			this.label15.Size = new System.Drawing.Size(32, CNTRL2_FLAG_POS);
+			this.label15.Size = new System.Drawing.Size(32, 13);
 			this.label15.TabIndex = 42;
 			this.label15.Text = "DPT";
 			// 
 			// label26
 			// 
 			this.label26.AutoSize = true;
-			this.label26.Location = new System.Drawing.Point(TX_FCOMP_POS, 43);
+			this.label26.Location = new System.Drawing.Point(20, 43);
 			this.label26.Name = "label26";
-			this.label26.Size = new System.Drawing.Size(98, CNTRL2_FLAG_POS);
-			this.label26.TabIndex = TTR_EXT_OPT_POS;
+			this.label26.Size = new System.Drawing.Size(98, 13);
+			this.label26.TabIndex = 27;
 			this.label26.Text = "Digital Demod Gain";
 			// 
 			// label27
 			// 
 			this.label27.AutoSize = true;
-			this.label27.Location = new System.Drawing.Point(TX_FCOMP_POS, ALARM2_SET_POS);
+			this.label27.Location = new System.Drawing.Point(20, 23);
 			this.label27.Name = "label27";
-			this.label27.Size = new System.Drawing.Size(100, CNTRL2_FLAG_POS);
-			this.label27.TabIndex = PTT_EXT_OPT_POS;
+			this.label27.Size = new System.Drawing.Size(100, 13);
+			this.label27.TabIndex = 26;
 			this.label27.Text = "Codec Demod Gain";
 			// 
 			// buttonSetDPT
 			// 
 			this.buttonSetDPT.Location = new System.Drawing.Point(121, 144);
 			this.buttonSetDPT.Name = "buttonSetDPT";
-			this.buttonSetDPT.Size = new System.Drawing.Size(64, CNTRL4_FLAG_POS);
+			this.buttonSetDPT.Size = new System.Drawing.Size(64, 19);
 			this.buttonSetDPT.TabIndex = 0;
 			this.buttonSetDPT.Text = "Set";
 			this.buttonSetDPT.UseVisualStyleBackColor = true;
@@ -828,9 +825,9 @@ namespace MX950_Programmer
 			// label29
 			// 
 			this.label29.AutoSize = true;
-			this.label29.Location = new System.Drawing.Point(TX_FCOMP_POS, 63);
+			this.label29.Location = new System.Drawing.Point(20, 63);
 			this.label29.Name = "label29";
-			this.label29.Size = new System.Drawing.Size(85, CNTRL2_FLAG_POS);
+			this.label29.Size = new System.Drawing.Size(85, 13);
 			this.label29.TabIndex = 0;
 			this.label29.Text = "Digital Mod Gain";
 			// 
@@ -850,9 +847,9 @@ namespace MX950_Programmer
 			// 
 			this.label114.AutoSize = true;
 			this.label114.Font = new System.Drawing.Font("Microsoft Sans Serif", 10.0F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.label114.Location = new System.Drawing.Point(CNTRL2_FLAG_POS, -2);
+			this.label114.Location = new System.Drawing.Point(13, -2);
 			this.label114.Name = "label114";
-			this.label114.Size = new System.Drawing.Size(102, TX_TIMEOUT_POS);
+			this.label114.Size = new System.Drawing.Size(102, 17);
 			this.label114.TabIndex = 47;
 			this.label114.Text = "DIAGNOSTIC";
 			// 
@@ -899,7 +896,7 @@ namespace MX950_Programmer
 			this.groupBox26.Controls.Add(this.label125);
 			this.groupBox26.Controls.Add(this.buttonGetDiag);
 			this.groupBox26.Controls.Add(this.label126);
-			this.groupBox26.Location = new System.Drawing.Point(16, PTT_EXT_OPT_POS);
+			this.groupBox26.Location = new System.Drawing.Point(16, 26);
 			this.groupBox26.Name = "groupBox26";
 			this.groupBox26.Size = new System.Drawing.Size(591, 501);
 			this.groupBox26.TabIndex = 46;
@@ -939,7 +936,7 @@ namespace MX950_Programmer
 			this.lblMX940Alarm.AutoSize = true;
 			this.lblMX940Alarm.Location = new System.Drawing.Point(166, 152);
 			this.lblMX940Alarm.Name = "lblMX940Alarm";
-			this.lblMX940Alarm.Size = new System.Drawing.Size(44, CNTRL2_FLAG_POS);
+			this.lblMX940Alarm.Size = new System.Drawing.Size(44, 13);
 			this.lblMX940Alarm.TabIndex = 94;
 			this.lblMX940Alarm.Text = "ALARM";
 			// 
@@ -948,7 +945,7 @@ namespace MX950_Programmer
 			this.mx940TxB_LED.BackColor = System.Drawing.SystemColors.ControlLightLight;
 			this.mx940TxB_LED.Location = new System.Drawing.Point(128, 118);
 			this.mx940TxB_LED.Name = "mx940TxB_LED";
-			this.mx940TxB_LED.Size = new System.Drawing.Size(AUTO_ID_INT_POS, ALARM2_SET_POS);
+			this.mx940TxB_LED.Size = new System.Drawing.Size(28, 23);
 			this.mx940TxB_LED.TabIndex = 93;
 			this.mx940TxB_LED.UseVisualStyleBackColor = false;
 			// 
@@ -957,7 +954,7 @@ namespace MX950_Programmer
 			this.mx940Alarm_LED.BackColor = System.Drawing.SystemColors.ControlLightLight;
 			this.mx940Alarm_LED.Location = new System.Drawing.Point(128, 148);
 			this.mx940Alarm_LED.Name = "mx940Alarm_LED";
-			this.mx940Alarm_LED.Size = new System.Drawing.Size(AUTO_ID_INT_POS, ALARM2_SET_POS);
+			this.mx940Alarm_LED.Size = new System.Drawing.Size(28, 23);
 			this.mx940Alarm_LED.TabIndex = 92;
 			this.mx940Alarm_LED.UseVisualStyleBackColor = false;
 			// 
@@ -966,7 +963,7 @@ namespace MX950_Programmer
 			this.mx940TxA_LED.BackColor = System.Drawing.SystemColors.ControlLightLight;
 			this.mx940TxA_LED.Location = new System.Drawing.Point(128, 88);
 			this.mx940TxA_LED.Name = "mx940TxA_LED";
-			this.mx940TxA_LED.Size = new System.Drawing.Size(AUTO_ID_INT_POS, ALARM2_SET_POS);
+			this.mx940TxA_LED.Size = new System.Drawing.Size(28, 23);
 			this.mx940TxA_LED.TabIndex = 91;
 			this.mx940TxA_LED.UseVisualStyleBackColor = false;
 			// 
@@ -975,16 +972,16 @@ namespace MX950_Programmer
 			this.mx940Digital_LED.BackColor = System.Drawing.SystemColors.ControlLightLight;
 			this.mx940Digital_LED.Location = new System.Drawing.Point(128, 58);
 			this.mx940Digital_LED.Name = "mx940Digital_LED";
-			this.mx940Digital_LED.Size = new System.Drawing.Size(AUTO_ID_INT_POS, ALARM2_SET_POS);
+			this.mx940Digital_LED.Size = new System.Drawing.Size(28, 23);
 			this.mx940Digital_LED.TabIndex = 90;
 			this.mx940Digital_LED.UseVisualStyleBackColor = false;
 			// 
 			// mx940Repeater_LED
 			// 
 			this.mx940Repeater_LED.BackColor = System.Drawing.SystemColors.ControlLightLight;
-			this.mx940Repeater_LED.Location = new System.Drawing.Point(128, AUTO_ID_INT_POS);
+			this.mx940Repeater_LED.Location = new System.Drawing.Point(128, 28);
 			this.mx940Repeater_LED.Name = "mx940Repeater_LED";
-			this.mx940Repeater_LED.Size = new System.Drawing.Size(AUTO_ID_INT_POS, ALARM2_SET_POS);
+			this.mx940Repeater_LED.Size = new System.Drawing.Size(28, 23);
 			this.mx940Repeater_LED.TabIndex = 89;
 			this.mx940Repeater_LED.UseVisualStyleBackColor = false;
 			// 
@@ -993,7 +990,7 @@ namespace MX950_Programmer
 			this.lblMX940TxB.AutoSize = true;
 			this.lblMX940TxB.Location = new System.Drawing.Point(166, 122);
 			this.lblMX940TxB.Name = "lblMX940TxB";
-			this.lblMX940TxB.Size = new System.Drawing.Size(SOFT_CHAN_POS, CNTRL2_FLAG_POS);
+			this.lblMX940TxB.Size = new System.Drawing.Size(31, 13);
 			this.lblMX940TxB.TabIndex = 88;
 			this.lblMX940TxB.Text = "TX B";
 			// 
@@ -1002,7 +999,7 @@ namespace MX950_Programmer
 			this.lblMX940TxA.AutoSize = true;
 			this.lblMX940TxA.Location = new System.Drawing.Point(166, 92);
 			this.lblMX940TxA.Name = "lblMX940TxA";
-			this.lblMX940TxA.Size = new System.Drawing.Size(SOFT_CHAN_POS, CNTRL2_FLAG_POS);
+			this.lblMX940TxA.Size = new System.Drawing.Size(31, 13);
 			this.lblMX940TxA.TabIndex = 87;
 			this.lblMX940TxA.Text = "TX A";
 			// 
@@ -1011,7 +1008,7 @@ namespace MX950_Programmer
 			this.lblMX940Digital.AutoSize = true;
 			this.lblMX940Digital.Location = new System.Drawing.Point(166, 62);
 			this.lblMX940Digital.Name = "lblMX940Digital";
-			this.lblMX940Digital.Size = new System.Drawing.Size(49, CNTRL2_FLAG_POS);
+			this.lblMX940Digital.Size = new System.Drawing.Size(49, 13);
 			this.lblMX940Digital.TabIndex = 86;
 			this.lblMX940Digital.Text = "DIGITAL";
 			// 
@@ -1020,7 +1017,7 @@ namespace MX950_Programmer
 			this.lblMX940Repeater.AutoSize = true;
 			this.lblMX940Repeater.Location = new System.Drawing.Point(166, 32);
 			this.lblMX940Repeater.Name = "lblMX940Repeater";
-			this.lblMX940Repeater.Size = new System.Drawing.Size(65, CNTRL2_FLAG_POS);
+			this.lblMX940Repeater.Size = new System.Drawing.Size(65, 13);
 			this.lblMX940Repeater.TabIndex = 85;
 			this.lblMX940Repeater.Text = "REPEATER";
 			// 
@@ -1029,7 +1026,7 @@ namespace MX950_Programmer
 			this.lblMX940Link.AutoSize = true;
 			this.lblMX940Link.Location = new System.Drawing.Point(39, 152);
 			this.lblMX940Link.Name = "lblMX940Link";
-			this.lblMX940Link.Size = new System.Drawing.Size(SOFT_CHAN_POS, CNTRL2_FLAG_POS);
+			this.lblMX940Link.Size = new System.Drawing.Size(31, 13);
 			this.lblMX940Link.TabIndex = 84;
 			this.lblMX940Link.Text = "LINK";
 			// 
@@ -1038,7 +1035,7 @@ namespace MX950_Programmer
 			this.mx940RxB_LED.BackColor = System.Drawing.SystemColors.ControlLightLight;
 			this.mx940RxB_LED.Location = new System.Drawing.Point(80, 118);
 			this.mx940RxB_LED.Name = "mx940RxB_LED";
-			this.mx940RxB_LED.Size = new System.Drawing.Size(AUTO_ID_INT_POS, ALARM2_SET_POS);
+			this.mx940RxB_LED.Size = new System.Drawing.Size(28, 23);
 			this.mx940RxB_LED.TabIndex = 83;
 			this.mx940RxB_LED.UseVisualStyleBackColor = false;
 			// 
@@ -1047,7 +1044,7 @@ namespace MX950_Programmer
 			this.mx940Link_LED.BackColor = System.Drawing.SystemColors.ControlLightLight;
 			this.mx940Link_LED.Location = new System.Drawing.Point(80, 148);
 			this.mx940Link_LED.Name = "mx940Link_LED";
-			this.mx940Link_LED.Size = new System.Drawing.Size(AUTO_ID_INT_POS, ALARM2_SET_POS);
+			this.mx940Link_LED.Size = new System.Drawing.Size(28, 23);
 			this.mx940Link_LED.TabIndex = 82;
 			this.mx940Link_LED.UseVisualStyleBackColor = false;
 			// 
@@ -1056,7 +1053,7 @@ namespace MX950_Programmer
 			this.mx940RxA_LED.BackColor = System.Drawing.SystemColors.ControlLightLight;
 			this.mx940RxA_LED.Location = new System.Drawing.Point(80, 88);
 			this.mx940RxA_LED.Name = "mx940RxA_LED";
-			this.mx940RxA_LED.Size = new System.Drawing.Size(AUTO_ID_INT_POS, ALARM2_SET_POS);
+			this.mx940RxA_LED.Size = new System.Drawing.Size(28, 23);
 			this.mx940RxA_LED.TabIndex = 81;
 			this.mx940RxA_LED.UseVisualStyleBackColor = false;
 			// 
@@ -1065,7 +1062,7 @@ namespace MX950_Programmer
 			this.mx940Analog_LED.BackColor = System.Drawing.SystemColors.ControlLightLight;
 			this.mx940Analog_LED.Location = new System.Drawing.Point(80, 58);
 			this.mx940Analog_LED.Name = "mx940Analog_LED";
-			this.mx940Analog_LED.Size = new System.Drawing.Size(AUTO_ID_INT_POS, ALARM2_SET_POS);
+			this.mx940Analog_LED.Size = new System.Drawing.Size(28, 23);
 			this.mx940Analog_LED.TabIndex = 80;
 			this.mx940Analog_LED.UseVisualStyleBackColor = false;
 			// 
@@ -1073,9 +1070,9 @@ namespace MX950_Programmer
 			// 
 			this.mx940Power_LED.BackColor = System.Drawing.SystemColors.ControlLightLight;
 			this.mx940Power_LED.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-			this.mx940Power_LED.Location = new System.Drawing.Point(79, TTR_EXT_OPT_POS);
+			this.mx940Power_LED.Location = new System.Drawing.Point(79, 27);
 			this.mx940Power_LED.Name = "mx940Power_LED";
-			this.mx940Power_LED.Size = new System.Drawing.Size(AUTO_ID_INT_POS, ALARM2_SET_POS);
+			this.mx940Power_LED.Size = new System.Drawing.Size(28, 23);
 			this.mx940Power_LED.TabIndex = 79;
 			this.mx940Power_LED.UseVisualStyleBackColor = false;
 			// 
@@ -1084,7 +1081,7 @@ namespace MX950_Programmer
 			this.lblMX940RxB.AutoSize = true;
 			this.lblMX940RxB.Location = new System.Drawing.Point(38, 122);
 			this.lblMX940RxB.Name = "lblMX940RxB";
-			this.lblMX940RxB.Size = new System.Drawing.Size(32, CNTRL2_FLAG_POS);
+			this.lblMX940RxB.Size = new System.Drawing.Size(32, 13);
 			this.lblMX940RxB.TabIndex = 74;
 			this.lblMX940RxB.Text = "RX B";
 			// 
@@ -1093,34 +1090,34 @@ namespace MX950_Programmer
 			this.lblMX940RxA.AutoSize = true;
 			this.lblMX940RxA.Location = new System.Drawing.Point(38, 92);
 			this.lblMX940RxA.Name = "lblMX940RxA";
-			this.lblMX940RxA.Size = new System.Drawing.Size(32, CNTRL2_FLAG_POS);
+			this.lblMX940RxA.Size = new System.Drawing.Size(32, 13);
 			this.lblMX940RxA.TabIndex = 73;
 			this.lblMX940RxA.Text = "RX A";
 			// 
 			// lblMX940Analog
 			// 
 			this.lblMX940Analog.AutoSize = true;
-			this.lblMX940Analog.Location = new System.Drawing.Point(CNTRL4_FLAG_POS, 62);
+			this.lblMX940Analog.Location = new System.Drawing.Point(19, 62);
 			this.lblMX940Analog.Name = "lblMX940Analog";
-			this.lblMX940Analog.Size = new System.Drawing.Size(51, CNTRL2_FLAG_POS);
+			this.lblMX940Analog.Size = new System.Drawing.Size(51, 13);
 			this.lblMX940Analog.TabIndex = 72;
 			this.lblMX940Analog.Text = "ANALOG";
 			// 
 			// lblMX940Power
 			// 
 			this.lblMX940Power.AutoSize = true;
-			this.lblMX940Power.Location = new System.Drawing.Point(ALARM1_SET_POS, 32);
+			this.lblMX940Power.Location = new System.Drawing.Point(22, 32);
 			this.lblMX940Power.Name = "lblMX940Power";
-			this.lblMX940Power.Size = new System.Drawing.Size(48, CNTRL2_FLAG_POS);
+			this.lblMX940Power.Size = new System.Drawing.Size(48, 13);
 			this.lblMX940Power.TabIndex = 71;
 			this.lblMX940Power.Text = "POWER";
 			// 
 			// label168
 			// 
 			this.label168.AutoSize = true;
-			this.label168.Location = new System.Drawing.Point(VHIGH_RESET_POS, 2);
+			this.label168.Location = new System.Drawing.Point(10, 2);
 			this.label168.Name = "label168";
-			this.label168.Size = new System.Drawing.Size(65, CNTRL2_FLAG_POS);
+			this.label168.Size = new System.Drawing.Size(65, 13);
 			this.label168.TabIndex = 52;
 			this.label168.Text = "MX940 LED";
 			// 
@@ -1137,10 +1134,10 @@ namespace MX950_Programmer
 			// txtCHCTCSSDCSCC
 			// 
 			this.txtCHCTCSSDCSCC.Location = new System.Drawing.Point(210, 62);
-			this.txtCHCTCSSDCSCC.MaxLength = TX_TIMEOUT_POS;
+			this.txtCHCTCSSDCSCC.MaxLength = 17;
 			this.txtCHCTCSSDCSCC.Name = "txtCHCTCSSDCSCC";
 			this.txtCHCTCSSDCSCC.ReadOnly = true;
-			this.txtCHCTCSSDCSCC.Size = new System.Drawing.Size(193, TX_FCOMP_POS);
+			this.txtCHCTCSSDCSCC.Size = new System.Drawing.Size(193, 20);
 			this.txtCHCTCSSDCSCC.TabIndex = 72;
 			this.txtCHCTCSSDCSCC.Text = "Voice Only";
 			// 
@@ -1166,7 +1163,7 @@ namespace MX950_Programmer
 			this.Alrm_LED.BackColor = System.Drawing.SystemColors.ControlLightLight;
 			this.Alrm_LED.Location = new System.Drawing.Point(80, 154);
 			this.Alrm_LED.Name = "Alrm_LED";
-			this.Alrm_LED.Size = new System.Drawing.Size(AUTO_ID_INT_POS, ALARM2_SET_POS);
+			this.Alrm_LED.Size = new System.Drawing.Size(28, 23);
 			this.Alrm_LED.TabIndex = 82;
 			this.Alrm_LED.UseVisualStyleBackColor = false;
 			// 
@@ -1175,7 +1172,7 @@ namespace MX950_Programmer
 			this.Rx_LED.BackColor = System.Drawing.SystemColors.ControlLightLight;
 			this.Rx_LED.Location = new System.Drawing.Point(80, 70);
 			this.Rx_LED.Name = "Rx_LED";
-			this.Rx_LED.Size = new System.Drawing.Size(AUTO_ID_INT_POS, ALARM2_SET_POS);
+			this.Rx_LED.Size = new System.Drawing.Size(28, 23);
 			this.Rx_LED.TabIndex = 81;
 			this.Rx_LED.UseVisualStyleBackColor = false;
 			// 
@@ -1184,16 +1181,16 @@ namespace MX950_Programmer
 			this.Tx_LED.BackColor = System.Drawing.SystemColors.ControlLightLight;
 			this.Tx_LED.Location = new System.Drawing.Point(80, 112);
 			this.Tx_LED.Name = "Tx_LED";
-			this.Tx_LED.Size = new System.Drawing.Size(AUTO_ID_INT_POS, ALARM2_SET_POS);
+			this.Tx_LED.Size = new System.Drawing.Size(28, 23);
 			this.Tx_LED.TabIndex = 80;
 			this.Tx_LED.UseVisualStyleBackColor = false;
 			// 
 			// Power_LED
 			// 
 			this.Power_LED.BackColor = System.Drawing.SystemColors.ControlLightLight;
-			this.Power_LED.Location = new System.Drawing.Point(80, AUTO_ID_INT_POS);
+			this.Power_LED.Location = new System.Drawing.Point(80, 28);
 			this.Power_LED.Name = "Power_LED";
-			this.Power_LED.Size = new System.Drawing.Size(AUTO_ID_INT_POS, ALARM2_SET_POS);
+			this.Power_LED.Size = new System.Drawing.Size(28, 23);
 			this.Power_LED.TabIndex = 79;
 			this.Power_LED.UseVisualStyleBackColor = false;
 			// 
@@ -1202,7 +1199,7 @@ namespace MX950_Programmer
 			this.label137.AutoSize = true;
 			this.label137.Location = new System.Drawing.Point(115, 158);
 			this.label137.Name = "label137";
-			this.label137.Size = new System.Drawing.Size(44, CNTRL2_FLAG_POS);
+			this.label137.Size = new System.Drawing.Size(44, 13);
 			this.label137.TabIndex = 74;
 			this.label137.Text = "ALARM";
 			// 
@@ -1211,7 +1208,7 @@ namespace MX950_Programmer
 			this.label136.AutoSize = true;
 			this.label136.Location = new System.Drawing.Point(115, 74);
 			this.label136.Name = "label136";
-			this.label136.Size = new System.Drawing.Size(ALARM1_SET_POS, CNTRL2_FLAG_POS);
+			this.label136.Size = new System.Drawing.Size(22, 13);
 			this.label136.TabIndex = 73;
 			this.label136.Text = "RX";
 			// 
@@ -1220,7 +1217,7 @@ namespace MX950_Programmer
 			this.label135.AutoSize = true;
 			this.label135.Location = new System.Drawing.Point(115, 116);
 			this.label135.Name = "label135";
-			this.label135.Size = new System.Drawing.Size(IDLE_TIME_POS, CNTRL2_FLAG_POS);
+			this.label135.Size = new System.Drawing.Size(21, 13);
 			this.label135.TabIndex = 72;
 			this.label135.Text = "TX";
 			// 
@@ -1229,63 +1226,63 @@ namespace MX950_Programmer
 			this.label134.AutoSize = true;
 			this.label134.Location = new System.Drawing.Point(115, 32);
 			this.label134.Name = "label134";
-			this.label134.Size = new System.Drawing.Size(48, CNTRL2_FLAG_POS);
+			this.label134.Size = new System.Drawing.Size(48, 13);
 			this.label134.TabIndex = 71;
 			this.label134.Text = "POWER";
 			// 
 			// label133
 			// 
 			this.label133.AutoSize = true;
-			this.label133.Location = new System.Drawing.Point(VHIGH_RESET_POS, 2);
+			this.label133.Location = new System.Drawing.Point(10, 2);
 			this.label133.Name = "label133";
-			this.label133.Size = new System.Drawing.Size(65, CNTRL2_FLAG_POS);
+			this.label133.Size = new System.Drawing.Size(65, 13);
 			this.label133.TabIndex = 52;
 			this.label133.Text = "MX950 LED";
 			// 
 			// txtRefPwr_d
 			// 
 			this.txtRefPwr_d.Location = new System.Drawing.Point(109, 145);
-			this.txtRefPwr_d.MaxLength = TX_TIMEOUT_POS;
+			this.txtRefPwr_d.MaxLength = 17;
 			this.txtRefPwr_d.Name = "txtRefPwr_d";
 			this.txtRefPwr_d.ReadOnly = true;
-			this.txtRefPwr_d.Size = new System.Drawing.Size(94, TX_FCOMP_POS);
+			this.txtRefPwr_d.Size = new System.Drawing.Size(94, 20);
 			this.txtRefPwr_d.TabIndex = 69;
 			// 
 			// txtAlrm_d
 			// 
 			this.txtAlrm_d.Location = new System.Drawing.Point(266, 281);
-			this.txtAlrm_d.MaxLength = TX_TIMEOUT_POS;
+			this.txtAlrm_d.MaxLength = 17;
 			this.txtAlrm_d.Multiline = true;
 			this.txtAlrm_d.Name = "txtAlrm_d";
 			this.txtAlrm_d.ReadOnly = true;
-			this.txtAlrm_d.Size = new System.Drawing.Size(230, TX_FCOMP_POS);
+			this.txtAlrm_d.Size = new System.Drawing.Size(230, 20);
 			this.txtAlrm_d.TabIndex = 68;
 			// 
 			// txtPSU_d
 			// 
 			this.txtPSU_d.Location = new System.Drawing.Point(109, 328);
-			this.txtPSU_d.MaxLength = TX_TIMEOUT_POS;
+			this.txtPSU_d.MaxLength = 17;
 			this.txtPSU_d.Name = "txtPSU_d";
 			this.txtPSU_d.ReadOnly = true;
-			this.txtPSU_d.Size = new System.Drawing.Size(94, TX_FCOMP_POS);
+			this.txtPSU_d.Size = new System.Drawing.Size(94, 20);
 			this.txtPSU_d.TabIndex = 67;
 			// 
 			// txtRxVCO_d
 			// 
 			this.txtRxVCO_d.Location = new System.Drawing.Point(109, 266);
-			this.txtRxVCO_d.MaxLength = TX_TIMEOUT_POS;
+			this.txtRxVCO_d.MaxLength = 17;
 			this.txtRxVCO_d.Name = "txtRxVCO_d";
 			this.txtRxVCO_d.ReadOnly = true;
-			this.txtRxVCO_d.Size = new System.Drawing.Size(94, TX_FCOMP_POS);
+			this.txtRxVCO_d.Size = new System.Drawing.Size(94, 20);
 			this.txtRxVCO_d.TabIndex = 66;
 			// 
 			// txtTxVCO_d
 			// 
 			this.txtTxVCO_d.Location = new System.Drawing.Point(109, 286);
-			this.txtTxVCO_d.MaxLength = TX_TIMEOUT_POS;
+			this.txtTxVCO_d.MaxLength = 17;
 			this.txtTxVCO_d.Name = "txtTxVCO_d";
 			this.txtTxVCO_d.ReadOnly = true;
-			this.txtTxVCO_d.Size = new System.Drawing.Size(94, TX_FCOMP_POS);
+			this.txtTxVCO_d.Size = new System.Drawing.Size(94, 20);
 			this.txtTxVCO_d.TabIndex = 65;
 			// 
 			// txtFan_d

@@ -395,9 +395,9 @@ namespace MX950_Programmer
             }
             if (sel == 0) preStr = "NETWSTORE";
             else if (sel == 1)
-                preStr += NET_data.Substring(63 * (CNTRL2_FLAG_POS - sel), NET_data.Length - 63 * (CNTRL2_FLAG_POS - sel));
+                preStr += NET_data.Substring(63 * (13 - sel), NET_data.Length - 63 * (13 - sel));
             else
-                preStr += NET_data.Substring(63 * (CNTRL2_FLAG_POS - sel), 62);
+                preStr += NET_data.Substring(63 * (13 - sel), 62);
 
             if (preStr == "")
             {
@@ -425,9 +425,9 @@ namespace MX950_Programmer
         {
             if (updateNetworkInfo(0))
             {
-                // Starting at CNTRL2_FLAG_POS gives an offset of 63 * 0, so the first write
+                // Starting at 13 gives an offset of 63 * 0, so the first write
                 // carries the start of the network data.
-                networkIndex = CNTRL2_FLAG_POS;
+                networkIndex = 13;
                 setNETW(networkIndex);
             }
             else

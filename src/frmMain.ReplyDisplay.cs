@@ -70,13 +70,13 @@ namespace MX950_Programmer
             txtRssi_d.Text = parts[12] + " dBm";
 
             //RXVOLT
-            txtRxVCO_d.Text = parts[CNTRL2_FLAG_POS] + " V";
+            txtRxVCO_d.Text = parts[13] + " V";
 
             //TXVOLT
-            txtTxVCO_d.Text = parts[LED_ALARM_POS] + " V";
+            txtTxVCO_d.Text = parts[14] + " V";
 
             //Fan
-            if (string.Compare("F0", parts[SCAN_SPEED_POS]) == 0)
+            if (string.Compare("F0", parts[15]) == 0)
                 txtFan_d.Text = "OFF";
             else
                 txtFan_d.Text = "ON";
@@ -110,7 +110,7 @@ namespace MX950_Programmer
 
             //alarm flags
             int alarmHeight = 20;
-            string alarmText = parts[TX_TIMEOUT_POS];
+            string alarmText = parts[17];
             // The alarm field is a hex byte. The raw text stays as the first line of the box, and
             // each set flag adds one line and 20 px of height. For example, "05" gives the two
             // lines Low forward power and Low power supply voltage, and a height of 60.
@@ -161,18 +161,18 @@ namespace MX950_Programmer
                 mx940Alarm_LED.BackColor = Alrm_LED.BackColor = Color.White;
 
             //tx/rx status
-            byte rptStatus = Convert.ToByte(parts[CNTRL3_FLAG_POS], 16);
+            byte rptStatus = Convert.ToByte(parts[18], 16);
 
             //call mode
-            if (string.Compare("0", parts[CNTRL4_FLAG_POS]) == 0)
+            if (string.Compare("0", parts[19]) == 0)
                 txtCallMode_d.Text = "DMR";
-            else if (string.Compare("1", parts[CNTRL4_FLAG_POS]) == 0)
+            else if (string.Compare("1", parts[19]) == 0)
                 txtCallMode_d.Text = "FM";
             else
                 txtCallMode_d.Text = "MIXED";
             // The call mode field must be numeric. A non-numeric value makes Convert.ToInt16
             // throw, even though the text above would show MIXED.
-            int callMode = Convert.ToInt16(parts[CNTRL4_FLAG_POS]);
+            int callMode = Convert.ToInt16(parts[19]);
 
             // All LEDs are reset to white first, so states from the previous update do not remain.
             Tx_LED.BackColor = Rx_LED.BackColor = Color.White;
@@ -245,13 +245,13 @@ namespace MX950_Programmer
 
                 // The link LED turns yellow only in DMR mode, and only when the idle-time field
                 // exists and contains "41". Shorter replies hide the link indicator.
-                if (parts.Length > IDLE_TIME_POS && parts[IDLE_TIME_POS].Contains("41") && string.Compare("0", parts[CNTRL4_FLAG_POS]) == 0)
+                if (parts.Length > 21 && parts[21].Contains("41") && string.Compare("0", parts[19]) == 0)
                 {
                     mx940Link_LED.BackColor = Color.Yellow;
                     Power_LED.BackColor = Color.Violet;
                 }
 
-                if (parts.Length <= IDLE_TIME_POS)
+                if (parts.Length <= 21)
                     lblMX940Link.Visible = mx940Link_LED.Visible = false;
             }
             else if (callMode == 1)
@@ -279,27 +279,27 @@ namespace MX950_Programmer
             {
                 // The tone field is read only on a link and only when the reply is long enough to
                 // contain it.
-                if (parts.Length > TX_FCOMP_POS)
+                if (parts.Length > 20)
                 {
-                    if (parts[TX_FCOMP_POS] != "")
+                    if (parts[20] != "")
                     {
                         txtCHCTCSSDCSCC.Visible = true;
-                        parts[TX_FCOMP_POS] = parts[TX_FCOMP_POS].Replace("\r\n", "");
+                        parts[20] = parts[20].Replace("\r\n", "");
                         // The 8-character check runs after the trailing line break is removed,
                         // because the break may be attached to the last field.
-                        if (parts[TX_FCOMP_POS].Length == 8)
+                        if (parts[20].Length == 8)
                         {
-                            if (string.Equals("0400", parts[TX_FCOMP_POS].Substring(0, 4)) || string.Equals("0200", parts[TX_FCOMP_POS].Substring(0, 4)))
+                            if (string.Equals("0400", parts[20].Substring(0, 4)) || string.Equals("0200", parts[20].Substring(0, 4)))
                             {
                                 txtCHCTCSSDCSCC.Text = "Voice Only";
                             }
-                            else if (string.Equals("C4FF", parts[TX_FCOMP_POS].Substring(0, 4)) || string.Equals("C2FF", parts[TX_FCOMP_POS].Substring(0, 4)))
+                            else if (string.Equals("C4FF", parts[20].Substring(0, 4)) || string.Equals("C2FF", parts[20].Substring(0, 4)))
                             {
                                 // Characters 5 to 7 hold the code in hex and are shown in octal,
                                 // padded to three digits. For example, "C4FF0013" gives 0x013 =
                                 // 19, which is octal 23, shown as "DCS 023". Character 4 is
                                 // skipped.
-                                int result = Convert.ToInt32(parts[TX_FCOMP_POS].Substring(5, 3), 16);
+                                int result = Convert.ToInt32(parts[20].Substring(5, 3), 16);
                                 string sOct = Convert.ToString(result, 8);
                                 if (0 == sOct.Length)
                                     sOct = "000";
@@ -310,9 +310,9 @@ namespace MX950_Programmer
 
                                 txtCHCTCSSDCSCC.Text = "DCS " + sOct;
                             }
-                            else if (string.Equals("E4FF", parts[TX_FCOMP_POS].Substring(0, 4)) || string.Equals("E2FF", parts[TX_FCOMP_POS].Substring(0, 4)))
+                            else if (string.Equals("E4FF", parts[20].Substring(0, 4)) || string.Equals("E2FF", parts[20].Substring(0, 4)))
                             {
-                                int result = Convert.ToInt32(parts[TX_FCOMP_POS].Substring(5, 3), 16);
+                                int result = Convert.ToInt32(parts[20].Substring(5, 3), 16);
                                 string sOct = Convert.ToString(result, 8);
                                 if (0 == sOct.Length)
                                     sOct = "000";
@@ -322,9 +322,9 @@ namespace MX950_Programmer
                                     sOct = "0" + sOct;
                                 txtCHCTCSSDCSCC.Text = "Reverse DCS " + sOct;
                             }
-                            else if (string.Equals("44FF", parts[TX_FCOMP_POS].Substring(0, 4)) || string.Equals("42FF", parts[TX_FCOMP_POS].Substring(0, 4)))
+                            else if (string.Equals("44FF", parts[20].Substring(0, 4)) || string.Equals("42FF", parts[20].Substring(0, 4)))
                             {
-                                int result = Convert.ToInt32(parts[TX_FCOMP_POS].Substring(5, 3), 16);
+                                int result = Convert.ToInt32(parts[20].Substring(5, 3), 16);
                                 // The tone is in tenths of a hertz. For example, "44FF0377" gives
                                 // 0x377 = 887, shown as "CTCSS 88.7Hz".
                                 double dResult = Convert.ToDouble(result) / 10;
@@ -334,7 +334,7 @@ namespace MX950_Programmer
                             // The second character, 4 or 2, chooses the tail text. Every
                             // 8-character value gets a suffix, including Voice Only and patterns
                             // that match none of the branches above.
-                            if (string.Equals("4", parts[TX_FCOMP_POS].Substring(1, 1)))
+                            if (string.Equals("4", parts[20].Substring(1, 1)))
                                 txtCHCTCSSDCSCC.Text += " (+180 tail degree)";
                             else
                                 txtCHCTCSSDCSCC.Text += " (+120 tail degree)";
@@ -342,7 +342,7 @@ namespace MX950_Programmer
                         else
                         {
                             // Any length other than 8 is shown as a colour code, as received.
-                            txtCHCTCSSDCSCC.Text = "CC " + parts[TX_FCOMP_POS];
+                            txtCHCTCSSDCSCC.Text = "CC " + parts[20];
                         }
                     }
                 }

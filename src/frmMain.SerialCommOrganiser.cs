@@ -223,8 +223,8 @@ namespace MX950_Programmer
                                     // The bar is advanced only while there is room for another
                                     // step, so Value never exceeds Maximum and the assignment does
                                     // not throw.
-                                    if(commProgressBar.Value < (commProgressBar.Maximum - VHIGH_RESET_POS))
-                                        commProgressBar.Value += VHIGH_RESET_POS;
+                                    if(commProgressBar.Value < (commProgressBar.Maximum - 10))
+                                        commProgressBar.Value += 10;
                                 }
                                 else
                                 {
@@ -771,7 +771,7 @@ namespace MX950_Programmer
 					switch ( _serialCommState )
 					{
 						case 0: 
-							commProgressBar.Value = VHIGH_RESET_POS;
+							commProgressBar.Value = 10;
 							// State 0 is saved as the retry state, so a failure in the next
 							// exchange resends from this step.
 							_serialCommRetryState = _serialCommState;

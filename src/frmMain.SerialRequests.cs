@@ -890,9 +890,7 @@ namespace MX950_Programmer
             // IndexOutOfRangeException. short.Parse throws FormatException on non-numeric text.
             words = compStr.Split(new[] { "," }, StringSplitOptions.RemoveEmptyEntries);
 
-            // The position constants are used as indices into the same split array as the literal
-            // indices below.
-            comboCallMode.SelectedIndex = short.Parse(words[CNTRL2_FLAG_POS]);
+            comboCallMode.SelectedIndex = short.Parse(words[13]);
 
             // An 'A' or 'a' anywhere in the field is a flag. It is removed from the displayed
             // value and ticks the matching checkbox.
@@ -955,22 +953,22 @@ namespace MX950_Programmer
 
             txtPTTCallID.Text = words[12];
 
-            comboPTTCallMode.SelectedIndex = short.Parse(words[LED_ALARM_POS]);
+            comboPTTCallMode.SelectedIndex = short.Parse(words[14]);
 
-            txtSquelchLvl.Text = words[VHIGH_RESET_POS];
+            txtSquelchLvl.Text = words[10];
 
-            updateTxRxFMSetting(words[CNTRL3_FLAG_POS], words[CNTRL4_FLAG_POS]);
+            updateTxRxFMSetting(words[18], words[19]);
 
             cbCallMonitor.Checked = false;
             // Only the exact text "1" ticks the box. Everything else leaves it cleared.
-            if (string.Equals(words[SCAN_SPEED_POS], "1"))
+            if (string.Equals(words[15], "1"))
                 cbCallMonitor.Checked = true;
 
             cbPTTCall.Checked = false;
             if (string.Equals(words[16], "1"))
                 cbPTTCall.Checked = true;
 
-            comboCallPriority.SelectedIndex = short.Parse(words[TX_TIMEOUT_POS]);
+            comboCallPriority.SelectedIndex = short.Parse(words[17]);
         }
 
         private void comboTxFM_SelectedIndexChanged(object sender, System.EventArgs e)

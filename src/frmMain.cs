@@ -27,24 +27,15 @@ namespace MX950_Programmer
         private int extWidth = 0;
         static System.Timers.Timer _diagTimer;
         public const int VHIGH_RESET_POS = 10;
-        public const int CNTRL2_FLAG_POS = 13;
         public const int LED_ALARM_POS = 14;
-        public const int SCAN_SPEED_POS = 15;
         public const int TX_TIMEOUT_POS = 17;
         public const int CNTRL3_FLAG_POS = 18;
         public const int CNTRL4_FLAG_POS = 19;
-        public const int TX_FCOMP_POS = 20;
-        public const int IDLE_TIME_POS = 21;
         public const int ALARM1_SET_POS = 22;
         public const int ALARM2_SET_POS = 23;
         public const int SQUELCH_POS = 24;
-        public const int RX_OFF_LSB_POS = 25;
         public const int PTT_EXT_OPT_POS = 26;
-        public const int TTR_EXT_OPT_POS = 27;
-        public const int AUTO_ID_INT_POS = 28;
-        public const int REC_LVL_POT_POS = 29;
         public const int DIGI_OUT_POS = 30;
-        public const int SOFT_CHAN_POS = 31;
         // Set by _diagTimer's thread while the UI thread waits on it, so every read must see it.
         private volatile int _diagCont = 0;
         private bool sendCmdSilence = false;
