@@ -272,22 +272,22 @@ namespace MX950_Programmer
             string writeStr3 = "";
             double tmpDou;
 
-            uint block0 = 0x0020;
-            uint block1 = 0x0001;
-            uint block2 = 0x0002;
-            uint block3 = 0x0004;
-            uint block4 = 0x0008;
-            uint block5 = 0x0010;
-            uint block6 = 0x0020;
-            uint block7 = 0x0040;
-            uint block8 = 0x0080;
+            uint TAIL_TMR = 0x0020;
+            uint ALARM_FWD_PWR_LO = 0x0001;
+            uint ALARM_FWD_PWR_HI = 0x0002;
+            uint ALARM_RV_PSU_LO = 0x0004;
+            uint ALARM_RV_PSU_HI = 0x0008;
+            uint ALARM_TX_VCO = 0x0010;
+            uint ALARM_RX_VCO = 0x0020;
+            uint ALARM_HI_DC_TE = 0x0040;
+            uint ALARM_COND = 0x0080;
 
-            uint block10 = 0x0040;
-            uint block11 = 0x0020;
-            uint block12 = 0x0008;
-            uint block13 = 0x0001;
+            uint CNTRL3_CNFG_FAN = 0x0040;
+            uint TX_IO_TMR = 0x0020;
+            uint NO_ALARM_OUT = 0x0008;
+            uint PS_VOLT_MON = 0x0001;
 
-            uint block20 = 0x8000;
+            uint REDUCE_TX_PWR_EN = 0x8000;
 
             uint TokUInt;
             int TokInt;
@@ -329,45 +329,45 @@ namespace MX950_Programmer
             // This is read-modify-write, so only the tail-timer bit changes and the other flag
             // bits read from the device are kept. The alarm masks below start from 0 instead,
             // because every one of their bits is set from a check box.
-            if (cbTail_Tmr.Checked == true) TokUInt |= block0;
-            else TokUInt &= ~block0;
+            if (cbTail_Tmr.Checked == true) TokUInt |= TAIL_TMR;
+            else TokUInt &= ~TAIL_TMR;
             tmpStr[CNTRL4_FLAG_POS] = string.Format("{0:X2}", TokUInt);
 
             // Check External Alarm Output Conditions
             TokUInt = 0;
-            // block8 (0x80) is the master condition bit. The other seven bits each select one
+            // ALARM_COND (0x80) is the master condition bit. The other seven bits each select one
             // alarm source. The same bit layout is used for all three alarm outputs and for the
             // LED mask.
-            if (cbAlrmOutputCond.Checked == true) TokUInt |= block8;
-            if (cbLowFwdPwrAlrmOutEn.Checked == true) TokUInt |= block1;
-            if (cbHighFwdPwrAlrmOutEn.Checked == true) TokUInt |= block2;
-            if (cbLowPSAlrmOutEn.Checked == true) TokUInt |= block3;
-            if (cbHighPSAlrmOutEn.Checked == true) TokUInt |= block4;
-            if (cbTXVcoUnLAlrmOutEn.Checked == true) TokUInt |= block5;
-            if (cbRXVcoUnLAlrmOutEn.Checked == true) TokUInt |= block6;
-            if (cbHighPwrTempAlrmOutEn.Checked == true) TokUInt |= block7;
+            if (cbAlrmOutputCond.Checked == true) TokUInt |= ALARM_COND;
+            if (cbLowFwdPwrAlrmOutEn.Checked == true) TokUInt |= ALARM_FWD_PWR_LO;
+            if (cbHighFwdPwrAlrmOutEn.Checked == true) TokUInt |= ALARM_FWD_PWR_HI;
+            if (cbLowPSAlrmOutEn.Checked == true) TokUInt |= ALARM_RV_PSU_LO;
+            if (cbHighPSAlrmOutEn.Checked == true) TokUInt |= ALARM_RV_PSU_HI;
+            if (cbTXVcoUnLAlrmOutEn.Checked == true) TokUInt |= ALARM_TX_VCO;
+            if (cbRXVcoUnLAlrmOutEn.Checked == true) TokUInt |= ALARM_RX_VCO;
+            if (cbHighPwrTempAlrmOutEn.Checked == true) TokUInt |= ALARM_HI_DC_TE;
             tmpStr[ALARM1_SET_POS] = string.Format("{0:X2}", TokUInt);
 
             TokUInt = 0;
-            if (cbAlrmOutputCond2.Checked == true) TokUInt |= block8;
-            if (cbLowFwdPwrAlrmOutEn2.Checked == true) TokUInt |= block1;
-            if (cbHighFwdPwrAlrmOutEn2.Checked == true) TokUInt |= block2;
-            if (cbLowPSAlrmOutEn2.Checked == true) TokUInt |= block3;
-            if (cbHighPSAlrmOutEn2.Checked == true) TokUInt |= block4;
-            if (cbTXVcoUnLAlrmOutEn2.Checked == true) TokUInt |= block5;
-            if (cbRXVcoUnLAlrmOutEn2.Checked == true) TokUInt |= block6;
-            if (cbHighPwrTempAlrmOutEn2.Checked == true) TokUInt |= block7;
+            if (cbAlrmOutputCond2.Checked == true) TokUInt |= ALARM_COND;
+            if (cbLowFwdPwrAlrmOutEn2.Checked == true) TokUInt |= ALARM_FWD_PWR_LO;
+            if (cbHighFwdPwrAlrmOutEn2.Checked == true) TokUInt |= ALARM_FWD_PWR_HI;
+            if (cbLowPSAlrmOutEn2.Checked == true) TokUInt |= ALARM_RV_PSU_LO;
+            if (cbHighPSAlrmOutEn2.Checked == true) TokUInt |= ALARM_RV_PSU_HI;
+            if (cbTXVcoUnLAlrmOutEn2.Checked == true) TokUInt |= ALARM_TX_VCO;
+            if (cbRXVcoUnLAlrmOutEn2.Checked == true) TokUInt |= ALARM_RX_VCO;
+            if (cbHighPwrTempAlrmOutEn2.Checked == true) TokUInt |= ALARM_HI_DC_TE;
             tmpStr[ALARM2_SET_POS] = string.Format("{0:X2}", TokUInt);
 
             TokUInt = 0;
-            if (cbAlrmOutputCond3.Checked == true) TokUInt |= block8;
-            if (cbLowFwdPwrAlrmOutEn3.Checked == true) TokUInt |= block1;
-            if (cbHighFwdPwrAlrmOutEn3.Checked == true) TokUInt |= block2;
-            if (cbLowPSAlrmOutEn3.Checked == true) TokUInt |= block3;
-            if (cbHighPSAlrmOutEn3.Checked == true) TokUInt |= block4;
-            if (cbTXVcoUnLAlrmOutEn3.Checked == true) TokUInt |= block5;
-            if (cbRXVcoUnLAlrmOutEn3.Checked == true) TokUInt |= block6;
-            if (cbHighPwrTempAlrmOutEn3.Checked == true) TokUInt |= block7;
+            if (cbAlrmOutputCond3.Checked == true) TokUInt |= ALARM_COND;
+            if (cbLowFwdPwrAlrmOutEn3.Checked == true) TokUInt |= ALARM_FWD_PWR_LO;
+            if (cbHighFwdPwrAlrmOutEn3.Checked == true) TokUInt |= ALARM_FWD_PWR_HI;
+            if (cbLowPSAlrmOutEn3.Checked == true) TokUInt |= ALARM_RV_PSU_LO;
+            if (cbHighPSAlrmOutEn3.Checked == true) TokUInt |= ALARM_RV_PSU_HI;
+            if (cbTXVcoUnLAlrmOutEn3.Checked == true) TokUInt |= ALARM_TX_VCO;
+            if (cbRXVcoUnLAlrmOutEn3.Checked == true) TokUInt |= ALARM_RX_VCO;
+            if (cbHighPwrTempAlrmOutEn3.Checked == true) TokUInt |= ALARM_HI_DC_TE;
             // Field 11 holds the third alarm output's mask. The first two use named positions.
             tmpStr[11] = string.Format("{0:X2}", TokUInt);
 
@@ -378,23 +378,23 @@ namespace MX950_Programmer
                 // The bit is inverted: it is cleared to enable the alarm output and set to disable
                 // it. The group box follows the check box so the per-alarm options are only
                 // editable while the output is enabled.
-                TokUInt &= ~block10;
+                TokUInt &= ~CNTRL3_CNFG_FAN;
                 grbAlrmOutput.Enabled = true;
             }
             else
             {
-                TokUInt |= block10;
+                TokUInt |= CNTRL3_CNFG_FAN;
                 grbAlrmOutput.Enabled = false;
             }
             tmpStr[CNTRL3_FLAG_POS] = string.Format("{0:X2}", TokUInt);
 
             // Digital OUT
             TokUInt = Convert.ToByte(tmpStr[DIGI_OUT_POS], 16);
-            if (cbTx_Tmr.Checked == true) TokUInt |= block11;
-            else TokUInt &= ~block11;
+            if (cbTx_Tmr.Checked == true) TokUInt |= TX_IO_TMR;
+            else TokUInt &= ~TX_IO_TMR;
 
-            if (cbTx_VCO_mode.Checked == true) TokUInt |= block12;
-            else TokUInt &= ~block12;
+            if (cbTx_VCO_mode.Checked == true) TokUInt |= NO_ALARM_OUT;
+            else TokUInt &= ~NO_ALARM_OUT;
             tmpStr[DIGI_OUT_POS] = string.Format("{0:X2}", TokUInt);
 
             // Fan turn On/Off temperature
@@ -411,20 +411,20 @@ namespace MX950_Programmer
 
             // Voltage sensing
             TokUInt = Convert.ToByte(tmpStr[1], 16);
-            if (cbPS_Volt_Mon.Checked == true) TokUInt |= block13;
-            else TokUInt &= ~block13;
+            if (cbPS_Volt_Mon.Checked == true) TokUInt |= PS_VOLT_MON;
+            else TokUInt &= ~PS_VOLT_MON;
             tmpStr[1] = string.Format("{0:X2}", TokUInt);
 
             // Alarm LED In/Out Indicator
             TokUInt = 0;
-            if (cbAlrmLED.Checked == true) TokUInt |= block8;
-            if (cbLowFWD_PwrLED_En.Checked == true) TokUInt |= block1;
-            if (cbHighRef_PwrLED_En.Checked == true) TokUInt |= block2;
-            if (cbLowPSLED_En.Checked == true) TokUInt |= block3;
-            if (cbHighPSLED_En.Checked == true) TokUInt |= block4;
-            if (cbTx_VCO_unlockLED_En.Checked == true) TokUInt |= block5;
-            if (cbRx_VCO_unlockLED_En.Checked == true) TokUInt |= block6;
-            if (cbHigh_PA_TempLED_En.Checked == true) TokUInt |= block7;
+            if (cbAlrmLED.Checked == true) TokUInt |= ALARM_COND;
+            if (cbLowFWD_PwrLED_En.Checked == true) TokUInt |= ALARM_FWD_PWR_LO;
+            if (cbHighRef_PwrLED_En.Checked == true) TokUInt |= ALARM_FWD_PWR_HI;
+            if (cbLowPSLED_En.Checked == true) TokUInt |= ALARM_RV_PSU_LO;
+            if (cbHighPSLED_En.Checked == true) TokUInt |= ALARM_RV_PSU_HI;
+            if (cbTx_VCO_unlockLED_En.Checked == true) TokUInt |= ALARM_TX_VCO;
+            if (cbRx_VCO_unlockLED_En.Checked == true) TokUInt |= ALARM_RX_VCO;
+            if (cbHigh_PA_TempLED_En.Checked == true) TokUInt |= ALARM_HI_DC_TE;
             tmpStr[LED_ALARM_POS] = string.Format("{0:X2}", TokUInt);
 
             if (cbAlrmLED.Checked == true) grpBAlrmLED.Enabled = true;
@@ -465,7 +465,7 @@ namespace MX950_Programmer
             // Example: 12.5 W with the box checked gives 200 + 0x8000 = 0x80C8. That is written as
             // "80" into field 4 and "C8" into field 5, high byte first.
             tmpDou = Convert.ToDouble(txtReduceOutPwr.Text); tmpDou = Math.Round(tmpDou * 16.0);
-            if (cbReduceTxPwrEn.Checked == true) tmpDou += block20;
+            if (cbReduceTxPwrEn.Checked == true) tmpDou += REDUCE_TX_PWR_EN;
 
             writeStr3 = string.Format("{0:X4}", Convert.ToUInt16(Math.Round(tmpDou)));
             tmpStr2[4] = writeStr3.Substring(0, 2);
@@ -512,12 +512,11 @@ namespace MX950_Programmer
         private void populateSetupDisplay(string input)
         {
 
-            string parseInput = input;
             int len;
             string[] parseData, tmpStr;
             len = 0;
 
-            parseData = parseInput.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+            parseData = input.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
 
             for (len = 0; len < parseData.Length; len++)
             {
