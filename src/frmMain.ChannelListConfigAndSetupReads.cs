@@ -429,15 +429,15 @@ namespace MX950_Programmer
             switch (sel)
             {
 
-                case 9: getSetup("DPT"); break;
-                case 1: getSetup("APT"); break;
-                case 2: getSetup("AWPT"); break;
-                case 3: getSetup("CDE"); break;
-                case 4: getSetup("CMN"); break;
-                case 5: getSetup("FMGN"); break;
-                case 6: getSetup("FMGW"); break;
-                case 7: getSetup("APTMS"); break;
-                case 8: getSetup("AWPTMS"); break;
+                case (int)modeType.MODE_DPT: getSetup("DPT"); break;
+                case (int)modeType.MODE_APT: getSetup("APT"); break;
+                case (int)modeType.MODE_AWPT: getSetup("AWPT"); break;
+                case (int)modeType.MODE_CDE: getSetup("CDE"); break;
+                case (int)modeType.MODE_CMN: getSetup("CMN"); break;
+                case (int)modeType.MODE_FMGN: getSetup("FMGN"); break;
+                case (int)modeType.MODE_FMGW: getSetup("FMGW"); break;
+                case (int)modeType.MODE_APTMS: getSetup("APTMS"); break;
+                case (int)modeType.MODE_AWPTMS: getSetup("AWPTMS"); break;
 
 
                 default: setupIndex = 0; break;

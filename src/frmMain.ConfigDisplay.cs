@@ -46,7 +46,7 @@ namespace MX950_Programmer
             this.txtTx_Tail_Len.Text = String.Format("{0:0.0}", (value / 10d));
             value = Convert.ToInt32(words[TX_TIMEOUT_POS], 16);
             this.txtTx_Timeout_Len.Text = Convert.ToString(value); //TX timeout raw val is in seconds
-            byteVal = (byte)Convert.ToByte(words[SQUELCH_POS], 16);
+            byteVal = Convert.ToByte(words[SQUELCH_POS], 16);
             // Squelch is stored offset by 112, so the valid raw range is 112..121 (levels 0..9).
             // Anything outside that range shows level 2. For example, raw 0x73 = 115 shows 3.
             if ((byteVal < 112) || (byteVal >= (112 + 10)))
@@ -62,7 +62,7 @@ namespace MX950_Programmer
             this.cbAlrmOutputCond.Checked = this.cbHighFwdPwrAlrmOutEn.Checked = this.cbLowFwdPwrAlrmOutEn.Checked = this.cbLowPSAlrmOutEn.Checked = this.cbHighPSAlrmOutEn.Checked = this.cbTXVcoUnLAlrmOutEn.Checked = this.cbRXVcoUnLAlrmOutEn.Checked = this.cbHighPwrTempAlrmOutEn.Checked = false;
             // The three alarm outputs and the LED byte share one bit layout. Bits 0x01..0x40 are
             // the individual alarms and 0x80 is the output condition.
-            byteVal = (byte)Convert.ToByte(words[ALARM1_SET_POS], 16);
+            byteVal = Convert.ToByte(words[ALARM1_SET_POS], 16);
             if ((byteVal & ALARM_COND) != 0)
                 this.cbAlrmOutputCond.Checked = true;
             if ((byteVal & ALARM_FWD_PWR_LO) != 0)
@@ -80,7 +80,7 @@ namespace MX950_Programmer
             if ((byteVal & ALARM_HI_DC_TE) != 0)
                 this.cbHighPwrTempAlrmOutEn.Checked = true;
             this.cbAlrmOutputCond2.Checked = this.cbHighFwdPwrAlrmOutEn2.Checked = this.cbLowFwdPwrAlrmOutEn2.Checked = this.cbLowPSAlrmOutEn2.Checked = this.cbHighPSAlrmOutEn2.Checked = this.cbTXVcoUnLAlrmOutEn2.Checked = this.cbRXVcoUnLAlrmOutEn2.Checked = this.cbHighPwrTempAlrmOutEn2.Checked = false;
-            byteVal = (byte)Convert.ToByte(words[ALARM2_SET_POS], 16);
+            byteVal = Convert.ToByte(words[ALARM2_SET_POS], 16);
             if ((byteVal & ALARM_COND) != 0)
                 this.cbAlrmOutputCond2.Checked = true;
             if ((byteVal & ALARM_FWD_PWR_LO) != 0)
@@ -100,7 +100,7 @@ namespace MX950_Programmer
             this.cbAlrmOutputCond3.Checked = this.cbHighFwdPwrAlrmOutEn3.Checked = this.cbLowFwdPwrAlrmOutEn3.Checked = this.cbLowPSAlrmOutEn3.Checked = this.cbHighPSAlrmOutEn3.Checked = this.cbTXVcoUnLAlrmOutEn3.Checked = this.cbRXVcoUnLAlrmOutEn3.Checked = this.cbHighPwrTempAlrmOutEn3.Checked = false;
             // The third alarm output byte is read from field 11 by number, unlike the first two
             // outputs, which use named positions.
-            byteVal = (byte)Convert.ToByte(words[11], 16);
+            byteVal = Convert.ToByte(words[11], 16);
             if ((byteVal & ALARM_COND) != 0)
                 this.cbAlrmOutputCond3.Checked = true;
             if ((byteVal & ALARM_FWD_PWR_LO) != 0)
@@ -117,14 +117,14 @@ namespace MX950_Programmer
                 this.cbRXVcoUnLAlrmOutEn3.Checked = true;
             if ((byteVal & ALARM_HI_DC_TE) != 0)
                 this.cbHighPwrTempAlrmOutEn3.Checked = true;
-            byteVal = (byte)Convert.ToByte(words[CNTRL3_FLAG_POS], 16);
+            byteVal = Convert.ToByte(words[CNTRL3_FLAG_POS], 16);
             // When the fan bit is set, the alarm output group is disabled and unchecked. When it
             // is clear, the group is enabled and checked.
             if ((byteVal & CNTRL3_CNFG_FAN) != 0)
                 this.grbAlrmOutput.Enabled = this.cbAlrmOutEn.Checked = false;
             else
                 this.grbAlrmOutput.Enabled = this.cbAlrmOutEn.Checked = true;
-            byteVal = (byte)Convert.ToByte(words[DIGI_OUT_POS], 16);
+            byteVal = Convert.ToByte(words[DIGI_OUT_POS], 16);
             // These two bits set or clear their boxes, so a later read shows the device's
             // current setting.
             if ((byteVal & TX_IO_TMR) != 0)
@@ -144,14 +144,14 @@ namespace MX950_Programmer
             value = Convert.ToInt32(words[12], 16);
             this.txtLowFWD_PWR_Alrm_trip.Text = Convert.ToString(value);
             // Only bit 0 of field 1 is used. It turns supply voltage monitoring on or off.
-            byteVal = (byte)Convert.ToByte(words[1], 16);
+            byteVal = Convert.ToByte(words[1], 16);
             byteVal &= 0x1; //extract last bit
             if (byteVal != 0)
                 this.cbPS_Volt_Mon.Checked = true;
             else
                 this.cbPS_Volt_Mon.Checked = false;
             this.cbAlrmLED.Checked = this.cbLowFWD_PwrLED_En.Checked = this.cbHighRef_PwrLED_En.Checked = this.cbHighPSLED_En.Checked = this.cbLowPSLED_En.Checked = this.cbTx_VCO_unlockLED_En.Checked = this.cbRx_VCO_unlockLED_En.Checked = this.cbHigh_PA_TempLED_En.Checked = false;
-            byteVal = (byte)Convert.ToByte(words[LED_ALARM_POS], 16);
+            byteVal = Convert.ToByte(words[LED_ALARM_POS], 16);
             if ((byteVal & ALARM_COND) != 0)
                 this.cbAlrmLED.Checked = true;
             if ((byteVal & ALARM_FWD_PWR_LO) != 0)
@@ -184,7 +184,7 @@ namespace MX950_Programmer
             this.txtHighInVoltTrip.Text = String.Format("{0:0.0}", (value / 10d));
             value = Convert.ToInt32(words[3], 16);
             this.txtHighInVoltClr.Text = String.Format("{0:0.0}", (value / 10d));
-            byteVal = (byte)Convert.ToByte(words[4], 16);
+            byteVal = Convert.ToByte(words[4], 16);
             // Bit 7 of words[4] is the reduced-power enable flag. The same byte also carries the
             // high bits of the power value decoded below.
             if ((byteVal & 0x80) != 0)

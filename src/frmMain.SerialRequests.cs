@@ -884,11 +884,10 @@ namespace MX950_Programmer
         private void updateChannelPage(string chInfoStr)
         {
             string[] words;
-            string compStr = chInfoStr;
             // Empty fields are dropped, so a blank field shifts every later index by one. Fixed
             // positions such as words[16] then point at the wrong field. A short record throws
             // IndexOutOfRangeException. short.Parse throws FormatException on non-numeric text.
-            words = compStr.Split(new[] { "," }, StringSplitOptions.RemoveEmptyEntries);
+            words = chInfoStr.Split(new[] { "," }, StringSplitOptions.RemoveEmptyEntries);
 
             comboCallMode.SelectedIndex = short.Parse(words[13]);
 
